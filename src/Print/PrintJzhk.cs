@@ -436,7 +436,7 @@ namespace cylerel.ykt.client.print
 		private Font GetFont(ws.PtItemEx p)
 		{
 			string fontName = p.FontName;
-			float fontSize = p.FontSize;
+			float fontSize = (float)p.FontSize;
 			FontStyle fs = FontStyle.Regular;
 			if (p.FontBold) {
 				fs = fs | FontStyle.Bold;

@@ -102,20 +102,20 @@ namespace cylerel.ykt.client
                 case (int)EnumRoomState.空房:
                     lstOp.AddRange(new string[] { "订房", "开房", "并房", "恢复房台", "取消并房", "设为坏房", "返回" });
                     break;
-                case (int)EnumRoomState.已留房:
+                case (int)EnumRoomState.带位:
                     lstOp.AddRange(new string[] { "订房修改", "开房", "转房", "并房", "取消并房", "返回" });
                     break;
-                case (int)EnumRoomState.已订房:
+                case (int)EnumRoomState.订房:
                     lstOp.AddRange(new string[] { "订房修改", "开房", "转房", "返回" });
                     break;
-                case (int)EnumRoomState.已开房:
+                case (int)EnumRoomState.开房:
                     lstOp.AddRange(new string[] { "订房修改", "转房", "点单/查询", "打印结账单", "返回" });
                     if (tempRoom.TrueCheckOutMode != "后结")
                         lstOp.Add("房台置空");
                     else
                         lstOp.Add("买单");
                     break;
-                case (int)EnumRoomState.消费中:
+                case (int)EnumRoomState.消费:
                     lstOp.AddRange(new string[] { "订房修改", "转房", "点单/查询", "打印结账单", "返回" });
                     if (tempRoom.TrueCheckOutMode != "后结")
                     {
@@ -126,7 +126,7 @@ namespace cylerel.ykt.client
                         lstOp.Add("买单");
                     }
                     break;
-                case (int)EnumRoomState.已打单:
+                case (int)EnumRoomState.打单:
                     lstOp.AddRange(new string[] { "继续消费", "打印结账单", "返回" }); //没有转房操作
                     if (tempRoom.TrueCheckOutMode != "后结")
                     {
@@ -137,7 +137,7 @@ namespace cylerel.ykt.client
                         lstOp.Add("买单");
                     }
                     break;
-                case (int)EnumRoomState.未清台:
+                case (int)EnumRoomState.收银:
                     lstOp.AddRange(new string[] { "继续消费", "房台置空", "一键置空", "返回" });
                     break;
                 case (int)EnumRoomState.坏房:
@@ -463,7 +463,7 @@ namespace cylerel.ykt.client
                             return;
                         }
                         //后结模式房台直接跳转即付款界面
-                        if (this.CurrentUcRoom.Room.RoomStateID != (int)EnumRoomState.已打单)
+                        if (this.CurrentUcRoom.Room.RoomStateID != (int)EnumRoomState.打单)
                         {
                             Msg.Show("请先打单!");
                             return;
@@ -646,10 +646,10 @@ namespace cylerel.ykt.client
             switch (CurrentUcRoom.Room.RoomStateID)
             {
                 case (int)EnumRoomState.空房:
-                case (int)EnumRoomState.已留房:
-                case (int)EnumRoomState.已订房:
-                case (int)EnumRoomState.已开房:
-                case (int)EnumRoomState.消费中:
+                case (int)EnumRoomState.带位:
+                case (int)EnumRoomState.订房:
+                case (int)EnumRoomState.开房:
+                case (int)EnumRoomState.消费:
                     FReservationAdd tempFrm = new FReservationAdd();
                     tempFrm._UcRoom = CurrentUcRoom;
                     tempFrm.ShowDialog();
@@ -667,8 +667,8 @@ namespace cylerel.ykt.client
                 switch (room.RoomStateID)
                 {
                     case (int)EnumRoomState.空房:
-                    case (int)EnumRoomState.已留房:
-                    case (int)EnumRoomState.已订房:
+                    case (int)EnumRoomState.带位:
+                    case (int)EnumRoomState.订房:
                         FRoomOpen frm = new FRoomOpen();
                         frm._UcRoom = CurrentUcRoom;
                         frm.ShowDialog();
@@ -703,11 +703,11 @@ namespace cylerel.ykt.client
             switch (CurrentUcRoom.Room.RoomStateID)
             {
                 case (int)EnumRoomState.空房:
-                case (int)EnumRoomState.已留房:
-                case (int)EnumRoomState.已订房:
+                case (int)EnumRoomState.带位:
+                case (int)EnumRoomState.订房:
                     FRoomConsult frm = new FRoomConsult();
                     RmRoomEx[] rooms = AppFun.LoadAll(new RmRoomEx()).CastEx<RmRoomEx>()
-                        .Where(item => item.RoomStateID == (int)EnumRoomState.已开房 || item.RoomStateID == (int)EnumRoomState.消费中)
+                        .Where(item => item.RoomStateID == (int)EnumRoomState.开房 || item.RoomStateID == (int)EnumRoomState.消费)
                         .ToArrayEx();
                     if (rooms != null)
                         frm._LstRoom.AddRange(rooms);
@@ -730,8 +730,8 @@ namespace cylerel.ykt.client
             switch (CurrentUcRoom.Room.RoomStateID)
             {
                 case ((int)EnumRoomState.空房):
-                case ((int)EnumRoomState.已留房):
-                case ((int)EnumRoomState.已订房):
+                case ((int)EnumRoomState.带位):
+                case ((int)EnumRoomState.订房):
                     if (!CurrentUcRoom.Room.Remarks.IsEmptyOrNull())
                     {
                         string tempInfo = RemoterServer.Service.Room_UnMerge(CurrentUcRoom.Room, AppInfo.CurrentUser, AppInfo.ClientInfo);
@@ -939,7 +939,7 @@ namespace cylerel.ykt.client
                 print.PrintJZD temp = new cylerel.ykt.client.print.PrintJZD(this.CurrentUcRoom.Room);
                 temp.Print();
                 //打印成功后更改房台状态
-                RemoterServer.Service.Room_ChangeState(this.CurrentUcRoom.Room, EnumRoomState.打单, AppInfo.ClientInfo);
+                RemoterServer.Service.Room_ChangeState(this.CurrentUcRoom.Room, ws.EnumRoomState.打单, AppInfo.ClientInfo);
             }
             catch (Exception ex)
             {

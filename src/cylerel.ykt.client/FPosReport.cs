@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Docking;
 using cylerel.ykt.client.ws;
 using cylerel.ykt.client.print;
 

@@ -341,7 +341,7 @@ namespace cylerel.ykt.client.print
         private Font GetFont(PtItemEx p)
         {
             string name = p.FontName;
-            float size = p.FontSize;
+            float size = (float)p.FontSize;
 
             FontStyle fs = FontStyle.Regular;
 

@@ -1,6 +1,5 @@
 namespace cylerel.ykt.client
 {
-    using cylerel.ykt.client.Properties;
     using cylerel.ykt.client.ws;
     using System;
     using System.ComponentModel;

@@ -66,7 +66,7 @@ namespace cylerel.ykt.client
 
             _Goods = AppFun.LoadAll(new ws.StGoodsEx()).CastEx<ws.StGoodsEx>().ToArrayEx();
 
-            var users = RemoterServer.Service.SyEmployeeEx_LoadByRights((int)DxUserRights.UR_StockAccess);
+            var users = RemoterServer.Service.SyEmployeeEx_LoadByRights(8);
             if (users != null)
             {
                 foreach (var user in users)

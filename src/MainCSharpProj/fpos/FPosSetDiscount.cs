@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using cylerel.framework.helper;
-using cylerel.framework.remoting;
 using cylerel.ykt.client.ws;
 
 namespace cylerel.ykt.client

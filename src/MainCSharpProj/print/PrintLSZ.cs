@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using cylerel.framework.helper;
-using cylerel.framework.remoting;
 using Telerik.WinControls;
 using System.Drawing.Printing;
 using cylerel.ykt.client.ws;

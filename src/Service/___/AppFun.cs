@@ -5,14 +5,14 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Reflection;
 using Telerik.WinControls.UI;
-using RemoterServer;
+using static cylerel.ykt.client.RemoterServer;
 using cylerel.ykt.client.ws;
 using cylerel.common;
 using System.Data;
 using System.Xml.Serialization;
 using System.Windows;
 using System.IO;
-using ClientParameter;
+using static cylerel.ykt.client.ClientParameter;
 using CustomUIControls;
  
 

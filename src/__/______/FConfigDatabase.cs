@@ -8,9 +8,6 @@ using cylerel.ykt.client;
 #region 依赖的命名空间
 using System.Collections.Generic;
 
-using cylerel.framework.commom.entity;
-using cylerel.ykt.common;
-using cylerel.ykt.Common;
 #endregion 
 
 namespace cylerel.ykt.client

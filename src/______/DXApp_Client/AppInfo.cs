@@ -13,7 +13,6 @@ using System.Net.Sockets;
 using System.Management;
 using System.Windows.Forms;
 using System.Linq;
-using ClientParameter;
 using cylerel.ykt.client.ws;
 
 namespace cylerel.ykt.client

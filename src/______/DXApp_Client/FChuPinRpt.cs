@@ -4,14 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using System.Windows.Forms.DataVisualization.Charting;
-using DevExpress.XtraEditors;
 using Telerik.WinControls;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraLayout;
 using cylerel.ykt.client.ws;
-using ClientParameter;
 
 namespace cylerel.ykt.client
 {

@@ -3,12 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using System.Windows.Forms.DataVisualization.Charting;
-using DevExpress.XtraEditors;
 using Telerik.WinControls;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraLayout;
 using cylerel.ykt.client.ws;
 
 namespace cylerel.ykt.client

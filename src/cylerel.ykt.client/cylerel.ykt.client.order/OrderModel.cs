@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using DataTable = System.Data.DataTable;
 using cylerel.ykt.client.ws;
-using ZuZuLib;
 
 namespace cylerel.ykt.client
 {
@@ -93,11 +92,11 @@ namespace cylerel.ykt.client
             {
                 return;
             }
-            if (objRoom.RoomStateID == (int)RoomStateEnum.空台 || objRoom.RoomStateID == (int)RoomStateEnum.预定)
+            if (objRoom.RoomStateID == (int)EnumRoomState.空房 || objRoom.RoomStateID == (int)EnumRoomState.订房)
             {
                 EnterOrder(AppInfo.CurrentUser);
             }
-            if (objRoom.RoomStateID == (int)RoomStateEnum.就绪 || objRoom.RoomStateID == (int)RoomStateEnum.用餐)
+            if (objRoom.RoomStateID == (int)EnumRoomState.开房 || objRoom.RoomStateID == (int)EnumRoomState.消费)
             {
                 EnterOrder(new string[] { "返回房台" }, AppInfo.CurrentUser);
             }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
 using cylerel.ykt.client.ws;
-using cylerel.framework.client;
 
 namespace cylerel.ykt.client.print
 {

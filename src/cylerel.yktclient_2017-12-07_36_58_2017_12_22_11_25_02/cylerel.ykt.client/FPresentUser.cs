@@ -1,4 +1,3 @@
-using cylerel.framework;
 using cylerel.ykt.client.ws;
 using Telerik.WinControls.Data;
 

@@ -21,7 +21,7 @@ namespace cylerel.ykt.client
         {
             try
             {
-                SyParamSetEx[] arrs = AppFun.LoadAll(new SyParamSetEx()).CastEx().ToArrayEx();
+                SyParamSetEx[] arrs = AppFun.LoadAll(new SyParamSetEx()).CastEx<SyParamSetEx>().ToArrayEx();
                 if (arrs == null)
                     return;
                 _LstParams.AddRange(arrs);
@@ -89,7 +89,7 @@ namespace cylerel.ykt.client
 
                                             _LstParams.RemoveAll(item => item.Added || item.Edited);
                                             
-                                            _LstParams.AddRange(AppFun.SaveMore(arr).CastEx());
+                                            _LstParams.AddRange(AppFun.SaveMore(arr).CastEx<SyParamSetEx>());
                                        };
                 bgWorker.RunWorkerCompleted += delegate
                                                    {

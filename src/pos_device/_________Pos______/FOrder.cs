@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using cylerel.framework.win;
 using cylerel.ykt.client.ws;
 
 namespace cylerel.ykt.client

@@ -30,7 +30,7 @@ namespace cylerel.ykt.client
     /// </summary>
     public enum EnumRights : int
     {
-
+        系统设置权限 = 1,
         记账和签单 = 1001,
         修改最低消 = 1003,
 

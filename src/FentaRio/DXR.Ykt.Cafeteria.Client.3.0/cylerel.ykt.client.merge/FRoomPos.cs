@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using cylerel.ykt.client.print;
-using XFHelperDX.UI;
 
 namespace cylerel.ykt.client
 {

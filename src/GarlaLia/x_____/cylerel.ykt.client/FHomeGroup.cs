@@ -9,7 +9,6 @@ using System.Threading;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using DevExpress.XtraTab;
-using cylerel.ykt.client.ext;
 namespace cylerel.ykt.client
 {
     public partial class FHomeGroup : Form

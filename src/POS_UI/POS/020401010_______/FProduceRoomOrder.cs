@@ -4,11 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Telerik.WinControls.Keyboard;
 using System.Net.NetworkInformation;
-using cylerel.ykt.client.portel;
 using Telerik.WinControls;
-using cylerel.ykt.client.norvanixUtils;
 using cylerel.ykt.client.ws;
 
 namespace cylerel.ykt.client

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Remoting;
 using System.Windows.Forms;
-using cylerel.ykt.bll;
 using cylerel.log;
 using DevExpress.XtraTab;
 using Telerik.WinControls.UI;
@@ -391,7 +390,7 @@ namespace cylerel.ykt.client
                     label7.BackColor = AppFun.GetRoomColor(EnumRoomState.收银);
                     labRS7.Text = num;
                     break;
-                case (int)EnumRoomState.维修:
+                case (int)EnumRoomState.坏房:
                     label8.BackColor = Color.Black;
                     labRS8.Text = num;
                     break;
@@ -430,7 +429,7 @@ namespace cylerel.ykt.client
                     label17.BackColor = AppFun.GetRoomColor(EnumRoomState.收银);
                     labHS7.Text = num;
                     break;
-                case (int)EnumRoomState.维修:
+                case (int)EnumRoomState.坏房:
                     label18.BackColor = Color.Black;
                     labHS8.Text = num;
                     break;

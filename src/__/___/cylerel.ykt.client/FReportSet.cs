@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using cylerel.Const;
 using cylerel.ui;
 
 namespace cylerel.ykt.client

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using cylerel.ykt.client.ws;
-using cylerel.framework.clientProxy;
 
 namespace cylerel.ykt.client
 {

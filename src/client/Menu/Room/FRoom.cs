@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Linq;
 using cylerel.ykt.client.ws;
 using Telerik.WinControls.UI;
-using cylerel.App;
-using cylerel.Data;
 using Telerik.WinControls;
 
 namespace cylerel.ykt.client

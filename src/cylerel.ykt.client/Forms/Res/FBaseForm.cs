@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using cylerel.ykt.client;
-using cylerel.ykt.client.Base;
 
 namespace cylerel.ykt.client
 {

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using cylerel.ykt.client.ws;
-using ClientParameter;
 
 namespace cylerel.ykt.client.uccontrols
 {

@@ -380,7 +380,7 @@ namespace cylerel.ykt.client
                 InitGridview();
             }
             gr.Rows.Clear();
-            ws.StStockCEx[] stocks = RemoterServer.Service.StockCheck_QueryByDate(dtpStart.Value, dtpEnd.Value).OrderBy(item => item.StockCkCode).ToArrayEx();
+            ws.StStockCEx[] stocks = RemoterServer.Service.StockCheck_Query(dtpStart.Value, dtpEnd.Value, AppInfo.ClientInfo).OrderBy(item => item.StockCkCode).ToArrayEx();
             AddGridViewRowQuery(stocks);
 
             gr.MasterTemplate.GroupDescriptors.Clear();

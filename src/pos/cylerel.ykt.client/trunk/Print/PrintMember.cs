@@ -348,7 +348,7 @@ namespace cylerel.ykt.client.print
         private Font GetFont(ws.PtItemEx p)
         {
             string fontName = p.FontName;
-            float fontSize = p.FontSize;
+            float fontSize = (float)p.FontSize;
             FontStyle style = FontStyle.Regular;
             if (p.FontBold)
             {

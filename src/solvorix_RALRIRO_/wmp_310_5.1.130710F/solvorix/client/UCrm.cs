@@ -96,7 +96,7 @@ namespace cylerel.ykt.client
         }
         #endregion
 
-        public EnumModel EmModel = EnumModel.服务员模块;
+        public EnumModel EmModel = EnumModel.落单模块;
 
         #region 控件事件
 
@@ -170,7 +170,7 @@ namespace cylerel.ykt.client
                 var para = AppInfo.GetParaByCode("IsDisplayConsume");
                 if ((EmModel == EnumModel.落单模块 || EmModel == EnumModel.咨客模块) && ((para == null) || !bool.Parse(para.ParaValue)))
                 { }
-                else if(Room.RoomStateID == (int)EnumRoomState.买单)
+                else if(Room.RoomStateID == (int)EnumRoomState.收银)
                     e.Graphics.DrawString("实收：" + this._Room.TruePayAmount.ToString("F0"), new Font("宋体", 11.0f, FontStyle.Regular), Brushes.Black,
                                 new PointF(5, 116)); 
                 else

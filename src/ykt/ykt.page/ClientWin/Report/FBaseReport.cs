@@ -9,7 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using ClientParameter;
+using static cylerel.ykt.client.ClientParameter;
 using cylerel.ykt.client.print;
 using cylerel.ykt.client.ws;
 using Telerik.WinControls;

@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using System.Windows.Forms;
+using cylerel.ykt.client;
+using cylerel.ykt.client.ws;
+using Xunit;
+
+namespace Ykt.Client.Tests
+{
+    /// <summary>The stand-in back-office server, started once on a free loopback port; RemoterServer.Service points at it.</summary>
+    public sealed class ServerFixture : IDisposable
+    {
+        public static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ServerFixture).Assembly.Location), "../../../.."));
+        readonly Process _server;
+        public string Url { get; }
+
+        public ServerFixture()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            _server = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(Root, "stubs/server/bin/Debug/net48/Server.exe")}\" {port}")
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            string line;
+            while ((line = _server.StandardOutput.ReadLine()) != null && !line.Contains("listening")) { }
+            Url = $"http://127.0.0.1:{port}/WebServiceEx.asmx";
+            var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
+            binding.ReaderQuotas.MaxArrayLength = binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+            RemoterServer.Service = new WebServiceExSoapClient(binding, new EndpointAddress(Url));
+        }
+
+        /// <summary>Logs in as LoginOrder does: current user, rights and module in AppInfo.</summary>
+        public static SyEmployeeEx Login(string userNo, string password, EnumModel model)
+        {
+            AppInfo.CurModel = model;
+            AppInfo.CurrentUser = RemoterServer.Service.SyEmployeeEx_Login(userNo, password);
+            AppInfo.CurrentUserRights = RemoterServer.Service.SyEmployeeEx_LoadRights(AppInfo.CurrentUser);
+            return AppInfo.CurrentUser;
+        }
+
+        public void Dispose()
+        {
+            try { _server.Kill(); } catch (InvalidOperationException) { }
+        }
+    }
+
+    [CollectionDefinition("server")]
+    public class ServerCollection : ICollectionFixture<ServerFixture> { }
+
+    /// <summary>Runs code that opens modal dialogs; each dialog is handed to <c>answer</c> (or closed) and its texts are kept.</summary>
+    public static class Dialogs
+    {
+        public static List<string> While(Action action, Func<Form, bool> answer = null)
+        {
+            var seen = new List<string>();
+            var handled = new HashSet<Form>();
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !handled.Contains(f)).ToList())
+                {
+                    seen.Add(TextOf(form));
+                    if (answer != null && answer(form)) { handled.Add(form); continue; }
+                    form.DialogResult = DialogResult.Cancel;
+                    form.Close();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+
+        /// <summary>All the texts a dialog shows: its title, its controls and, for a message box, its message.</summary>
+        public static string TextOf(Control c)
+        {
+            var field = c.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            string own = c.Text + (field != null ? " " + field.GetValue(c) : "");
+            return string.Join(" ", new[] { own }.Concat(c.Controls.Cast<Control>().Select(TextOf)).Where(t => t.Trim().Length > 0));
+        }
+
+        /// <summary>Pumps messages until the condition holds or the time is up.</summary>
+        public static bool Until(Func<bool> condition, int ms = 10000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!condition() && sw.ElapsedMilliseconds < ms) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            return condition();
+        }
+    }
+}
