@@ -19,5 +19,5 @@ if ! lpstat -d 2>/dev/null | grep -q 'destination:'; then
 fi
 here=$(dirname "${BASH_SOURCE[0]}")
 for p in tests/Ykt.Client.Tests.csproj stubs/server/Server.csproj; do
-  [ -e "$here/$p" ] && dotnet build "$here/$p" -nologo -v q -clp:ErrorsOnly
+  if [ -e "$here/$p" ]; then dotnet build "$here/$p" -nologo -v q -clp:ErrorsOnly; fi
 done

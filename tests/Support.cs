@@ -86,6 +86,10 @@ namespace Ykt.Client.Tests
             return string.Join(" ", new[] { own }.Concat(c.Controls.Cast<Control>().Select(TextOf)).Where(t => t.Trim().Length > 0));
         }
 
+        /// <summary>The first control under root of type T that matches.</summary>
+        public static T Find<T>(Control root, Func<T, bool> match) where T : Control =>
+            root.Controls.Cast<Control>().Select(c => c is T t && match(t) ? t : Find(c, match)).FirstOrDefault(c => c != null);
+
         /// <summary>Pumps messages until the condition holds or the time is up.</summary>
         public static bool Until(Func<bool> condition, int ms = 10000)
         {

@@ -22,8 +22,6 @@ namespace cylerel.ykt.server
         public Manage_PrtPieViewResponse Manage_PrtPieView(Manage_PrtPieViewRequest request) { throw NotProvided("Manage_PrtPieView"); }
         public Manage_PrtRateViewResponse Manage_PrtRateView(Manage_PrtRateViewRequest request) { throw NotProvided("Manage_PrtRateView"); }
         public Manage_PrtEmpViewResponse Manage_PrtEmpView(Manage_PrtEmpViewRequest request) { throw NotProvided("Manage_PrtEmpView"); }
-        public PrintPaper_LoadResponse PrintPaper_Load(PrintPaper_LoadRequest request) { throw NotProvided("PrintPaper_Load"); }
-        public PrintDetail_LoadResponse PrintDetail_Load(PrintDetail_LoadRequest request) { throw NotProvided("PrintDetail_Load"); }
         public PrintDetail_LoadAllResponse PrintDetail_LoadAll(PrintDetail_LoadAllRequest request) { throw NotProvided("PrintDetail_LoadAll"); }
         public PrintersOnServer_LoadAllResponse PrintersOnServer_LoadAll(PrintersOnServer_LoadAllRequest request) { throw NotProvided("PrintersOnServer_LoadAll"); }
         public PrintersOnServer_LoadAllTestResponse PrintersOnServer_LoadAllTest(PrintersOnServer_LoadAllTestRequest request) { throw NotProvided("PrintersOnServer_LoadAllTest"); }

@@ -116,6 +116,22 @@ namespace cylerel.ykt.server
                     Store.All<SyParamSetEx>().FirstOrDefault(p => p.ParaCode == request.Body.paraCode)));
         }
 
+        #region printing
+        public PrintPaper_LoadResponse PrintPaper_Load(PrintPaper_LoadRequest request)
+        {
+            lock (Store.Sync)
+                return new PrintPaper_LoadResponse(new PrintPaper_LoadResponseBody(
+                    Store.All<PtPaperEx>().FirstOrDefault(p => p.PrintType == request.Body.type)));
+        }
+
+        public PrintDetail_LoadResponse PrintDetail_Load(PrintDetail_LoadRequest request)
+        {
+            lock (Store.Sync)
+                return new PrintDetail_LoadResponse(new PrintDetail_LoadResponseBody(
+                    Store.All<PtItemEx>().Where(p => p.PrintType == request.Body.type && p.IsPrint).ToArray()));
+        }
+        #endregion
+
         /// <summary>the business day: the one the store has reached (its BalanceDate parameter), else today</summary>
         static DateTime BalanceDate()
         {

@@ -1,3 +1,7 @@
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using System.Threading;
 using cylerel.ykt.client.ws;
 
 namespace cylerel.ykt.client
@@ -17,10 +21,14 @@ namespace cylerel.ykt.client
             get
             {
                 if (_Service == null)
-                    _Service = new WebServiceExSoapClient("WebServiceExSoap");
+                    Service = new WebServiceExSoapClient("WebServiceExSoap");
                 return _Service;
             }
-            set { _Service = value; }
+            set
+            {
+                _Service = value;
+                _Service.Endpoint.Behaviors.Add(new UiThreadCall());
+            }
         }
 
         /// <summary>
@@ -31,6 +39,38 @@ namespace cylerel.ykt.client
         {
             Service.GetCurrDateTime();
             return Service.Endpoint.Address.Uri.Host;
+        }
+
+        /// <summary>
+        /// 界面线程上的同步调用：调用期间不带界面同步上下文，
+        /// 否则 Mono 的 HttpWebRequest 把内部回调投递到正在等待应答的界面线程，调用一直等到超时
+        /// </summary>
+        private class UiThreadCall : IEndpointBehavior, IClientMessageInspector
+        {
+            [System.ThreadStatic]
+            private static SynchronizationContext _UiContext;
+
+            public object BeforeSendRequest(ref Message request, System.ServiceModel.IClientChannel channel)
+            {
+                if (SynchronizationContext.Current != null)
+                    _UiContext = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
+                return null;
+            }
+
+            public void AfterReceiveReply(ref Message reply, object correlationState)
+            {
+                SynchronizationContext.SetSynchronizationContext(_UiContext);
+            }
+
+            public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+            {
+                clientRuntime.MessageInspectors.Add(this);
+            }
+
+            public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+            public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
+            public void Validate(ServiceEndpoint endpoint) { }
         }
     }
 }

@@ -1,0 +1,43 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using cylerel.ykt.client;
+using cylerel.ykt.client.print;
+using cylerel.ykt.client.ws;
+using Xunit;
+
+namespace Ykt.Client.Tests
+{
+    /// <summary>Print jobs on the stand-in printer: the default cups-pdf queue writes each page to a PDF under ~/PDF.</summary>
+    [Collection("server")]
+    public class PrintTests
+    {
+        public PrintTests(ServerFixture server) { ServerFixture.Login("003", "123", EnumModel.收银模块); }
+
+        static string PrintedText(Action print)
+        {
+            string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            print();
+            string pdf = null;
+            Dialogs.Until(() => (pdf = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) >= start) : null) != null, 30000);
+            Assert.NotNull(pdf);
+            System.Threading.Thread.Sleep(500);
+            var text = Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            return text.StandardOutput.ReadToEnd();
+        }
+
+        [Fact]
+        public void TheMemberDeductionSlipPrintsTheCardFromTheServer()
+        {
+            var card = AppFun.LoadAll(new MbMemberCardEx()).CastEx<MbMemberCardEx>().First();
+            string text = PrintedText(() => new PrintMember("会员扣款单", "会员卡号:" + card.Card.CardNo, "会员姓名:" + card.Member.MemberName,
+                "扣款金额:" + 88m, "说明:", "卡内余额:" + (card.Card.CurrentAmount - 88m)).Print());
+            Assert.Contains("会员扣款单", text);
+            Assert.Contains("会员卡号:" + card.Card.CardNo, text);
+            Assert.Contains("会员姓名:" + card.Member.MemberName, text);
+            Assert.Contains("操作人:李四", text);
+        }
+    }
+}
