@@ -27,10 +27,9 @@ namespace cylerel.ykt.client
                 {
                     return;
                 }
-                SyEmployeeEx user = RemoterServer.Service.SyEmployeeEx_ByCard(txtUserNo.Text.Trim());
-                if (user != null)
+                if (CardUser(txtUserNo.Text.Trim()) != null)
                 {
-                    this.DialogResult = DialogResult.OK;
+                    btnOk_Click(btnOk, EventArgs.Empty);
                     return;
                 }
                 txtPassword.Focus();
@@ -64,10 +63,10 @@ namespace cylerel.ykt.client
                 SyEmployeeEx user;
                 if (txtPassword.Text == "")
                 {
-                    user = RemoterServer.Service.SyEmployeeEx_ByCard(txtUserNo.Text.Trim());
+                    user = CardUser(txtUserNo.Text.Trim());
                     if (user == null)
                     {
-                        throw new Exception("无效的卡号,请输入密码!");
+                        throw new Exception(CardRefused);
                     }
                 }
                 else
@@ -78,6 +77,7 @@ namespace cylerel.ykt.client
                         throw new Exception("工号或密码错误!");
                     }
                 }
+                Accept(user);
                 this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
@@ -85,6 +85,26 @@ namespace cylerel.ykt.client
                 txtPassword.Text = "";
                 Msg.Show(ex.Message);
             }
+        }
+
+        /// <summary>
+        /// 刷卡的人,卡号无效时为 null
+        /// </summary>
+        protected virtual SyEmployeeEx CardUser(string cardNo)
+        {
+            return RemoterServer.Service.SyEmployeeEx_ByCard(cardNo);
+        }
+
+        protected virtual string CardRefused
+        {
+            get { return "无效的卡号,请输入密码!"; }
+        }
+
+        /// <summary>
+        /// 确认通过的人,不允许时抛出异常
+        /// </summary>
+        protected virtual void Accept(SyEmployeeEx user)
+        {
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
