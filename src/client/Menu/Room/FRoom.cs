@@ -109,6 +109,41 @@ namespace cylerel.ykt.client
             LoadlvwData(index);
         }
 
+        private void LoadlvwData(int rowIndex)
+        {
+            lstView.Items.Clear();
+            if (_LstRoom == null || _LstRoom.Count == 0)
+                return;
+            RmRoomEx[] rooms;
+            if (rowIndex == 999999)
+            {
+                rooms = _LstRoom.OrderBy(item => item.RoomAreaID).ThenBy(item => item.RoomCode).ToArrayEx();
+            }
+            else
+            {
+                RmRoomAreaEx pArea = gv.Rows[rowIndex].Tag as RmRoomAreaEx;
+                if (pArea == null || pArea.ID == 0)
+                    return;
+                rooms = _LstRoom.Where(item => item.RoomAreaID == pArea.ID).OrderBy(item => item.RoomCode).ToArrayEx();
+            }
+            ListViewItem lvi;
+            foreach (RmRoomEx r in rooms)
+            {
+                lvi = new ListViewItem(r.RoomName);
+                lvi.Tag = r;
+                lvi.SubItems.Add(r.RoomCode);
+                lvi.SubItems.Add(r.RoomType.DropNullAndEmpty());
+                lvi.SubItems.Add(r.BaseMinConsume.ToString());
+                lvi.SubItems.Add(r.MaxCustomer.ToString());
+                lvi.SubItems.Add(r.RoomIpAddress.DropNullAndEmpty());
+                lvi.SubItems.Add(r.PriceScheme >= 0 && r.PriceScheme < cboxPrice.Items.Count ? cboxPrice.Items[r.PriceScheme].ToString() : "");
+                lvi.SubItems.Add(r.CheckOutMode.DropNullAndEmpty());
+                lvi.SubItems.Add(r.PresentRate.ToString());
+                lvi.SubItems.Add(Enum.GetName(typeof(EnumRoomState), r.RoomStateID));
+                lstView.Items.Add(lvi);
+            }
+        }
+
         protected override void gv_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
             base.gv_UserDeletingRow(sender, e);

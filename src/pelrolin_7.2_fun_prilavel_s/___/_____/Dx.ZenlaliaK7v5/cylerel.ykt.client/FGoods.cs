@@ -110,6 +110,38 @@ namespace cylerel.ykt.client
             int index = gv.SelectedRows[0].Index;
             LoadlvwData(index);
         }
+
+        private void LoadlvwData(int rowIndex)
+        {
+            lstView.Items.Clear();
+            if (_ListGoods == null || _ListGoods.Count == 0) return;
+            OpGoodsEx[] goods;
+            if (rowIndex == 999999)
+            {
+                goods = _ListGoods.OrderBy(item => item.GoodsTypeID).ThenBy(item => item.GoodsCode).ToArrayEx();
+            }
+            else
+            {
+                OpGoodsTypeEx pType = gv.Rows[rowIndex].Tag as OpGoodsTypeEx;
+                if (pType == null || pType.ID == 0) return;
+                goods = _ListGoods.Where(item => item.GoodsTypeID == pType.ID).OrderBy(item => item.GoodsCode).ToArrayEx();
+            }
+            ListViewItem lvi;
+            foreach (OpGoodsEx g in goods)
+            {
+                lvi = new ListViewItem(g.GoodsName);
+                lvi.Tag = g;
+                lvi.SubItems.Add(g.GoodsCode);
+                lvi.SubItems.Add(g.Unit.DropNullAndEmpty());
+                lvi.SubItems.Add(g.HallPrice.ToString());
+                lvi.SubItems.Add(g.OtherPrice1.DropNullAndEmpty());
+                lvi.SubItems.Add(g.RoomPrice.ToString());
+                lvi.SubItems.Add(g.OtherPrice2.DropNullAndEmpty());
+                lvi.SubItems.Add(g.MemberPrice.ToString());
+                lvi.SubItems.Add(g.OtherPrice3.DropNullAndEmpty());
+                lstView.Items.Add(lvi);
+            }
+        }
         #endregion
 
         /*************     菜品分类选项卡   ***************/
