@@ -20,12 +20,17 @@ namespace Ykt.Client.Tests
             string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             DateTime start = DateTime.Now.AddSeconds(-1);
             print();
-            string pdf = null;
-            Dialogs.Until(() => (pdf = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) >= start) : null) != null, 30000);
-            Assert.NotNull(pdf);
-            System.Threading.Thread.Sleep(500);
-            var text = Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-            return text.StandardOutput.ReadToEnd();
+            string text = "";
+            Dialogs.Until(() =>
+            {
+                string pdf = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) >= start) : null;
+                if (pdf == null) return false;
+                var p = Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+                text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return text.Trim().Length > 0;
+            }, 30000);
+            return text;
         }
 
         [Fact]
