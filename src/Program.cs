@@ -11,7 +11,16 @@ namespace cylerel.ykt.client
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             EnumModel model = args.Length > 0 ? (EnumModel)Enum.Parse(typeof(EnumModel), args[0]) : EnumModel.收银模块;
-            Application.Run(new FMain(model));
+            FMain main = new FMain(model);
+            try
+            {
+                main.Show();
+            }
+            catch (ObjectDisposedException) when (main.IsDisposed)
+            {
+                return; // FMain closed itself while loading: the licence or the login was refused
+            }
+            Application.Run(main);
         }
     }
 }

@@ -45,17 +45,26 @@ namespace Ykt.Client.Tests
         [Fact]
         public void MemberHomeNavBarOpensTheMemberSettingsPanel()
         {
-            // FHomeMe's own Load shows the member home panel (UcMB), which comes with the member jobs: its nav bar is clicked in a host window
             using (var form = new FHomeMe())
-            using (var host = new Form())
             {
-                var nav = Field<Control>(form, "navBarControl1");
-                host.Controls.Add(nav);
-                host.Show();
-                Dialogs.Find<Button>(nav, b => b.Text == "会员设置").PerformClick();
+                form.Show();
                 var page = Field<RadPageViewPage>(form, "pageHome");
+                Assert.IsType<cylerel.ykt.client.uccontrols.UcMB>(page.Controls.Cast<Control>().Single());
+                Dialogs.Find<Button>(form, b => b.Text == "会员设置").PerformClick();
                 Assert.IsType<cylerel.ykt.client.uccontrols.UcMBSet>(page.Controls.Cast<Control>().Single());
             }
+        }
+
+        [Theory]
+        [InlineData(EnumModel.集团管理)] // the dongle on this machine
+        [InlineData(EnumModel.收银模块)] // the dongle on the server
+        public void TheProgramRefusesToStartWithoutTheLicenceDongle(EnumModel model)
+        {
+            var main = new FMain(model);
+            var seen = Dialogs.While(() => { try { main.Show(); } catch (ObjectDisposedException) { } });
+            Application.DoEvents(); // takes the quit message that FMain's Application.Exit leaves for the next loop
+            Assert.Contains(seen, t => t.Contains("没有发现专用加密锁"));
+            Assert.True(main.IsDisposed);
         }
     }
 }

@@ -439,6 +439,23 @@ namespace cylerel.ykt.client
             frm.ShowDialog();
         }
 
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                gr.Rows.Clear();
+                var stockOuts = RemoterServer.Service.StockOut_Query(dtpStart.Value, dtpEnd.Value, AppInfo.ClientInfo);
+                if (stockOuts != null && stockOuts.Length > 0)
+                {
+                    AddGridViewRow(stockOuts);
+                }
+            }
+            catch (Exception ex)
+            {
+                Msg.Show(ex.Message);
+            }
+        }
+
         private void btnSave_Click(object sender, EventArgs e)
         {
             string msg = "";

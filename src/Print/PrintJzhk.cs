@@ -215,6 +215,18 @@ namespace cylerel.ykt.client.print
 		{
 			Print(false);
 		}
+		private void printDoc_BeginPrint(object sender, PrintEventArgs e)
+		{
+			ws.PtItemEx[] items = RemoterServer.Service.PrintDetail_Load("JFK", AppInfo.ClientInfo);
+			_ListTitles.Clear();
+			_ListContexts.Clear();
+			_ListBottoms.Clear();
+			_ListTitles.AddRange(Array.FindAll(items, item => item.Position == "头部"));
+			_ListContexts.AddRange(Array.FindAll(items, item => item.Position == "内容"));
+			_ListBottoms.AddRange(Array.FindAll(items, item => item.Position == "底部"));
+			_YPoint = 0;
+			_SumAmount = 0;
+		}
 		#endregion
 		#region 打印纸信息初始化
 		private void OnPrintPage(object obj, PrintPageEventArgs ppea)

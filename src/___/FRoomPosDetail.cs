@@ -292,6 +292,27 @@ namespace cylerel.ykt.client
             }
         }
 
+        void LoadData()
+        {
+            _PayModes = AppFun.LoadAll(new BaPayModeEx()).CastEx<BaPayModeEx>().ToArrayEx();
+            orders = RemoterServer.Service.LoadOrderDetail_ByRoom(this.Room, AppInfo.ClientInfo);
+            if (_Jifukuan == null)
+            {
+                _Orders = AppFun.LoadByConditions(new OpOrdersEx(), AppFun.CreateSqlDescribe("OpCode", CompareOperator.Equal, this.Room.RoomOpCode))
+                    .CastEx<OpOrdersEx>().Where(item => item.PosID == null).ToArrayEx();
+                _Amount = _OpenRoom.TotalAmount;
+            }
+            _DutyUser = RemoterServer.Service.SyEmployeeEx_LoadByRights((int)EnumRights.记账和签单);
+            cbDutyUser.Items.Clear();
+            if (_DutyUser != null)
+            {
+                foreach (SyEmployeeEx u in _DutyUser)
+                {
+                    cbDutyUser.Items.Add(new UserListItem(u));
+                }
+            }
+        }
+
         public Jifukuan _Jifukuan;
         public decimal _Amount;
         public OpOrdersEx[] _Orders;

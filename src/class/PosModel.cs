@@ -681,6 +681,20 @@ namespace cylerel.ykt.client
             }
         }
         /// <summary>
+        /// 转房
+        /// </summary>
+        public void ExchangeRoom()
+        {
+            FRoomConsult frm = new FRoomConsult();
+            RmRoomEx[] rooms = AppFun.LoadAll(new RmRoomEx()).CastEx<RmRoomEx>()
+                .Where(item => item.RoomStateID == (int)EnumRoomState.空房)
+                .ToArrayEx();
+            if (rooms != null)
+                frm._LstRoom.AddRange(rooms);
+            frm.Saved += new FRoomConsult.SavedHandler(room_Changed);
+            frm.ShowDialog();
+        }
+        /// <summary>
         /// 点击房台
         /// </summary>
         private void room_Changed(RmRoomEx room)

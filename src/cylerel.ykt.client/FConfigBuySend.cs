@@ -56,6 +56,33 @@ namespace cylerel.ykt.client
             this.lvw.Columns.Add(clDepName);
         }
 
+        protected void LoadlvwData()
+        {
+            this.lvw.Items.Clear();
+            var lst = RemoterServer.Service.BaBuySend_LoadALl();
+            if (lst == null)
+                return;
+            foreach (var obj in lst)
+            {
+                var lvi = new ListViewItem(obj.BuyGoods == null ? "" : obj.BuyGoods.GoodsName);
+                lvi.Tag = obj;
+                lvi.SubItems.Add(obj.BuyCount.ToString());
+                lvi.SubItems.Add(obj.SendGoods == null ? "" : obj.SendGoods.GoodsName);
+                lvi.SubItems.Add(obj.SendCount.ToString());
+                lvi.SubItems.Add(obj.StartTime.HasValue ? obj.StartTime.Value.ToString("yyyy-MM-dd") : "");
+                lvi.SubItems.Add(obj.StopTime.HasValue ? obj.StopTime.Value.ToString("yyyy-MM-dd") : "");
+                lvi.SubItems.Add(obj.StartTime.HasValue ? obj.StartTime.Value.ToString("HH:mm:ss") : "");
+                lvi.SubItems.Add(obj.StopTime.HasValue ? obj.StopTime.Value.ToString("HH:mm:ss") : "");
+                lvi.SubItems.Add(obj.IsDate ? "是" : "否");
+                lvi.SubItems.Add(obj.IsTime ? "是" : "否");
+                lvi.SubItems.Add(obj.IsOncePresent ? "是" : "否");
+                lvi.SubItems.Add(obj.IsViz ? "是" : "否");
+                lvi.SubItems.Add(obj.IsRoom ? "是" : "否");
+                lvi.SubItems.Add(obj.IsEnabled ? "是" : "否");
+                this.lvw.Items.Add(lvi);
+            }
+        }
+
         private void contextMenu_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
             switch (e.ClickedItem.Text)

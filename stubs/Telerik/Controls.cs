@@ -305,6 +305,13 @@ namespace Telerik.WinControls.UI
 
         public CultureInfo Culture { get; set; }
 
+        /// <summary>Text that is not a date (a designer's placeholder) leaves the value as it is.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { DateTime date; if (DateTime.TryParse(value, out date)) base.Text = value; }
+        }
+
         public void BeginInit()
         {
         }

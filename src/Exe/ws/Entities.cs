@@ -3633,6 +3633,15 @@ namespace cylerel.ykt.client.ws {
     public class OpKeepBeerOfOpKeepBeerEx : DataObjectOfOpKeepBeerEx {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UnitField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string GoodsNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int GoodsIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string KeepNoField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -3753,6 +3762,45 @@ namespace cylerel.ykt.client.ws {
                 if ((object.ReferenceEquals(this.ProduceSiteField, value) != true)) {
                     this.ProduceSiteField = value;
                     this.RaisePropertyChanged("ProduceSite");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=8)]
+        public int GoodsID {
+            get {
+                return this.GoodsIDField;
+            }
+            set {
+                if ((this.GoodsIDField.Equals(value) != true)) {
+                    this.GoodsIDField = value;
+                    this.RaisePropertyChanged("GoodsID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=9)]
+        public string GoodsName {
+            get {
+                return this.GoodsNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.GoodsNameField, value) != true)) {
+                    this.GoodsNameField = value;
+                    this.RaisePropertyChanged("GoodsName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=10)]
+        public string Unit {
+            get {
+                return this.UnitField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UnitField, value) != true)) {
+                    this.UnitField = value;
+                    this.RaisePropertyChanged("Unit");
                 }
             }
         }
@@ -4043,6 +4091,70 @@ namespace cylerel.ykt.client.ws {
     [System.Runtime.Serialization.DataContractAttribute(Name="OpEventOfOpEventEx", Namespace="http://tempuri.org/")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(cylerel.ykt.client.ws.OpEventEx))]
     public class OpEventOfOpEventEx : DataObjectOfOpEventEx {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime CreateTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CreateUserNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EventLogField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RoomNameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string RoomName {
+            get {
+                return this.RoomNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RoomNameField, value) != true)) {
+                    this.RoomNameField = value;
+                    this.RaisePropertyChanged("RoomName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string EventLog {
+            get {
+                return this.EventLogField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EventLogField, value) != true)) {
+                    this.EventLogField = value;
+                    this.RaisePropertyChanged("EventLog");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string CreateUserName {
+            get {
+                return this.CreateUserNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CreateUserNameField, value) != true)) {
+                    this.CreateUserNameField = value;
+                    this.RaisePropertyChanged("CreateUserName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public System.DateTime CreateTime {
+            get {
+                return this.CreateTimeField;
+            }
+            set {
+                if ((this.CreateTimeField.Equals(value) != true)) {
+                    this.CreateTimeField = value;
+                    this.RaisePropertyChanged("CreateTime");
+                }
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -4506,6 +4618,9 @@ namespace cylerel.ykt.client.ws {
     public class MbCardTypeOfMbCardTypeEx : DataObjectOfMbCardTypeEx {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StoreGoodsIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TypeNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -4533,6 +4648,19 @@ namespace cylerel.ykt.client.ws {
                 if ((object.ReferenceEquals(this.SetGoodsIDField, value) != true)) {
                     this.SetGoodsIDField = value;
                     this.RaisePropertyChanged("SetGoodsID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string StoreGoodsID {
+            get {
+                return this.StoreGoodsIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StoreGoodsIDField, value) != true)) {
+                    this.StoreGoodsIDField = value;
+                    this.RaisePropertyChanged("StoreGoodsID");
                 }
             }
         }
@@ -8100,6 +8228,9 @@ namespace cylerel.ykt.client.ws {
     public class BaSysPresentOfBaSysPresentEx : DataObjectOfBaSysPresentEx {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private OpGoodsEx GoodsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string SysPresentWayField;
         
         private int GoodsIdField;
@@ -8141,6 +8272,19 @@ namespace cylerel.ykt.client.ws {
                 if ((this.GoodsCountField.Equals(value) != true)) {
                     this.GoodsCountField = value;
                     this.RaisePropertyChanged("GoodsCount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public OpGoodsEx Goods {
+            get {
+                return this.GoodsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.GoodsField, value) != true)) {
+                    this.GoodsField = value;
+                    this.RaisePropertyChanged("Goods");
                 }
             }
         }
@@ -8395,6 +8539,54 @@ namespace cylerel.ykt.client.ws {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="MngOpenRoomView", Namespace="http://tempuri.org/")]
     public class MngOpenRoomView : ReadOnlyDataObjectOfMngOpenRoomView {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal AmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int OpenRoomTimesField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string BalanceDateField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string BalanceDate {
+            get {
+                return this.BalanceDateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BalanceDateField, value) != true)) {
+                    this.BalanceDateField = value;
+                    this.RaisePropertyChanged("BalanceDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public int OpenRoomTimes {
+            get {
+                return this.OpenRoomTimesField;
+            }
+            set {
+                if ((this.OpenRoomTimesField.Equals(value) != true)) {
+                    this.OpenRoomTimesField = value;
+                    this.RaisePropertyChanged("OpenRoomTimes");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public decimal Amount {
+            get {
+                return this.AmountField;
+            }
+            set {
+                if ((this.AmountField.Equals(value) != true)) {
+                    this.AmountField = value;
+                    this.RaisePropertyChanged("Amount");
+                }
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -8477,6 +8669,38 @@ namespace cylerel.ykt.client.ws {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="MngOrderAmtView", Namespace="http://tempuri.org/")]
     public class MngOrderAmtView : ReadOnlyDataObjectOfMngOrderAmtView {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal AmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string GoodsNameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string GoodsName {
+            get {
+                return this.GoodsNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.GoodsNameField, value) != true)) {
+                    this.GoodsNameField = value;
+                    this.RaisePropertyChanged("GoodsName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public decimal Amount {
+            get {
+                return this.AmountField;
+            }
+            set {
+                if ((this.AmountField.Equals(value) != true)) {
+                    this.AmountField = value;
+                    this.RaisePropertyChanged("Amount");
+                }
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -8559,6 +8783,38 @@ namespace cylerel.ykt.client.ws {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="MngOrderNumView", Namespace="http://tempuri.org/")]
     public class MngOrderNumView : ReadOnlyDataObjectOfMngOrderNumView {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int NumField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string GoodsNameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string GoodsName {
+            get {
+                return this.GoodsNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.GoodsNameField, value) != true)) {
+                    this.GoodsNameField = value;
+                    this.RaisePropertyChanged("GoodsName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public int Num {
+            get {
+                return this.NumField;
+            }
+            set {
+                if ((this.NumField.Equals(value) != true)) {
+                    this.NumField = value;
+                    this.RaisePropertyChanged("Num");
+                }
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -8641,6 +8897,38 @@ namespace cylerel.ykt.client.ws {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="MngPrtEmpView", Namespace="http://tempuri.org/")]
     public class MngPrtEmpView : ReadOnlyDataObjectOfMngPrtEmpView {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal AmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EmpNameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string EmpName {
+            get {
+                return this.EmpNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EmpNameField, value) != true)) {
+                    this.EmpNameField = value;
+                    this.RaisePropertyChanged("EmpName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public decimal Amount {
+            get {
+                return this.AmountField;
+            }
+            set {
+                if ((this.AmountField.Equals(value) != true)) {
+                    this.AmountField = value;
+                    this.RaisePropertyChanged("Amount");
+                }
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -8723,6 +9011,38 @@ namespace cylerel.ykt.client.ws {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="MngPrtPieView", Namespace="http://tempuri.org/")]
     public class MngPrtPieView : ReadOnlyDataObjectOfMngPrtPieView {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal AmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PresentWayField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string PresentWay {
+            get {
+                return this.PresentWayField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PresentWayField, value) != true)) {
+                    this.PresentWayField = value;
+                    this.RaisePropertyChanged("PresentWay");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public decimal Amount {
+            get {
+                return this.AmountField;
+            }
+            set {
+                if ((this.AmountField.Equals(value) != true)) {
+                    this.AmountField = value;
+                    this.RaisePropertyChanged("Amount");
+                }
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -8805,6 +9125,54 @@ namespace cylerel.ykt.client.ws {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="MngPrtRateView", Namespace="http://tempuri.org/")]
     public class MngPrtRateView : ReadOnlyDataObjectOfMngPrtRateView {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal TotalAmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal PresentAmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string BalanceDateField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string BalanceDate {
+            get {
+                return this.BalanceDateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BalanceDateField, value) != true)) {
+                    this.BalanceDateField = value;
+                    this.RaisePropertyChanged("BalanceDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public decimal PresentAmount {
+            get {
+                return this.PresentAmountField;
+            }
+            set {
+                if ((this.PresentAmountField.Equals(value) != true)) {
+                    this.PresentAmountField = value;
+                    this.RaisePropertyChanged("PresentAmount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public decimal TotalAmount {
+            get {
+                return this.TotalAmountField;
+            }
+            set {
+                if ((this.TotalAmountField.Equals(value) != true)) {
+                    this.TotalAmountField = value;
+                    this.RaisePropertyChanged("TotalAmount");
+                }
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

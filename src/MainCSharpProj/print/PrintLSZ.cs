@@ -143,6 +143,12 @@ namespace cylerel.ykt.client.print
            Print(false);
         }
 
+        private void printDoc_BeginPrint(object sender, PrintEventArgs e)
+        {
+            this._ListDatas.Clear();
+            this._ListDatas.AddRange(_PrintDatas);
+        }
+
         private void OnPrintPage(object obj, PrintPageEventArgs ppea)
         {
             this._XPoint = 0;

@@ -715,6 +715,28 @@ namespace cylerel.ykt.client
         }
 
         /// <summary>
+        /// 查询入库单
+        /// </summary>
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                gr.Rows.Clear();
+
+                StStockIEx[] stockIns = RemoterServer.Service.StockIn_Query(dtpStart.Value, dtpEnd.Value, AppInfo.ClientInfo);
+
+                if (stockIns != null && stockIns.Length > 0)
+                {
+                    AddGridViewRow(stockIns);
+                }
+            }
+            catch (Exception ex)
+            {
+                Msg.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
         /// 保存
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)

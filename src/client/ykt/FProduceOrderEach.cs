@@ -121,6 +121,13 @@ namespace cylerel.ykt.client
             }
         }
 
+        private void LoadAndShowData()
+        {
+            _OrderDetails = RemoterServer.Service.LoadOrderDetail_ByProduce(_ProduceSite.ProduceSiteName) ?? new RoomOrder[0];
+            BindCashing(_OrderDetails.Where(item => item.SendTime == null).ToArrayEx());
+            BingCashed(_OrderDetails.Where(item => item.SendTime != null).ToArrayEx());
+        }
+
         private void BindCashing(RoomOrder[] cashingOrder)
         {
             lstCashing.Items.Clear();
@@ -300,6 +307,19 @@ namespace cylerel.ykt.client
             labOrderNo.Text = "";
         }
 
+        private void SendGoods()
+        {
+            if (_User == null)
+            {
+                labUser.Text = @"请刷员工卡.";
+                return;
+            }
+            string err = RemoterServer.Service.SendGoods_Send(_User, _CurOrderNo, _ProduceSite, AppInfo.ClientInfo);
+            ResetPanTop();
+            new FAutoDelayClose { ErrText = err }.ShowDialog();
+            LoadAndShowData();
+        }
+
         private void btnOk_Click(object sender, EventArgs e)
         {
             try
@@ -345,7 +365,7 @@ namespace cylerel.ykt.client
                     case "重印传送单":
                         if (lstCashing.SelectedItems.Count == 0)
                             return;
-                        ListViewItem item222 = lstCashed.SelectedItems[0];
+                        ListViewItem item222 = lstCashing.SelectedItems[0];
                         RePrintSender(item222);
                         break;
                     case "传菜":
@@ -444,6 +464,21 @@ namespace cylerel.ykt.client
                 {
                     throw new Exception(result);
                 }
+            }
+        }
+
+        private void RePrintSender(ListViewItem lvi)
+        {
+            var detail = lvi.Tag as RoomOrder;
+            if (detail.ProduceSerialNumber.IsEmptyOrNull())
+            {
+                Msg.Show("请选择一个流水号打印");
+                return;
+            }
+            if (Msg.ShowQuest("是否重新打印序号为 " + detail.ProduceSerialNumber + " 的传送单?"))
+            {
+                var datas = _OrderDetails.Where(item => item.ProduceSerialNumber == detail.ProduceSerialNumber).ToArrayEx();
+                new PrintSend(detail, LoadDetailByRoomOrder(datas)).Print();
             }
         }
 

@@ -167,6 +167,21 @@ namespace cylerel.ykt.client.print
             Print(false);
         }
 
+        /// <summary>
+        /// 开始打印:加载小票模板
+        /// </summary>
+        void printDoc_BeginPrint(object sender, PrintEventArgs e)
+        {
+            PtItemEx[] items = RemoterServer.Service.PrintDetail_Load("JFK", AppInfo.ClientInfo);
+            _ListTitles.Clear();
+            _ListContexts.Clear();
+            _ListBottoms.Clear();
+            _ListTitles.AddRange(items.Where(item => item.Position == "头部"));
+            _ListContexts.AddRange(items.Where(item => item.Position == "内容"));
+            _ListBottoms.AddRange(items.Where(item => item.Position == "底部"));
+            _YPoint = 0;
+            _SumAmount = 0;
+        }
 
 
         /// <summary>

@@ -1173,6 +1173,22 @@ namespace cylerel.ykt.client
 
         }
 
+        void GetGoodType()
+        {
+            _GoodsTypes = null;
+            if (_Goods == null)
+                return;
+            _GoodsTypes = AppFun.LoadAll(new OpGoodsTypeEx()).CastEx<OpGoodsTypeEx>()
+                .Where(item => item.IsEnabled && _Goods.Any(g => g.GoodsTypeID == item.ID))
+                .OrderBy(item => item.DisplayOrder).ToArrayEx();
+        }
+
+        void GoodsType_Click(object sender, EventArgs e)
+        {
+            OpGoodsTypeEx type = (sender as Button).Tag as OpGoodsTypeEx;
+            ShowGoods(_Goods.Where(item => item.GoodsTypeID == type.ID).ToArrayEx());
+        }
+
         void ShowGoods(OpGoodsEx[] goods)
         {
             panContainer.Controls.Clear();

@@ -79,6 +79,14 @@ namespace cylerel.ykt.client
             LoadPos();
         }
 
+        /// <summary>
+        /// 显示本营业日的收款
+        /// </summary>
+        private void LoadPos()
+        {
+            gr.DataSource = RemoterServer.Service.Pos_LoadAllHistory(RemoterServer.Service.GetBalanceDate(), AppInfo.ClientInfo);
+        }
+
         private void gr_ViewRowFormatting(object sender, RowFormattingEventArgs e)
         {
         }

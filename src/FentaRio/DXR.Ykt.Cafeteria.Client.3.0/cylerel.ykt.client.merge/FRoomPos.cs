@@ -108,6 +108,22 @@ namespace cylerel.ykt.client
             ShowOrderSet();
         }
 
+        private void ShowOrderList()
+        {
+            lvwOrder.Items.Clear();
+            if (_Orders == null)
+                return;
+            int i = 0;
+            foreach (ws.RoomOrder order in _Orders)
+            {
+                ListViewItem item = new ListViewItem((++i).ToString());
+                item.SubItems.Add(order.GoodsName);
+                item.SubItems.Add(order.GoodsCount + order.Unit);
+                item.SubItems.Add(order.SubTotal.ToString("0.00"));
+                lvwOrder.Items.Add(item);
+            }
+        }
+
         private void ShowRoomSet()
         {
             labRoom.Text = "房台号：" + Room.RoomName;

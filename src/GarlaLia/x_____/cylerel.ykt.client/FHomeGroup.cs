@@ -295,6 +295,39 @@ namespace cylerel.ykt.client
             t.Start();
            
         }
+        /// <summary>
+        /// 加载并显示区域和房台
+        /// </summary>
+        private void ShowData()
+        {
+            try
+            {
+                _RoomAreas = AppFun.LoadAll(new RmRoomAreaEx()).CastEx<RmRoomAreaEx>().OrderBy(item => item.DisplayOrder).ToArrayEx();
+                _Rooms = RemoterServer.Service.RmRooms_LoadAll();
+                ShowArea();
+                this.BeginInvoke(new ShowRoomStateDelegate(ShowRoomState));
+            }
+            catch (Exception ex)
+            {
+                Msg.Show(ex.Message);
+            }
+        }
+        /// <summary>
+        /// 显示区域内的房台
+        /// </summary>
+        private FlowLayoutPanel ShowRoom(RmRoomAreaEx area)
+        {
+            FlowLayoutPanel flpanel = new FlowLayoutPanel();
+            flpanel.Dock = DockStyle.Fill;
+            flpanel.AutoScroll = true;
+            foreach (RmRoomEx room in _Rooms.Where(item => item.RoomAreaID == area.ID))
+            {
+                UcRoom ucrm = new UcRoom(room);
+                ucrm.UcRoomSelected += new UcRoom.UcRoomSelectedHandel(ucrm_UcRoomSelected);
+                flpanel.Controls.Add(ucrm);
+            }
+            return flpanel;
+        }
         private void ShowArea()
         {
             if (_RoomAreas == null || _RoomAreas.Length == 0)

@@ -79,6 +79,18 @@ namespace cylerel.ykt.client
             toolBtnSelectAll.Visible = false;
             treeView.CheckBoxes = false;
             InitListView();
+            this.Load += new EventHandler(FRoomGoods_Load);
+        }
+
+        private void FRoomGoods_Load(object sender, EventArgs e)
+        {
+            foreach (var t in AppFun.LoadAll(new OpGoodsTypeEx()).CastEx<OpGoodsTypeEx>().OrderBy(item => item.DisplayOrder))
+            {
+                TreeNode node = treeView.Nodes.Add(t.TypeName);
+                node.Tag = t;
+                _LstGoods.Where(item => item.GoodsTypeID == t.ID).ToListEx().ForEach(item => node.Nodes.Add(item.GoodsName).Tag = item);
+            }
+            InitlvwData();
         }
 
         private void InitListView()

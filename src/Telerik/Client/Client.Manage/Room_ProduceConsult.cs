@@ -61,6 +61,18 @@ namespace cylerel.ykt.client
             InitializeComponent();
             toolStripConsult.Items[1].Visible = false;
             toolStripConsult.Items[2].Visible = false;
+            this.Load += new EventHandler(FProduceConsult_Load);
+        }
+
+        private void FProduceConsult_Load(object sender, EventArgs e)
+        {
+            lstSites = AppFun.LoadAll(new BaProduceSiteEx()).CastEx<BaProduceSiteEx>().ToListEx();
+            foreach (var t in AppFun.LoadAll(new BaProduceTypeEx()).CastEx<BaProduceTypeEx>())
+            {
+                TreeNode node = treeView.Nodes.Add(t.TypeName);
+                lstSites.Where(item => item.ProduceTypeID == t.ID).ToListEx().ForEach(item => { TreeNode sub = node.Nodes.Add(item.ProduceSiteName); sub.Tag = item; sub.Checked = HasChecked(item); });
+            }
+            treeView.ExpandAll();
         }
 
         /// <summary>

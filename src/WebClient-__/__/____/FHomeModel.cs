@@ -334,6 +334,35 @@ namespace cylerel.ykt.client
             }
         }
 
+        /// <summary>
+        /// 加载区域和房台
+        /// </summary>
+        private void LoadData()
+        {
+            _RoomAreas = AppFun.LoadAll(new RmRoomAreaEx()).CastEx<RmRoomAreaEx>().OrderBy(item => item.DisplayOrder).ToArrayEx();
+            _Rooms = RemoterServer.Service.RmRooms_LoadAll();
+        }
+
+        /// <summary>
+        /// 显示区域内的房台
+        /// </summary>
+        private FlowLayoutPanel ShowRoom(RmRoomAreaEx area)
+        {
+            FlowLayoutPanel pRoom = new FlowLayoutPanel();
+            pRoom.Dock = DockStyle.Fill;
+            pRoom.AutoScroll = true;
+            foreach (RmRoomEx room in _Rooms.Where(item => item.RoomAreaID == area.ID))
+            {
+                UcRoom ucrm = new UcRoom(room);
+                ucrm.EmModel = EmModel;
+                ucrm.UcRoomSelected += new UcRoom.UcRoomSelectedHandel(ucrm_UcRoomSelected);
+                ucrm.UcRoomMouseClicked += new UcRoom.UcRoomMouseClickHandel(ucrm_UcRoomMouseClicked);
+                ucrm.contextMenu.ItemClicked += new ToolStripItemClickedEventHandler(contextMenu_ItemClicked);
+                pRoom.Controls.Add(ucrm);
+            }
+            return pRoom;
+        }
+
         protected virtual void ShowData()
         {
            ShowArea();

@@ -75,6 +75,16 @@ namespace cylerel.ykt.client
             AppFun.InitGridCheckBoxColumn(gr, "是否可见", "IsVisible", true);
         }
 
+        void ShowData()
+        {
+            foreach (var c in _ReportColumns.OrderBy(item => item.ColumnIndex))
+            {
+                gr.Rows.Add(c.Name, c.FieldName, GetFieldTypeStr(c.FieldType), c.FieldFormatString, c.TextAlign, c.HeaderText, c.HeaderTextAlignment,
+                    c.IsTopSummary, c.TopSummaryType, c.TopSummaryFormatString, c.IsBottomSummary, c.BottomSummaryType, c.BottomSummaryFormatString,
+                    c.ColumnWidth, c.ColumnIndex, c.GroupLevel, c.IsVisible).Tag = c;
+            }
+        }
+
         string GetFieldTypeStr(string type)
         {
             if (type.Contains("Int32") || type.Contains("Int64"))

@@ -252,6 +252,17 @@ namespace cylerel.ykt.client
         #region 数据显示绑定
 
         /// <summary>
+        /// 加载并显示出品单
+        /// </summary>
+        private void LoadAndShowData()
+        {
+            _OrderDetails = (_Room != null ? RemoterServer.Service.LoadOrderDetail_ByRoom(_Room, AppInfo.ClientInfo)
+                : RemoterServer.Service.LoadOrderDetail_ByProduce(_ProduceSite == null ? null : _ProduceSite.ProduceSiteName)) ?? new RoomOrder[0];
+            BindCashing(_OrderDetails.Where(item => !(_ProduceSite == null ? item.CashTime : item.SendTime).HasValue).ToArrayEx());
+            BingCashed(_OrderDetails.Where(item => (_ProduceSite == null ? item.CashTime : item.SendTime).HasValue).ToArrayEx());
+        }
+
+        /// <summary>
         /// 绑定未处理的出品单
         /// </summary>
         /// <param name="cashingOrder"></param>

@@ -158,6 +158,18 @@ namespace cylerel.ykt.client.print
         {
             Print(false);
         }
+        private void printDoc_BeginPrint(object sender, PrintEventArgs e)
+        {
+            PtItemEx[] items = RemoterServer.Service.PrintDetail_Load("JFK", AppInfo.ClientInfo);
+            _ListTitles.Clear();
+            _ListContexts.Clear();
+            _ListBottoms.Clear();
+            _ListTitles.AddRange(items.Where(item => item.Position == "头部"));
+            _ListContexts.AddRange(items.Where(item => item.Position == "内容"));
+            _ListBottoms.AddRange(items.Where(item => item.Position == "底部"));
+            _YPoint = 0;
+            _SumAmount = 0;
+        }
         private void OnPrintPage(object obj, PrintPageEventArgs ppea)
         {
             var grfx = ppea.Graphics;

@@ -154,6 +154,30 @@ namespace cylerel.ykt.client.print
         {
             Print(false);
         }
+        private void printDoc_BeginPrint(object sender, PrintEventArgs e)
+        {
+            PtItemEx[] items = RemoterServer.Service.PrintDetail_Load("StockCheck", AppInfo.ClientInfo);
+            _ListTitles.Clear();
+            _ListContexts.Clear();
+            _ListBottoms.Clear();
+            ColumnWidths.Clear();
+            foreach (PtItemEx item in items)
+            {
+                if (item.Position == "头部")
+                    _ListTitles.Add(item);
+                else if (item.Position == "内容")
+                {
+                    _ListContexts.Add(item);
+                    ColumnWidths.Add(item.Width);
+                }
+                else if (item.Position == "底部")
+                    _ListBottoms.Add(item);
+            }
+            _PrintDataQueue = new Queue<StStockCEx>(_PrintDatas);
+            _DataRowIndex = 0;
+            PageNo = 1;
+            RowsPerPage = 0;
+        }
         private void OnPrintPage(object obj, PrintPageEventArgs ppea)
         {
             _XPoint = 0;

@@ -41,6 +41,12 @@ namespace cylerel.ykt.client.print
         public PrintJZD(string roomOpCode)
         {
         }
+        public PrintJZD(RmRoomEx room)
+            : this(room.RoomOpCode)
+        {
+            _Room = room;
+            InitPaper();
+        }
         //初始化打印
         private void InitPaper()
         {
@@ -111,6 +117,23 @@ namespace cylerel.ykt.client.print
         {
             Print(false);
 
+        }
+
+        private void printDoc_BeginPrint(object sender, PrintEventArgs e)
+        {
+            _OpenRoom = AppFun.LoadByConditions(new OpOpenRoomEx(), AppFun.CreateSqlDescribe("OpCode", CompareOperator.Equal, _Room.RoomOpCode)).CastEx<OpOpenRoomEx>().ToArrayEx()[0];
+            _ReserRoom = AppFun.LoadByConditions(new OpReservationEx(), AppFun.CreateSqlDescribe("OpCode", CompareOperator.Equal, _Room.RoomOpCode)).CastEx<OpReservationEx>().FirstOrDefault();
+            _PrintDatas = RemoterServer.Service.LoadOrderDetail_ByRoom(_Room, AppInfo.ClientInfo).Where(item => !item.IsCanceled).ToArrayEx();
+            _PrintDataQueue = new Queue<RoomOrder>(_PrintDatas);
+            _DataRowIndex = 0;
+
+            PtItemEx[] items = RemoterServer.Service.PrintDetail_Load("JZD", AppInfo.ClientInfo);
+            _ListTitles.Clear();
+            _ListContexts.Clear();
+            _ListBottoms.Clear();
+            _ListTitles.AddRange(items.Where(item => item.Position == "头部"));
+            _ListContexts.AddRange(items.Where(item => item.Position == "内容"));
+            _ListBottoms.AddRange(items.Where(item => item.Position == "底部"));
         }
 
         private void OnPrintPage(object obj, PrintPageEventArgs ppea)

@@ -258,6 +258,23 @@ namespace cylerel.ykt.client
         {
         }
 
+        protected virtual void InitGridView()
+        {
+            string reportName = ReportName;
+            var styles = ClientParameter.ReportStyle_LoadByName(reportName);
+            _ReportStyle = styles == null ? InitReportStyle(reportName) : styles[0];
+            _ReportColumn = ClientParameter.ReportColumn_LoadByName(reportName) ?? InitReportColumn(reportName);
+            InitGridViewColumn();
+            gr.GroupDescriptors.Clear();
+            foreach (var column in _ReportColumn.Where(item => item.GroupLevel > 0).OrderBy(item => item.GroupLevel))
+            {
+                var descriptor = new GroupDescriptor();
+                descriptor.GroupNames.Add(column.FieldName, ListSortDirection.Ascending);
+                gr.GroupDescriptors.Add(descriptor);
+            }
+            InitGridViewSummary();
+        }
+
         #endregion override
 
         #region property

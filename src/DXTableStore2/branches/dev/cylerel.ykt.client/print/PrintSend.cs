@@ -83,6 +83,22 @@ namespace cylerel.ykt.client.print
             InitPrintParameter();
         }
 
+        /// <summary>
+        /// 传送单按出品单的格式打印
+        /// </summary>
+        private void InitPrintParameter()
+        {
+            this._Paper = RemoterServer.Service.PrintPaper_Load("CPD", AppInfo.ClientInfo);
+
+            PtItemEx[] items = RemoterServer.Service.PrintDetail_Load("CPD", AppInfo.ClientInfo);
+
+            this._ListTitles.AddRange(items.Where(item => item.Position == "头部"));
+
+            this._ListContexts.AddRange(items.Where(item => item.Position == "内容"));
+
+            this._ListBottoms.AddRange(items.Where(item => item.Position == "底部"));
+        }
+
         private void Print(bool isPrint)
         {
             this.printDlg.Document = this.printDoc;

@@ -147,6 +147,29 @@ namespace cylerel.ykt.client.print
             Print(false);
         }
 
+        private void printDoc_BeginPrint(object sender, PrintEventArgs e)
+        {
+            PtItemEx[] items = RemoterServer.Service.PrintDetail_Load("StockOut", AppInfo.ClientInfo);
+
+            this._ListTitles.Clear();
+            this._ListContexts.Clear();
+            this._ListBottoms.Clear();
+            this.ColumnWidths.Clear();
+
+            this._ListTitles.AddRange(items.Where(item => item.Position == "头部"));
+            this._ListContexts.AddRange(items.Where(item => item.Position == "内容"));
+            this._ListBottoms.AddRange(items.Where(item => item.Position == "底部"));
+            foreach (PtItemEx t in _ListContexts)
+            {
+                this.ColumnWidths.Add(t.Width);
+            }
+
+            this._PrintDataQueue = new Queue<StStockOEx>(_PrintDatas);
+            this._DataRowIndex = 0;
+            this.PageNo = 1;
+            this.RowsPerPage = 0;
+        }
+
         // 打印
         void OnPrintPage(object obj, PrintPageEventArgs ppea)
         {

@@ -1,0 +1,116 @@
+namespace cylerel.ykt.client
+{
+    partial class FCardMore
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.label1 = new System.Windows.Forms.Label();
+            this.txtStartNo = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.txtEndNo = new System.Windows.Forms.TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.cbCardType = new System.Windows.Forms.ComboBox();
+            this.btnSave = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(15, 19);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(63, 14);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "起始卡号";
+            // 
+            // txtStartNo
+            // 
+            this.txtStartNo.Location = new System.Drawing.Point(110, 15);
+            this.txtStartNo.Name = "txtStartNo";
+            this.txtStartNo.Size = new System.Drawing.Size(180, 23);
+            this.txtStartNo.TabIndex = 1;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(15, 54);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(63, 14);
+            this.label2.TabIndex = 2;
+            this.label2.Text = "结束卡号";
+            // 
+            // txtEndNo
+            // 
+            this.txtEndNo.Location = new System.Drawing.Point(110, 50);
+            this.txtEndNo.Name = "txtEndNo";
+            this.txtEndNo.Size = new System.Drawing.Size(180, 23);
+            this.txtEndNo.TabIndex = 3;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(15, 89);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(63, 14);
+            this.label3.TabIndex = 4;
+            this.label3.Text = "卡类别";
+            // 
+            // cbCardType
+            // 
+            this.cbCardType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbCardType.Location = new System.Drawing.Point(110, 85);
+            this.cbCardType.Name = "cbCardType";
+            this.cbCardType.Size = new System.Drawing.Size(180, 23);
+            this.cbCardType.TabIndex = 5;
+            // 
+            // btnSave
+            // 
+            this.btnSave.Location = new System.Drawing.Point(110, 125);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(100, 32);
+            this.btnSave.TabIndex = 6;
+            this.btnSave.Text = "导 入";
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // FCardMore
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(420, 170);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.txtStartNo);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.txtEndNo);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.cbCardType);
+            this.Controls.Add(this.btnSave);
+            this.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.Name = "FCardMore";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "卡批量导入";
+            this.Load += new System.EventHandler(this.FCardMore_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox txtStartNo;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox txtEndNo;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.ComboBox cbCardType;
+        private System.Windows.Forms.Button btnSave;
+    }
+}
