@@ -95,7 +95,14 @@ namespace cylerel.ykt.client
         public static RmRoomStateEx[] RoomState
         {
             set { _RoomState = value; }
-            get { return _RoomState; }
+            get
+            {
+                if (_RoomState == null)
+                {
+                    _RoomState = AppFun.LoadAll(new RmRoomStateEx()).CastEx<RmRoomStateEx>().OrderBy(item => item.ID).ToArrayEx();
+                }
+                return _RoomState;
+            }
         }
 
 
