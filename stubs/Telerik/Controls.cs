@@ -305,11 +305,11 @@ namespace Telerik.WinControls.UI
 
         public CultureInfo Culture { get; set; }
 
-        /// <summary>Text that is not a date (a designer's placeholder) leaves the value as it is.</summary>
+        /// <summary>A date in the text sets the value; other text (a designer's placeholder) leaves it as it is.</summary>
         public override string Text
         {
             get { return base.Text; }
-            set { DateTime date; if (DateTime.TryParse(value, out date)) base.Text = value; }
+            set { DateTime date; if (DateTime.TryParse(value, out date)) Value = date; }
         }
 
         public void BeginInit()

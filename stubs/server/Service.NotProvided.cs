@@ -5,35 +5,15 @@ namespace cylerel.ykt.server
 {
     public partial class Service
     {
-        public RptMemberCardConsume_GetAllResponse RptMemberCardConsume_GetAll(RptMemberCardConsume_GetAllRequest request) { throw NotProvided("RptMemberCardConsume_GetAll"); }
-        public RptStore_GetAllResponse RptStore_GetAll(RptStore_GetAllRequest request) { throw NotProvided("RptStore_GetAll"); }
-        public RptStockIn_GetAllResponse RptStockIn_GetAll(RptStockIn_GetAllRequest request) { throw NotProvided("RptStockIn_GetAll"); }
-        public RptStockOut_GetAllResponse RptStockOut_GetAll(RptStockOut_GetAllRequest request) { throw NotProvided("RptStockOut_GetAll"); }
         public RptKeep_GetAllResponse RptKeep_GetAll(RptKeep_GetAllRequest request) { throw NotProvided("RptKeep_GetAll"); }
         public RptPick_GetAllResponse RptPick_GetAll(RptPick_GetAllRequest request) { throw NotProvided("RptPick_GetAll"); }
-        public RptRecyle_GetAllResponse RptRecyle_GetAll(RptRecyle_GetAllRequest request) { throw NotProvided("RptRecyle_GetAll"); }
-        public Manage_OverviewResponse Manage_Overview(Manage_OverviewRequest request) { throw NotProvided("Manage_Overview"); }
-        public Manage_ReserTimeViewResponse Manage_ReserTimeView(Manage_ReserTimeViewRequest request) { throw NotProvided("Manage_ReserTimeView"); }
-        public Manage_ReserAmountViewResponse Manage_ReserAmountView(Manage_ReserAmountViewRequest request) { throw NotProvided("Manage_ReserAmountView"); }
-        public Manage_ReserEmpAmountViewResponse Manage_ReserEmpAmountView(Manage_ReserEmpAmountViewRequest request) { throw NotProvided("Manage_ReserEmpAmountView"); }
-        public Manage_OpenRoomViewResponse Manage_OpenRoomView(Manage_OpenRoomViewRequest request) { throw NotProvided("Manage_OpenRoomView"); }
-        public Manage_OrderAmtViewResponse Manage_OrderAmtView(Manage_OrderAmtViewRequest request) { throw NotProvided("Manage_OrderAmtView"); }
-        public Manage_OrderNumViewResponse Manage_OrderNumView(Manage_OrderNumViewRequest request) { throw NotProvided("Manage_OrderNumView"); }
-        public Manage_PrtPieViewResponse Manage_PrtPieView(Manage_PrtPieViewRequest request) { throw NotProvided("Manage_PrtPieView"); }
-        public Manage_PrtRateViewResponse Manage_PrtRateView(Manage_PrtRateViewRequest request) { throw NotProvided("Manage_PrtRateView"); }
-        public Manage_PrtEmpViewResponse Manage_PrtEmpView(Manage_PrtEmpViewRequest request) { throw NotProvided("Manage_PrtEmpView"); }
-        public PrintDetail_LoadAllResponse PrintDetail_LoadAll(PrintDetail_LoadAllRequest request) { throw NotProvided("PrintDetail_LoadAll"); }
         public PrintersOnServer_LoadAllResponse PrintersOnServer_LoadAll(PrintersOnServer_LoadAllRequest request) { throw NotProvided("PrintersOnServer_LoadAll"); }
         public PrintersOnServer_LoadAllTestResponse PrintersOnServer_LoadAllTest(PrintersOnServer_LoadAllTestRequest request) { throw NotProvided("PrintersOnServer_LoadAllTest"); }
-        public Sms_BuildMultiResponse Sms_BuildMulti(Sms_BuildMultiRequest request) { throw NotProvided("Sms_BuildMulti"); }
-        public Sms_BuildResponse Sms_Build(Sms_BuildRequest request) { throw NotProvided("Sms_Build"); }
         public Sms_LoadAllResponse Sms_LoadAll(Sms_LoadAllRequest request) { throw NotProvided("Sms_LoadAll"); }
         public SmsSended_LoadAllResponse SmsSended_LoadAll(SmsSended_LoadAllRequest request) { throw NotProvided("SmsSended_LoadAll"); }
         public SmsSended_SaveOneResponse SmsSended_SaveOne(SmsSended_SaveOneRequest request) { throw NotProvided("SmsSended_SaveOne"); }
         public Sms_SendOneResponse Sms_SendOne(Sms_SendOneRequest request) { throw NotProvided("Sms_SendOne"); }
-        public Sms_SendAllResponse Sms_SendAll(Sms_SendAllRequest request) { throw NotProvided("Sms_SendAll"); }
         public Op_LogResponse Op_Log(Op_LogRequest request) { throw NotProvided("Op_Log"); }
-        public Op_Log_GetResponse Op_Log_Get(Op_Log_GetRequest request) { throw NotProvided("Op_Log_Get"); }
         public JSON_GetSysParamResponse JSON_GetSysParam(JSON_GetSysParamRequest request) { throw NotProvided("JSON_GetSysParam"); }
         public JSON_EncryptResponse JSON_Encrypt(JSON_EncryptRequest request) { throw NotProvided("JSON_Encrypt"); }
         public JSON_DecryptResponse JSON_Decrypt(JSON_DecryptRequest request) { throw NotProvided("JSON_Decrypt"); }
@@ -65,154 +45,29 @@ namespace cylerel.ykt.server
         public JSON_Add_CustomerOrdersResponse JSON_Add_CustomerOrders(JSON_Add_CustomerOrdersRequest request) { throw NotProvided("JSON_Add_CustomerOrders"); }
         public JSON_GetRoomCustomerOrderListResponse JSON_GetRoomCustomerOrderList(JSON_GetRoomCustomerOrderListRequest request) { throw NotProvided("JSON_GetRoomCustomerOrderList"); }
         public JSON_ClearRoomCustomerOrdersResponse JSON_ClearRoomCustomerOrders(JSON_ClearRoomCustomerOrdersRequest request) { throw NotProvided("JSON_ClearRoomCustomerOrders"); }
-        public Pos_ChangePayModeResponse Pos_ChangePayMode(Pos_ChangePayModeRequest request) { throw NotProvided("Pos_ChangePayMode"); }
-        public Pos_LoadAllResponse Pos_LoadAll(Pos_LoadAllRequest request) { throw NotProvided("Pos_LoadAll"); }
-        public Pos_LoadAllHistoryResponse Pos_LoadAllHistory(Pos_LoadAllHistoryRequest request) { throw NotProvided("Pos_LoadAllHistory"); }
         public RoomPos_LoadAllResponse RoomPos_LoadAll(RoomPos_LoadAllRequest request) { throw NotProvided("RoomPos_LoadAll"); }
         public RoomPosHistory_LoadAllResponse RoomPosHistory_LoadAll(RoomPosHistory_LoadAllRequest request) { throw NotProvided("RoomPosHistory_LoadAll"); }
-        public Room_ContinueConsumeResponse Room_ContinueConsume(Room_ContinueConsumeRequest request) { throw NotProvided("Room_ContinueConsume"); }
-        public PosingSummaryResponse PosingSummary(PosingSummaryRequest request) { throw NotProvided("PosingSummary"); }
-        public Jizhang_PosResponse Jizhang_Pos(Jizhang_PosRequest request) { throw NotProvided("Jizhang_Pos"); }
-        public Room_PosResponse Room_Pos(Room_PosRequest request) { throw NotProvided("Room_Pos"); }
-        public Room_ResumeResponse Room_Resume(Room_ResumeRequest request) { throw NotProvided("Room_Resume"); }
-        public Room_ChangeStateResponse Room_ChangeState(Room_ChangeStateRequest request) { throw NotProvided("Room_ChangeState"); }
-        public Room_ChangedResponse Room_Changed(Room_ChangedRequest request) { throw NotProvided("Room_Changed"); }
-        public Room_ResetEmptyResponse Room_ResetEmpty(Room_ResetEmptyRequest request) { throw NotProvided("Room_ResetEmpty"); }
-        public Room_ResetEmptyAllResponse Room_ResetEmptyAll(Room_ResetEmptyAllRequest request) { throw NotProvided("Room_ResetEmptyAll"); }
-        public Room_BrokenResponse Room_Broken(Room_BrokenRequest request) { throw NotProvided("Room_Broken"); }
-        public DoBalanceResponse DoBalance(DoBalanceRequest request) { throw NotProvided("DoBalance"); }
-        public Print_ProduceSumResponse Print_ProduceSum(Print_ProduceSumRequest request) { throw NotProvided("Print_ProduceSum"); }
-        public Jifukuan_QueryResponse Jifukuan_Query(Jifukuan_QueryRequest request) { throw NotProvided("Jifukuan_Query"); }
-        public Jifukuan_LoadByIDResponse Jifukuan_LoadByID(Jifukuan_LoadByIDRequest request) { throw NotProvided("Jifukuan_LoadByID"); }
-        public KeepBeer_GetAllResponse KeepBeer_GetAll(KeepBeer_GetAllRequest request) { throw NotProvided("KeepBeer_GetAll"); }
-        public PickBeer_GetAllResponse PickBeer_GetAll(PickBeer_GetAllRequest request) { throw NotProvided("PickBeer_GetAll"); }
-        public KeepBeer_GetAllExpiredResponse KeepBeer_GetAllExpired(KeepBeer_GetAllExpiredRequest request) { throw NotProvided("KeepBeer_GetAllExpired"); }
-        public KeepBeer_ExpiredInStockResponse KeepBeer_ExpiredInStock(KeepBeer_ExpiredInStockRequest request) { throw NotProvided("KeepBeer_ExpiredInStock"); }
-        public KeepBeer_AddResponse KeepBeer_Add(KeepBeer_AddRequest request) { throw NotProvided("KeepBeer_Add"); }
-        public PickBeer_AddResponse PickBeer_Add(PickBeer_AddRequest request) { throw NotProvided("PickBeer_Add"); }
-        public MemberCard_LoadAllResponse MemberCard_LoadAll(MemberCard_LoadAllRequest request) { throw NotProvided("MemberCard_LoadAll"); }
-        public CardType_DeleteResponse CardType_Delete(CardType_DeleteRequest request) { throw NotProvided("CardType_Delete"); }
-        public Card_DeleteResponse Card_Delete(Card_DeleteRequest request) { throw NotProvided("Card_Delete"); }
-        public Member_AddResponse Member_Add(Member_AddRequest request) { throw NotProvided("Member_Add"); }
-        public Card_ChargeResponse Card_Charge(Card_ChargeRequest request) { throw NotProvided("Card_Charge"); }
-        public Member_DelResponse Member_Del(Member_DelRequest request) { throw NotProvided("Member_Del"); }
-        public Member_LostResponse Member_Lost(Member_LostRequest request) { throw NotProvided("Member_Lost"); }
-        public Member_Lost_OffResponse Member_Lost_Off(Member_Lost_OffRequest request) { throw NotProvided("Member_Lost_Off"); }
-        public Member_FrozeResponse Member_Froze(Member_FrozeRequest request) { throw NotProvided("Member_Froze"); }
-        public Member_Froze_OffResponse Member_Froze_Off(Member_Froze_OffRequest request) { throw NotProvided("Member_Froze_Off"); }
-        public Card_StorageResponse Card_Storage(Card_StorageRequest request) { throw NotProvided("Card_Storage"); }
-        public Card_Storage_OffResponse Card_Storage_Off(Card_Storage_OffRequest request) { throw NotProvided("Card_Storage_Off"); }
         public Card_DeductResponse Card_Deduct(Card_DeductRequest request) { throw NotProvided("Card_Deduct"); }
-        public Card_ManualDeductResponse Card_ManualDeduct(Card_ManualDeductRequest request) { throw NotProvided("Card_ManualDeduct"); }
-        public Card_ReturnMoneyResponse Card_ReturnMoney(Card_ReturnMoneyRequest request) { throw NotProvided("Card_ReturnMoney"); }
         public Card_ScoreResponse Card_Score(Card_ScoreRequest request) { throw NotProvided("Card_Score"); }
-        public Card_ScoreExchangeResponse Card_ScoreExchange(Card_ScoreExchangeRequest request) { throw NotProvided("Card_ScoreExchange"); }
-        public Member_LoseHandleResponse Member_LoseHandle(Member_LoseHandleRequest request) { throw NotProvided("Member_LoseHandle"); }
-        public MemberCard_LogResponse MemberCard_Log(MemberCard_LogRequest request) { throw NotProvided("MemberCard_Log"); }
         public Card_GetLogResponse Card_GetLog(Card_GetLogRequest request) { throw NotProvided("Card_GetLog"); }
-        public StGoods_DeleteResponse StGoods_Delete(StGoods_DeleteRequest request) { throw NotProvided("StGoods_Delete"); }
         public StGoods_CostpriceUpdateResponse StGoods_CostpriceUpdate(StGoods_CostpriceUpdateRequest request) { throw NotProvided("StGoods_CostpriceUpdate"); }
-        public Stock_LoadResponse Stock_Load(Stock_LoadRequest request) { throw NotProvided("Stock_Load"); }
-        public StockCheck_QueryResponse StockCheck_Query(StockCheck_QueryRequest request) { throw NotProvided("StockCheck_Query"); }
-        public StockCheck_QueryByBillNoResponse StockCheck_QueryByBillNo(StockCheck_QueryByBillNoRequest request) { throw NotProvided("StockCheck_QueryByBillNo"); }
-        public StockCk_AddResponse StockCk_Add(StockCk_AddRequest request) { throw NotProvided("StockCk_Add"); }
-        public StockIn_AddResponse StockIn_Add(StockIn_AddRequest request) { throw NotProvided("StockIn_Add"); }
-        public StockIn_DelResponse StockIn_Del(StockIn_DelRequest request) { throw NotProvided("StockIn_Del"); }
-        public StockIn_EditResponse StockIn_Edit(StockIn_EditRequest request) { throw NotProvided("StockIn_Edit"); }
-        public StockIn_EditConfirmResponse StockIn_EditConfirm(StockIn_EditConfirmRequest request) { throw NotProvided("StockIn_EditConfirm"); }
-        public StockIn_QueryResponse StockIn_Query(StockIn_QueryRequest request) { throw NotProvided("StockIn_Query"); }
-        public StockIn_QueryByBillNoResponse StockIn_QueryByBillNo(StockIn_QueryByBillNoRequest request) { throw NotProvided("StockIn_QueryByBillNo"); }
-        public StockOut_QueryResponse StockOut_Query(StockOut_QueryRequest request) { throw NotProvided("StockOut_Query"); }
-        public StockOut_QueryByBillNoResponse StockOut_QueryByBillNo(StockOut_QueryByBillNoRequest request) { throw NotProvided("StockOut_QueryByBillNo"); }
-        public StockOut_AddResponse StockOut_Add(StockOut_AddRequest request) { throw NotProvided("StockOut_Add"); }
-        public StockOut_DelResponse StockOut_Del(StockOut_DelRequest request) { throw NotProvided("StockOut_Del"); }
-        public StockOut_EditResponse StockOut_Edit(StockOut_EditRequest request) { throw NotProvided("StockOut_Edit"); }
-        public StockOut_EditConfirmResponse StockOut_EditConfirm(StockOut_EditConfirmRequest request) { throw NotProvided("StockOut_EditConfirm"); }
-        public RptReservation_GetAllResponse RptReservation_GetAll(RptReservation_GetAllRequest request) { throw NotProvided("RptReservation_GetAll"); }
-        public RptReservationSum_GetAllResponse RptReservationSum_GetAll(RptReservationSum_GetAllRequest request) { throw NotProvided("RptReservationSum_GetAll"); }
-        public RptReservationEdit_GetAllResponse RptReservationEdit_GetAll(RptReservationEdit_GetAllRequest request) { throw NotProvided("RptReservationEdit_GetAll"); }
-        public RptOrder_GetAllResponse RptOrder_GetAll(RptOrder_GetAllRequest request) { throw NotProvided("RptOrder_GetAll"); }
         public RptOrder_GetOneResponse RptOrder_GetOne(RptOrder_GetOneRequest request) { throw NotProvided("RptOrder_GetOne"); }
-        public RptOrderSum_GetAllResponse RptOrderSum_GetAll(RptOrderSum_GetAllRequest request) { throw NotProvided("RptOrderSum_GetAll"); }
-        public RptOrderSell_GetAllResponse RptOrderSell_GetAll(RptOrderSell_GetAllRequest request) { throw NotProvided("RptOrderSell_GetAll"); }
-        public RptGoodsBomSum_GetAllResponse RptGoodsBomSum_GetAll(RptGoodsBomSum_GetAllRequest request) { throw NotProvided("RptGoodsBomSum_GetAll"); }
-        public RptPresent_GetAllResponse RptPresent_GetAll(RptPresent_GetAllRequest request) { throw NotProvided("RptPresent_GetAll"); }
-        public RptPresentSum_GetAllResponse RptPresentSum_GetAll(RptPresentSum_GetAllRequest request) { throw NotProvided("RptPresentSum_GetAll"); }
-        public RptOrderCancel_GetAllResponse RptOrderCancel_GetAll(RptOrderCancel_GetAllRequest request) { throw NotProvided("RptOrderCancel_GetAll"); }
-        public RptPos_GetAllResponse RptPos_GetAll(RptPos_GetAllRequest request) { throw NotProvided("RptPos_GetAll"); }
-        public RptBill_GetAllResponse RptBill_GetAll(RptBill_GetAllRequest request) { throw NotProvided("RptBill_GetAll"); }
-        public RptBillSum_GetAllResponse RptBillSum_GetAll(RptBillSum_GetAllRequest request) { throw NotProvided("RptBillSum_GetAll"); }
-        public RptBillJizhang_GetAllResponse RptBillJizhang_GetAll(RptBillJizhang_GetAllRequest request) { throw NotProvided("RptBillJizhang_GetAll"); }
-        public RptBillQiandan_GetAllResponse RptBillQiandan_GetAll(RptBillQiandan_GetAllRequest request) { throw NotProvided("RptBillQiandan_GetAll"); }
-        public RptBillQiandanDetail_GetAllResponse RptBillQiandanDetail_GetAll(RptBillQiandanDetail_GetAllRequest request) { throw NotProvided("RptBillQiandanDetail_GetAll"); }
-        public RptEmpDDTCHZ_GetAllResponse RptEmpDDTCHZ_GetAll(RptEmpDDTCHZ_GetAllRequest request) { throw NotProvided("RptEmpDDTCHZ_GetAll"); }
-        public RptEmpDDTC_GetAllResponse RptEmpDDTC_GetAll(RptEmpDDTC_GetAllRequest request) { throw NotProvided("RptEmpDDTC_GetAll"); }
-        public RptMemberCard_GetAllResponse RptMemberCard_GetAll(RptMemberCard_GetAllRequest request) { throw NotProvided("RptMemberCard_GetAll"); }
-        public RptMemberCardUse_GetAllResponse RptMemberCardUse_GetAll(RptMemberCardUse_GetAllRequest request) { throw NotProvided("RptMemberCardUse_GetAll"); }
-        public RptMemberCardCharge_GetAllResponse RptMemberCardCharge_GetAll(RptMemberCardCharge_GetAllRequest request) { throw NotProvided("RptMemberCardCharge_GetAll"); }
         public UnCheckSenseLockResponse UnCheckSenseLock(UnCheckSenseLockRequest request) { throw NotProvided("UnCheckSenseLock"); }
         public SyEmployeeEx_LoadByNameResponse SyEmployeeEx_LoadByName(SyEmployeeEx_LoadByNameRequest request) { throw NotProvided("SyEmployeeEx_LoadByName"); }
         public Room_LoadByIPResponse Room_LoadByIP(Room_LoadByIPRequest request) { throw NotProvided("Room_LoadByIP"); }
         public OpGoods_LoadAllResponse OpGoods_LoadAll(OpGoods_LoadAllRequest request) { throw NotProvided("OpGoods_LoadAll"); }
         public OpGoodsType_LoadAllResponse OpGoodsType_LoadAll(OpGoodsType_LoadAllRequest request) { throw NotProvided("OpGoodsType_LoadAll"); }
         public System.Nullable<System.DateTime> OpGoods_MaxTs() { throw NotProvided("OpGoods_MaxTs"); }
-        public RmRoom_GetMinConsumeResponse RmRoom_GetMinConsume(RmRoom_GetMinConsumeRequest request) { throw NotProvided("RmRoom_GetMinConsume"); }
-        public Base_AddRoomGoodsResponse Base_AddRoomGoods(Base_AddRoomGoodsRequest request) { throw NotProvided("Base_AddRoomGoods"); }
         public GetMaxIDResponse GetMaxID(GetMaxIDRequest request) { throw NotProvided("GetMaxID"); }
-        public OpGoods_SetSameAttriResponse OpGoods_SetSameAttri(OpGoods_SetSameAttriRequest request) { throw NotProvided("OpGoods_SetSameAttri"); }
-        public SyEmployee_SetSameAttriResponse SyEmployee_SetSameAttri(SyEmployee_SetSameAttriRequest request) { throw NotProvided("SyEmployee_SetSameAttri"); }
-        public SyEmployee_SetSamePresentResponse SyEmployee_SetSamePresent(SyEmployee_SetSamePresentRequest request) { throw NotProvided("SyEmployee_SetSamePresent"); }
-        public RmRoom_SetSameAttriResponse RmRoom_SetSameAttri(RmRoom_SetSameAttriRequest request) { throw NotProvided("RmRoom_SetSameAttri"); }
-        public DataClearResponse DataClear(DataClearRequest request) { throw NotProvided("DataClear"); }
-        public DataClearHistoryResponse DataClearHistory(DataClearHistoryRequest request) { throw NotProvided("DataClearHistory"); }
-        public DataBackUpResponse DataBackUp(DataBackUpRequest request) { throw NotProvided("DataBackUp"); }
-        public DataRestoreResponse DataRestore(DataRestoreRequest request) { throw NotProvided("DataRestore"); }
-        public DataBack_GetListResponse DataBack_GetList(DataBack_GetListRequest request) { throw NotProvided("DataBack_GetList"); }
-        public Room_ReserveResponse Room_Reserve(Room_ReserveRequest request) { throw NotProvided("Room_Reserve"); }
-        public Room_ReserveEditResponse Room_ReserveEdit(Room_ReserveEditRequest request) { throw NotProvided("Room_ReserveEdit"); }
-        public Room_DaiweiResponse Room_Daiwei(Room_DaiweiRequest request) { throw NotProvided("Room_Daiwei"); }
-        public Room_ExChangeResponse Room_ExChange(Room_ExChangeRequest request) { throw NotProvided("Room_ExChange"); }
-        public Room_CancelResponse Room_Cancel(Room_CancelRequest request) { throw NotProvided("Room_Cancel"); }
-        public Room_MergeResponse Room_Merge(Room_MergeRequest request) { throw NotProvided("Room_Merge"); }
-        public Room_UnMergeResponse Room_UnMerge(Room_UnMergeRequest request) { throw NotProvided("Room_UnMerge"); }
         public Reservation_GetByTelephontResponse Reservation_GetByTelephont(Reservation_GetByTelephontRequest request) { throw NotProvided("Reservation_GetByTelephont"); }
         public OpenRoom_GetByCurDateResponse OpenRoom_GetByCurDate(OpenRoom_GetByCurDateRequest request) { throw NotProvided("OpenRoom_GetByCurDate"); }
-        public Room_OpenResponse Room_Open(Room_OpenRequest request) { throw NotProvided("Room_Open"); }
-        public Room_GetOpenRoomResponse Room_GetOpenRoom(Room_GetOpenRoomRequest request) { throw NotProvided("Room_GetOpenRoom"); }
-        public UserPresented_LoadResponse UserPresented_Load(UserPresented_LoadRequest request) { throw NotProvided("UserPresented_Load"); }
-        public RoomGoods_PosLoadResponse RoomGoods_PosLoad(RoomGoods_PosLoadRequest request) { throw NotProvided("RoomGoods_PosLoad"); }
-        public RoomGoods_LoadResponse RoomGoods_Load(RoomGoods_LoadRequest request) { throw NotProvided("RoomGoods_Load"); }
-        public RoomGoods_MemberLoadResponse RoomGoods_MemberLoad(RoomGoods_MemberLoadRequest request) { throw NotProvided("RoomGoods_MemberLoad"); }
-        public MemberPresentGoods_LoadResponse MemberPresentGoods_Load(MemberPresentGoods_LoadRequest request) { throw NotProvided("MemberPresentGoods_Load"); }
-        public MemberPresentedGoods_LoadResponse MemberPresentedGoods_Load(MemberPresentedGoods_LoadRequest request) { throw NotProvided("MemberPresentedGoods_Load"); }
-        public UserPresentGoodsRange_LoadResponse UserPresentGoodsRange_Load(UserPresentGoodsRange_LoadRequest request) { throw NotProvided("UserPresentGoodsRange_Load"); }
-        public UserPresentGoods_LoadResponse UserPresentGoods_Load(UserPresentGoods_LoadRequest request) { throw NotProvided("UserPresentGoods_Load"); }
-        public SysPresentGoods_LoadResponse SysPresentGoods_Load(SysPresentGoods_LoadRequest request) { throw NotProvided("SysPresentGoods_Load"); }
-        public RoomPresentGoods_LoadResponse RoomPresentGoods_Load(RoomPresentGoods_LoadRequest request) { throw NotProvided("RoomPresentGoods_Load"); }
-        public LoadOrderDetail_ByOpCodeResponse LoadOrderDetail_ByOpCode(LoadOrderDetail_ByOpCodeRequest request) { throw NotProvided("LoadOrderDetail_ByOpCode"); }
-        public LoadOrderDetail_ByRoomResponse LoadOrderDetail_ByRoom(LoadOrderDetail_ByRoomRequest request) { throw NotProvided("LoadOrderDetail_ByRoom"); }
         public LoadHistoryOrder_ByRoomResponse LoadHistoryOrder_ByRoom(LoadHistoryOrder_ByRoomRequest request) { throw NotProvided("LoadHistoryOrder_ByRoom"); }
         public LoadOrderDetail_ByPosCodeResponse LoadOrderDetail_ByPosCode(LoadOrderDetail_ByPosCodeRequest request) { throw NotProvided("LoadOrderDetail_ByPosCode"); }
-        public BaBuySend_LoadALlResponse BaBuySend_LoadALl(BaBuySend_LoadALlRequest request) { throw NotProvided("BaBuySend_LoadALl"); }
-        public Room_OrderResponse Room_Order(Room_OrderRequest request) { throw NotProvided("Room_Order"); }
-        public Room_PresentResponse Room_Present(Room_PresentRequest request) { throw NotProvided("Room_Present"); }
         public OrderPrintResponse OrderPrint(OrderPrintRequest request) { throw NotProvided("OrderPrint"); }
-        public OrderPrintMainResponse OrderPrintMain(OrderPrintMainRequest request) { throw NotProvided("OrderPrintMain"); }
-        public Order_CancelResponse Order_Cancel(Order_CancelRequest request) { throw NotProvided("Order_Cancel"); }
-        public Order_ToPresentResponse Order_ToPresent(Order_ToPresentRequest request) { throw NotProvided("Order_ToPresent"); }
         public Order_ChangeResponse Order_Change(Order_ChangeRequest request) { throw NotProvided("Order_Change"); }
-        public Order_ReplaceResponse Order_Replace(Order_ReplaceRequest request) { throw NotProvided("Order_Replace"); }
         public Order_EditPriceResponse Order_EditPrice(Order_EditPriceRequest request) { throw NotProvided("Order_EditPrice"); }
-        public CheckProduceOrderNoResponse CheckProduceOrderNo(CheckProduceOrderNoRequest request) { throw NotProvided("CheckProduceOrderNo"); }
         public SendGoods_GetProduceserialNumberResponse SendGoods_GetProduceserialNumber(SendGoods_GetProduceserialNumberRequest request) { throw NotProvided("SendGoods_GetProduceserialNumber"); }
-        public SendGoods_SendResponse SendGoods_Send(SendGoods_SendRequest request) { throw NotProvided("SendGoods_Send"); }
-        public SendGoods_SendPosResponse SendGoods_SendPos(SendGoods_SendPosRequest request) { throw NotProvided("SendGoods_SendPos"); }
         public SendGoods_CancelResponse SendGoods_Cancel(SendGoods_CancelRequest request) { throw NotProvided("SendGoods_Cancel"); }
-        public LoadOrderDetail_ByProduceResponse LoadOrderDetail_ByProduce(LoadOrderDetail_ByProduceRequest request) { throw NotProvided("LoadOrderDetail_ByProduce"); }
-        public Produce_PrintOrderResponse Produce_PrintOrder(Produce_PrintOrderRequest request) { throw NotProvided("Produce_PrintOrder"); }
-        public OpenRoom_CalcResponse OpenRoom_Calc(OpenRoom_CalcRequest request) { throw NotProvided("OpenRoom_Calc"); }
-        public LoadPosReportResponse LoadPosReport(LoadPosReportRequest request) { throw NotProvided("LoadPosReport"); }
-        public Room_ChangeToMemberResponse Room_ChangeToMember(Room_ChangeToMemberRequest request) { throw NotProvided("Room_ChangeToMember"); }
         public WS_LoadByStoredProcedureResponse WS_LoadByStoredProcedure(WS_LoadByStoredProcedureRequest request) { throw NotProvided("WS_LoadByStoredProcedure"); }
         public WS_CountByStoredProcedureResponse WS_CountByStoredProcedure(WS_CountByStoredProcedureRequest request) { throw NotProvided("WS_CountByStoredProcedure"); }
     }

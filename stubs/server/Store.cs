@@ -104,6 +104,12 @@ namespace cylerel.ykt.server
             return Table(type).TryGetValue(id, out o) ? Link(o) : null;
         }
 
+        /// <summary>the types the store holds</summary>
+        public static List<Type> Types()
+        {
+            return _Data.Keys.ToList();
+        }
+
         public static List<T> All<T>()
         {
             return All(typeof(T)).Cast<T>().ToList();

@@ -2730,6 +2730,9 @@ namespace cylerel.ykt.client.ws {
     public class OpPosDetailOfOpPosDetailEx : DataObjectOfOpPosDetailEx {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int PosIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string PayModeNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -2772,6 +2775,19 @@ namespace cylerel.ykt.client.ws {
                 if ((this.AmountField.Equals(value) != true)) {
                     this.AmountField = value;
                     this.RaisePropertyChanged("Amount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public int PosID {
+            get {
+                return this.PosIDField;
+            }
+            set {
+                if ((this.PosIDField.Equals(value) != true)) {
+                    this.PosIDField = value;
+                    this.RaisePropertyChanged("PosID");
                 }
             }
         }
@@ -4093,6 +4109,9 @@ namespace cylerel.ykt.client.ws {
     public class OpEventOfOpEventEx : DataObjectOfOpEventEx {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EventTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.DateTime CreateTimeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -4152,6 +4171,19 @@ namespace cylerel.ykt.client.ws {
                 if ((this.CreateTimeField.Equals(value) != true)) {
                     this.CreateTimeField = value;
                     this.RaisePropertyChanged("CreateTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string EventType {
+            get {
+                return this.EventTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EventTypeField, value) != true)) {
+                    this.EventTypeField = value;
+                    this.RaisePropertyChanged("EventType");
                 }
             }
         }
@@ -4303,6 +4335,12 @@ namespace cylerel.ykt.client.ws {
     public class MbCardOfMbCardEx : DataObjectOfMbCardEx {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal TotalConsumeAmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal CurrentPresentAmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string CardNoField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -4451,6 +4489,32 @@ namespace cylerel.ykt.client.ws {
                 if ((this.TotalScoreField.Equals(value) != true)) {
                     this.TotalScoreField = value;
                     this.RaisePropertyChanged("TotalScore");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=10)]
+        public decimal CurrentPresentAmount {
+            get {
+                return this.CurrentPresentAmountField;
+            }
+            set {
+                if ((this.CurrentPresentAmountField.Equals(value) != true)) {
+                    this.CurrentPresentAmountField = value;
+                    this.RaisePropertyChanged("CurrentPresentAmount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=11)]
+        public decimal TotalConsumeAmount {
+            get {
+                return this.TotalConsumeAmountField;
+            }
+            set {
+                if ((this.TotalConsumeAmountField.Equals(value) != true)) {
+                    this.TotalConsumeAmountField = value;
+                    this.RaisePropertyChanged("TotalConsumeAmount");
                 }
             }
         }
@@ -5626,6 +5690,182 @@ namespace cylerel.ykt.client.ws {
     [System.Runtime.Serialization.DataContractAttribute(Name="MbMemberEventOfMbMemberEventEx", Namespace="http://tempuri.org/")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(cylerel.ykt.client.ws.MbMemberEventEx))]
     public class MbMemberEventOfMbMemberEventEx : DataObjectOfMbMemberEventEx {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string OpUserField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DutyUserField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ReasonField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PayModeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal PresentDeductField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal ChargeDeductField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal PresentAmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal ActualAmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EventLogField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EventTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CardIDField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int CardID {
+            get {
+                return this.CardIDField;
+            }
+            set {
+                if ((this.CardIDField.Equals(value) != true)) {
+                    this.CardIDField = value;
+                    this.RaisePropertyChanged("CardID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string EventType {
+            get {
+                return this.EventTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EventTypeField, value) != true)) {
+                    this.EventTypeField = value;
+                    this.RaisePropertyChanged("EventType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string EventLog {
+            get {
+                return this.EventLogField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EventLogField, value) != true)) {
+                    this.EventLogField = value;
+                    this.RaisePropertyChanged("EventLog");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public decimal ActualAmount {
+            get {
+                return this.ActualAmountField;
+            }
+            set {
+                if ((this.ActualAmountField.Equals(value) != true)) {
+                    this.ActualAmountField = value;
+                    this.RaisePropertyChanged("ActualAmount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public decimal PresentAmount {
+            get {
+                return this.PresentAmountField;
+            }
+            set {
+                if ((this.PresentAmountField.Equals(value) != true)) {
+                    this.PresentAmountField = value;
+                    this.RaisePropertyChanged("PresentAmount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public decimal ChargeDeduct {
+            get {
+                return this.ChargeDeductField;
+            }
+            set {
+                if ((this.ChargeDeductField.Equals(value) != true)) {
+                    this.ChargeDeductField = value;
+                    this.RaisePropertyChanged("ChargeDeduct");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public decimal PresentDeduct {
+            get {
+                return this.PresentDeductField;
+            }
+            set {
+                if ((this.PresentDeductField.Equals(value) != true)) {
+                    this.PresentDeductField = value;
+                    this.RaisePropertyChanged("PresentDeduct");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string PayMode {
+            get {
+                return this.PayModeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PayModeField, value) != true)) {
+                    this.PayModeField = value;
+                    this.RaisePropertyChanged("PayMode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=8)]
+        public string Reason {
+            get {
+                return this.ReasonField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ReasonField, value) != true)) {
+                    this.ReasonField = value;
+                    this.RaisePropertyChanged("Reason");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=9)]
+        public string DutyUser {
+            get {
+                return this.DutyUserField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DutyUserField, value) != true)) {
+                    this.DutyUserField = value;
+                    this.RaisePropertyChanged("DutyUser");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=10)]
+        public string OpUser {
+            get {
+                return this.OpUserField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.OpUserField, value) != true)) {
+                    this.OpUserField = value;
+                    this.RaisePropertyChanged("OpUser");
+                }
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -6664,6 +6904,9 @@ namespace cylerel.ykt.client.ws {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(cylerel.ykt.client.ws.StStockEx))]
     public class StStockOfStStockEx : DataObjectOfStStockEx {
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int StoreIDField;
+        
         private int GoodsIDField;
         
         private decimal StockQuantityField;
@@ -6690,6 +6933,19 @@ namespace cylerel.ykt.client.ws {
                 if ((this.StockQuantityField.Equals(value) != true)) {
                     this.StockQuantityField = value;
                     this.RaisePropertyChanged("StockQuantity");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public int StoreID {
+            get {
+                return this.StoreIDField;
+            }
+            set {
+                if ((this.StoreIDField.Equals(value) != true)) {
+                    this.StoreIDField = value;
+                    this.RaisePropertyChanged("StoreID");
                 }
             }
         }

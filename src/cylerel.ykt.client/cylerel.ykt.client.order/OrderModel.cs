@@ -92,11 +92,11 @@ namespace cylerel.ykt.client
             {
                 return;
             }
-            if (objRoom.RoomStateID == (int)EnumRoomState.空房 || objRoom.RoomStateID == (int)EnumRoomState.订房)
+            if (objRoom.RoomStateID == (int)EnumRoomState.开房 || objRoom.RoomStateID == (int)EnumRoomState.消费)
             {
                 EnterOrder(AppInfo.CurrentUser);
             }
-            if (objRoom.RoomStateID == (int)EnumRoomState.开房 || objRoom.RoomStateID == (int)EnumRoomState.消费)
+            if (objRoom.RoomStateID == (int)EnumRoomState.打单 || objRoom.RoomStateID == (int)EnumRoomState.收银)
             {
                 EnterOrder(new string[] { "返回房台" }, AppInfo.CurrentUser);
             }

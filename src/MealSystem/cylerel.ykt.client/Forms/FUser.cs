@@ -112,6 +112,11 @@ namespace cylerel.ykt.client
             {
                 _ListEmployee.AddRange(ds2);
             }
+            foreach (var right in AppFun.LoadAll(new cylerel.ykt.client.ws.SyRightsEx()).CastEx<cylerel.ykt.client.ws.SyRightsEx>().OrderBy(item => item.ID))
+            {
+                CheckBox cb = new[] { cbIsPresent, cbDiscount, cbFullDiscount }.FirstOrDefault(item => item.Text == right.RightsName);
+                this.Invoke(new AddRightHandle(AddRight), right, cb);
+            }
         }
 
         /// <summary>
@@ -145,6 +150,18 @@ namespace cylerel.ykt.client
         /// <summary>
         /// 初始化gv的列
         /// </summary>
+        protected override void LoadGridData()
+        {
+            gv.Rows.Clear();
+            foreach (cylerel.ykt.client.ws.SyDepartmentEx t in _ListDepartment.Where(item => !item.Deleted).OrderBy(item => item.DisplayOrder))
+            {
+                DataGridViewRow row = new DataGridViewRow();
+                row.CreateCells(gv, t.DeparmentName);
+                row.Tag = t;
+                gv.Rows.Add(row);
+            }
+        }
+
         protected override void InitGridColumn()
         {
             DataGridViewTextBoxColumn c0 = new DataGridViewTextBoxColumn();

@@ -76,6 +76,18 @@ namespace cylerel.ykt.client
             cboxType.DataSource = _RoomTypes;
             cboxPrice.SelectedIndex = 0;
         }
+        protected override void LoadGridData()
+        {
+            gv.Rows.Clear();
+            foreach (RmRoomAreaEx t in _LstRoomArea.Where(item => !item.Deleted).OrderBy(item => item.DisplayOrder))
+            {
+                DataGridViewRow row = new DataGridViewRow();
+                row.CreateCells(gv, t.AreaName);
+                row.Tag = t;
+                gv.Rows.Add(row);
+            }
+        }
+
         protected override void InitGridColumn()
         {
              gv.Columns.Add(new DataGridViewTextBoxColumn

@@ -77,6 +77,18 @@ namespace cylerel.ykt.client
 
         /*************     菜品分类选项卡   ***************/
 
+        protected override void LoadGridData()
+        {
+            gv.Rows.Clear();
+            foreach (OpGoodsTypeEx t in _ListGoodsType.Where(item => !item.Deleted).OrderBy(item => item.DisplayOrder))
+            {
+                DataGridViewRow row = new DataGridViewRow();
+                row.CreateCells(gv, t.TypeName);
+                row.Tag = t;
+                gv.Rows.Add(row);
+            }
+        }
+
         protected override void InitGridColumn()
         {
             DataGridViewTextBoxColumn typeName = new DataGridViewTextBoxColumn();

@@ -1,0 +1,292 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using cylerel.ykt.client;
+using cylerel.ykt.client.ws;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Ykt.Client.Tests
+{
+    /// <summary>会员模块 (FHomeMe's UcMB buttons) and the cashier's 会员管理/存酒管理 forms: cards, money, stored goods, points, card status, wine storage.</summary>
+    [Collection("server")]
+    public class MemberTests
+    {
+        public MemberTests(ServerFixture server) { ServerFixture.Login("001", "123", EnumModel.会员模块); }
+
+        static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        static bool Yes(Form f)
+        {
+            if (!Dialogs.TextOf(f).Contains("询问")) return false;
+            f.DialogResult = DialogResult.Yes;
+            return true;
+        }
+
+        /// <summary>Leaves a text box, as the tab key after typing a card number does.</summary>
+        static void Leave(Control c) => typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+
+        /// <summary>A card made as FCard makes it (卡制作), not yet issued.</summary>
+        static MbCardEx NewCard(string cardNo, decimal score = 0) => (MbCardEx)AppFun.SaveOne(new MbCardEx
+        {
+            CardNo = cardNo, CardType = (MbCardTypeEx)AppFun.LoadByID(new MbCardTypeEx { ID = 1 }), Status = "正常", CurrentScore = score
+        });
+
+        /// <summary>A card issued to a new member, as FMember's 开卡 does.</summary>
+        static MbCardEx Issued(string cardNo, decimal charge = 0, decimal score = 0)
+        {
+            var card = NewCard(cardNo, score);
+            Assert.Equal("", RemoterServer.Service.Member_Add(new MbMemberEx { MemberName = "会员" + cardNo, Telephone = "139" + cardNo, CreateTime = DateTime.Now }, card, "现金", "管理员", AppInfo.ClientInfo));
+            if (charge > 0) Assert.Equal("", RemoterServer.Service.Card_Charge(card, "现金", charge, null, "管理员", AppInfo.ClientInfo));
+            return Card(cardNo);
+        }
+
+        static MbCardEx Card(string cardNo) => AppFun.LoadByConditions(new MbCardEx(), AppFun.CreateSqlDescribe("CardNo", CompareOperator.Equal, cardNo)).CastEx<MbCardEx>().ToArrayEx().Single();
+
+        /// <summary>Opens the form that a UcMB button of the member home opens.</summary>
+        static T Open<T>(FHomeMe home, string button) where T : Form
+        {
+            Dialogs.Find<Button>(home, b => b.Name == button).PerformClick();
+            return Dialogs.Find<T>(home, f => true);
+        }
+
+        [Fact]
+        public void FMemberIssuesAMadeCardToANewMember()
+        {
+            NewCard("MT101");
+            using (var home = new FHomeMe())
+            {
+                home.Show();
+                var form = Open<FMember>(home, "btnMember");
+                Field<TextBox>(form, "txtCardNo").Text = "MT101";
+                Field<TextBox>(form, "txtMemberName").Text = "周先生";
+                Field<TextBox>(form, "txtTelephone").Text = "13911110101";
+                Field<ComboBox>(form, "cbPayMode").SelectedItem = "现金";
+                var seen = Dialogs.While(() => Field<Button>(form, "btnSave").PerformClick());
+                Assert.Contains(seen, t => t.Contains("开卡成功"));
+            }
+            var member = RemoterServer.Service.MemberCard_LoadAll(AppInfo.ClientInfo).Single(m => m.CardNo == "MT101");
+            Assert.Equal(new[] { "周先生", "13911110101", "正常", "金卡" }, new[] { member.MemberName, member.Telephone, member.Status, member.TypeName });
+            Assert.True(Card("MT101").IsActived);
+        }
+
+        [Fact]
+        public void FMbChargeTopsUpTheCardAndShowsTheNewBalance()
+        {
+            Issued("MT102", charge: 100);
+            using (var home = new FHomeMe())
+            {
+                home.Show();
+                var form = Open<FMbCharge>(home, "btnMbCharge");
+                Field<TextBox>(form, "txtCardNo").Text = "MT102";
+                Leave(Field<TextBox>(form, "txtCardNo"));
+                Field<TextBox>(form, "txtMoney").Text = "200";
+                Field<ComboBox>(form, "cbPayMode").SelectedItem = "微信";
+                var seen = Dialogs.While(() => Field<Button>(form, "btnCharge").PerformClick());
+                Assert.Contains(seen, t => t.Contains("充值成功"));
+                Assert.Equal("300", Field<TextBox>(form, "txtCurrentAmount").Text);
+            }
+            Assert.Equal(300, Card("MT102").CurrentAmount);
+            Assert.Equal(300, Card("MT102").TotalChargeAmount);
+        }
+
+        [Fact]
+        public void FManualDeductionTakesMoneyOnceAnAuthorisedUserConfirms()
+        {
+            Issued("MT103", charge: 100);
+            using (var home = new FHomeMe())
+            {
+                home.Show();
+                var form = Open<FManualDeduction>(home, "btnManualDeduction");
+                Field<TextBox>(form, "txtCardNo").Text = "MT103";
+                Leave(Field<TextBox>(form, "txtCardNo"));
+                Field<TextBox>(form, "txtMoney").Text = "30";
+                Field<TextBox>(form, "txtRemarks").Text = "损坏赔偿";
+                Form authorize = null;
+                var seen = Dialogs.While(() => Field<Button>(form, "btnDeduct").PerformClick(), f =>
+                {
+                    if (!(f is FAuthorize)) return false;
+                    authorize = f;
+                    Field<TextBox>(f, "txtUserNo").Text = "001";
+                    Field<TextBox>(f, "txtPassword").Text = "123";
+                    Field<Button>(f, "btnOk").PerformClick();
+                    return true;
+                });
+                authorize.Dispose();
+                Assert.Contains(seen, t => t.Contains("扣款成功"));
+                Assert.Equal("70", Field<TextBox>(form, "txtCurrentAmount").Text);
+            }
+            var consume = RemoterServer.Service.RptMemberCardConsume_GetAll(DateTime.Today, DateTime.Today.AddDays(1), null, "MT103").Single();
+            Assert.Equal(30, consume.扣款金额);
+            Assert.Equal("损坏赔偿", consume.扣款原因);
+            Assert.Equal("管理员", consume.责任人);
+        }
+
+        [Fact]
+        public void FStorageDeductionStoresGoodsOnTheCardAndDeductsThem()
+        {
+            Issued("MT104");
+            using (var home = new FHomeMe())
+            {
+                home.Show();
+                var form = Open<FStorageDeduction>(home, "btnStorageDeduction");
+                Field<TextBox>(form, "txtCardNo").Text = "MT104";
+                Leave(Field<TextBox>(form, "txtCardNo"));
+                var goods = Field<ComboBox>(form, "cbGoods");
+                goods.SelectedItem = goods.Items.Cast<OpGoodsEx>().Single(g => g.GoodsName == "青岛啤酒");
+                Field<TextBox>(form, "txtCount").Text = "6";
+                Assert.Contains(Dialogs.While(() => Field<Button>(form, "btnStorage").PerformClick()), t => t.Contains("存入成功"));
+
+                var grid = Field<RadGridView>(form, "gr");
+                grid.CurrentRow = grid.Rows.Single();
+                Field<TextBox>(form, "txtCount").Text = "2";
+                Assert.Contains(Dialogs.While(() => Field<Button>(form, "btnDeduct").PerformClick(), Yes), t => t.Contains("扣减成功"));
+                Assert.Equal(4, grid.Rows.Single().Cells[2].Value);
+            }
+            var held = AppFun.LoadByConditions(new MbMemberGoodsEx(), AppFun.CreateSqlDescribe("CardID", CompareOperator.Equal, Card("MT104").ID)).CastEx<MbMemberGoodsEx>().ToArrayEx().Single();
+            Assert.Equal(4, held.Count);
+        }
+
+        [Fact]
+        public void FExchangeAddExchangesPointsForGoodsToAnOpenRoom()
+        {
+            Issued("MT105", score: 100);
+            var set = (MbScoreExchangeSetEx)AppFun.SaveOne(new MbScoreExchangeSetEx { Goods = (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 4 }), GoodsCount = 2, Score = 40 });
+            var room = (RmRoomEx)AppFun.LoadByID(new RmRoomEx { ID = 5 });
+            int state = room.RoomStateID;
+            room.RoomStateID = 5;
+            AppFun.EditOne(room);
+            try
+            {
+                using (var home = new FHomeMe())
+                {
+                    home.Show();
+                    var form = Open<FExchange>(home, "btnExchange");
+                    Form add = null;
+                    var seen = Dialogs.While(() => Field<Button>(form, "btnAdd").PerformClick(), f =>
+                    {
+                        if (Yes(f)) return true;
+                        if (!(f is FExchangeAdd)) return false;
+                        add = f;
+                        var txtCardNo = Field<RadTextBox>(f, "txtCardNo");
+                        txtCardNo.Text = "MT105";
+                        Leave(txtCardNo);
+                        var user = Field<ComboBox>(f, "cbUser");
+                        user.SelectedIndex = user.Items.Cast<UserListItem>().ToList().FindIndex(u => u.User.UserNo == "001");
+                        var rooms = Field<ComboBox>(f, "cbRoom");
+                        rooms.SelectedIndex = -1;
+                        rooms.SelectedItem = rooms.Items.Cast<RmRoomEx>().Single(r => r.ID == 5);
+                        var grid = Field<RadGridView>(f, "gr");
+                        grid.CurrentRow = grid.Rows.Single(r => ((MbScoreExchangeSetEx)r.Tag).ID == set.ID);
+                        var click = (Delegate)typeof(RadGridView).GetField("CommandCellClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+                        f.BeginInvoke(new Action(() => { click.DynamicInvoke(grid, EventArgs.Empty); f.Close(); }));
+                        return true;
+                    });
+                    add.Dispose();
+                    Assert.Contains(seen, t => t.Contains("兑换成功"));
+                }
+                Assert.Equal(60, Card("MT105").CurrentScore);
+            }
+            finally
+            {
+                room.RoomStateID = state;
+                AppFun.EditOne(room);
+                AppFun.DeleteOne(set);
+            }
+        }
+
+        [Fact]
+        public void FMemberQueryFreezesLosesAndReissuesACard()
+        {
+            Issued("MT106", charge: 50);
+            NewCard("MT106N");
+            using (var home = new FHomeMe())
+            {
+                home.Show();
+                var form = Open<FMemberQuery>(home, "btnMemberQuery");
+                var grid = Field<RadGridView>(form, "gr");
+                var menu = Field<ContextMenuStrip>(form, "contextMenuStrip1");
+                Func<string> status = () => RemoterServer.Service.MemberCard_LoadAll(AppInfo.ClientInfo).Single(m => m.MemberName == "会员MT106").Status;
+                Form loss = null;
+                Action<string> click = text =>
+                {
+                    grid.CurrentRow = grid.Rows.Single(r => ((MemberCard)r.DataBoundItem).MemberName == "会员MT106");
+                    var item = menu.Items.Cast<ToolStripItem>().Single(i => i.Text == text);
+                    Dialogs.While(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(item) }), f =>
+                    {
+                        if (Yes(f)) return true;
+                        if (!(f is FLossHandle)) return false;
+                        loss = f;
+                        Field<TextBox>(f, "txtNewCardNo").Text = "MT106N";
+                        f.BeginInvoke(new Action(() => { Field<Button>(f, "btnSave").PerformClick(); f.Close(); }));
+                        return true;
+                    });
+                };
+                click("冻结");
+                Assert.Equal("冻结", status());
+                click("取消冻结");
+                Assert.Equal("正常", status());
+                click("挂失");
+                Assert.Equal("挂失", status());
+                click("补卡");
+                loss.Dispose();
+            }
+            var member = RemoterServer.Service.MemberCard_LoadAll(AppInfo.ClientInfo).Single(m => m.MemberName == "会员MT106");
+            Assert.Equal(new object[] { "MT106N", "正常", 50m }, new object[] { member.CardNo, member.Status, member.CurrentAmount });
+            Assert.Equal("作废", Card("MT106").Status);
+        }
+
+        [Fact]
+        public void FKeepBeerKeepsWineThatFPickBeerPicksUp()
+        {
+            string keepNo;
+            using (var form = new FKeepBeer())
+            {
+                form.Show();
+                var goods = Field<ComboBox>(form, "cbGoods");
+                goods.SelectedItem = goods.Items.Cast<OpGoodsEx>().Single(g => g.GoodsName == "芝华士12年");
+                Field<NumericUpDown>(form, "numNum").Value = 2;
+                Field<TextBox>(form, "txtCustomer").Text = "孙先生";
+                Field<TextBox>(form, "txtTelphone").Text = "13911110107";
+                string seen = Dialogs.While(() => Field<Button>(form, "btnKeep").PerformClick()).Single(t => t.Contains("存酒成功"));
+                keepNo = seen.Substring(seen.IndexOf("存酒单号:") + 5).Split(' ')[0];
+                Assert.Contains(Field<RadGridView>(form, "gr").Rows, r => ((OpKeepBeerEx)r.DataBoundItem).KeepNo == keepNo);
+            }
+            using (var form = new FPickBeer())
+            {
+                form.Show();
+                Field<TextBox>(form, "txtKeepNo").Text = keepNo;
+                Field<NumericUpDown>(form, "numNum").Value = 1;
+                Field<TextBox>(form, "txtRoomName").Text = "A01";
+                Dialogs.While(() => Field<Button>(form, "btnPick").PerformClick());
+                Assert.Contains(Field<RadGridView>(form, "gr").Rows, r => ((OpPickBeerEx)r.DataBoundItem).KeepBeer.KeepNo == keepNo && ((OpPickBeerEx)r.DataBoundItem).RoomName == "A01");
+            }
+            var keep = AppFun.LoadByConditions(new OpKeepBeerEx(), AppFun.CreateSqlDescribe("KeepNo", CompareOperator.Equal, keepNo)).CastEx<OpKeepBeerEx>().ToArrayEx().Single();
+            Assert.Equal(1, keep.RemainNum);
+        }
+
+        [Fact]
+        public void FChargeQueryListsTheCardsCharges()
+        {
+            var card = Issued("MT108");
+            Assert.Equal("", RemoterServer.Service.Card_Charge(card, "银行卡", 300, null, "张三", AppInfo.ClientInfo));
+            using (var form = new FChargeQuery())
+            {
+                form.Show();
+                Field<TextBox>(form, "txtCardNo").Text = "MT108";
+                Field<Button>(form, "btnQuery").PerformClick();
+                var charge = ((RptMemberCardCharge[])Field<RadGridView>(form, "gr").DataSource).Single();
+                Assert.Equal(new object[] { "会员MT108", 300m, "银行卡", "张三" }, new object[] { charge.会员名, charge.充值金额, charge.收款方式, charge.责任人 });
+            }
+        }
+    }
+}

@@ -1,0 +1,258 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using cylerel.ykt.client;
+using cylerel.ykt.client.ws;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Ykt.Client.Tests
+{
+    /// <summary>Ordering, presents and the kitchen: FOrder as the cashier's and the waiter's models embed it, and the production list.</summary>
+    [Collection("server")]
+    public class OrderTests
+    {
+        public OrderTests(ServerFixture server) { }
+
+        static T Field<T>(object owner, string name) => ScreenTests.Field<T>(owner, name);
+
+        /// <summary>Opens a room as FRoomOpen does and answers it as the board holds it.</summary>
+        static UcRoom Open(int roomID)
+        {
+            var room = RemoterServer.Service.RmRoom_Load(roomID);
+            var open = new OpOpenRoomEx
+            {
+                RoomID = room.ID, CheckOutMode = room.CheckOutMode, IsMinConsume = room.IsMinConsume, MinConsume = room.MinConsume, IsService = true,
+                ServiceRate = room.ServiceRate, DiscountRate = 100, CreateUserID = AppInfo.CurrentUser.ID, CreateUserName = AppInfo.CurrentUser.EmpName,
+                CreateTime = DateTime.Now, UpdateTime = DateTime.Now
+            };
+            Assert.Equal("", RemoterServer.Service.Room_Open(open, AppInfo.ClientInfo, false));
+            return new UcRoom(RemoterServer.Service.RmRoom_Load(roomID));
+        }
+
+        static void PutBack(UcRoom ucRoom) => RemoterServer.Service.Room_ResetEmpty(ucRoom.Room, AppInfo.ClientInfo);
+
+        static RoomOrder[] Lines(UcRoom ucRoom) => RemoterServer.Service.LoadOrderDetail_ByRoom(ucRoom.Room, AppInfo.ClientInfo);
+
+        /// <summary>The home screen's room panel and right button panel, shown, as FHomeModel hands them to a model.</summary>
+        static Form Home(IModel model)
+        {
+            var home = new Form { Width = 1200, Height = 800 };
+            model.ParentPanel = new Panel { Dock = DockStyle.Fill };
+            model.ButtonPanel = new Panel { Dock = DockStyle.Right, Width = 160 };
+            home.Controls.Add(model.ParentPanel);
+            home.Controls.Add(model.ButtonPanel);
+            home.Show();
+            return home;
+        }
+
+        static FOrder OrderForm(IModel model) => (FOrder)model.ParentPanel.Controls[0];
+
+        /// <summary>Clicks a goods type and a goods of FOrder's goods panel.</summary>
+        static void Pick(IModel model, string type, string goods)
+        {
+            Dialogs.Find<Button>(OrderForm(model), b => b.Text == type).PerformClick();
+            Dialogs.Find<Button>(OrderForm(model), b => b.Text.StartsWith(goods + "\r\n")).PerformClick();
+        }
+
+        /// <summary>Clicks a right button; FOrderEnsure is confirmed, FPresentUser accepted when it may.</summary>
+        static void Tap(IModel model, string button) =>
+            Dialogs.While(() => Dialogs.Find<Control>(model.ButtonPanel, b => b.Text == button).PerformClickOn(), f =>
+            {
+                var ok = f is FOrderEnsure ? Field<Button>(f, "btnOk") as Control : f is FPresentUser ? Field<RadButton>(f, "btnOk") : null;
+                if (ok == null || !ok.Enabled) return false;
+                f.BeginInvoke((Action)(() => ok.PerformClickOn()));
+                return true;
+            });
+
+        static PosModel Cashier(UcRoom ucRoom)
+        {
+            var pos = new PosModel();
+            Home(pos);
+            pos.CurrentUcRoom = ucRoom;
+            pos.QueryConsume();
+            return pos;
+        }
+
+        [Fact]
+        public void OrderedGoodsAreStoredForTheRoomWhichIsThenConsuming()
+        {
+            ServerFixture.Login("001", "123", EnumModel.收银模块);
+            var ucRoom = Open(1);
+            var pos = Cashier(ucRoom);
+            Tap(pos, "落单");
+            Pick(pos, "酒水", "青岛啤酒");
+            Tap(pos, "确认落单");
+
+            var line = Lines(ucRoom).Single();
+            Assert.Equal(("青岛啤酒", 1, 15m, false), (line.GoodsName, line.GoodsCount, line.SubTotal, line.IsPresent));
+            Assert.Equal("吧台", line.ProduceSite);
+            Assert.Equal((int)cylerel.ykt.client.EnumRoomState.消费, RemoterServer.Service.RmRoom_Load(1).RoomStateID);
+            Assert.Contains(Field<ListView>(OrderForm(pos), "lvwOrder").Items.Cast<ListViewItem>(), i => i.SubItems[2].Text == "青岛啤酒");
+            PutBack(ucRoom);
+        }
+
+        [Fact]
+        public void AWaiterPresentsGoodsWithinTheQuotaOfTheRoomsConsumption()
+        {
+            ServerFixture.Login("002", "123", EnumModel.落单模块);
+            var ucRoom = Open(2);
+            var waiter = new OrderModel();
+            Home(waiter);
+            waiter.CurrentUcRoom = ucRoom;
+            Dialogs.While(() => waiter.EnterOrder(AppInfo.CurrentUser)); // 赠送 comes first: nothing consumed yet, nothing to present
+            Tap(waiter, "落单");
+            Pick(waiter, "酒水", "芝华士12年");
+            Tap(waiter, "确认落单");
+
+            Tap(waiter, "赠送"); // 10% of 680 in the room, 100 a day for 张三
+            Pick(waiter, "酒水", "可乐");
+            Tap(waiter, "确认赠送");
+
+            var present = Lines(ucRoom).Single(l => l.IsPresent);
+            Assert.Equal(("可乐", "员工赠送", "张三", 10m), (present.GoodsName, present.PresentWay, present.OrderUser, present.SubTotal));
+            Assert.Equal("10", RemoterServer.Service.UserPresented_Load(AppInfo.CurrentUser, AppInfo.CurrentUser.CardNo, AppInfo.ClientInfo)[1]);
+            PutBack(ucRoom);
+        }
+
+        [Fact]
+        public void TheCashierCancelsAPlacedLineOnTheAuthorityOfACardHolder()
+        {
+            ServerFixture.Login("001", "123", EnumModel.收银模块);
+            var ucRoom = Open(3);
+            var pos = Cashier(ucRoom);
+            Tap(pos, "落单");
+            Pick(pos, "小吃", "炒饭");
+            Tap(pos, "确认落单");
+
+            var form = OrderForm(pos);
+            var list = Field<ListView>(form, "lvwOrder");
+            list.Items[0].Selected = true;
+            var menu = Field<ContextMenuStrip>(form, "contextOrder");
+            var seen = Dialogs.While(() =>
+            {
+                menu.Show(list, 10, 10);
+                var item = menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "取消已点");
+                menu.Close();
+                typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(item) });
+            }, f =>
+            {
+                if (!(f is FAuthorize)) return false;
+                Swipe((AuditUser)f, "10001");
+                return true;
+            });
+
+            var line = Lines(ucRoom).Single();
+            Assert.True(line.IsCanceled, string.Join("|", seen));
+            Assert.Equal("管理员", line.CancelUserName);
+            PutBack(ucRoom);
+        }
+
+        [Fact]
+        public void AWaiterReplacesAnOrderedItemOnTheAuthorityOfADutyCard()
+        {
+            ServerFixture.Login("001", "123", EnumModel.落单模块);
+            var ucRoom = Open(4);
+            var waiter = new OrderModel();
+            Home(waiter);
+            waiter.CurrentUcRoom = ucRoom;
+            Dialogs.While(() => waiter.EnterOrder(AppInfo.CurrentUser));
+            Tap(waiter, "落单");
+            Pick(waiter, "酒水", "青岛啤酒");
+            Tap(waiter, "确认落单");
+
+            Field<ListView>(OrderForm(waiter), "lvwOrder").Items[0].Selected = true;
+            Tap(waiter, "换单");
+            var replace = Field<ListView>(OrderForm(waiter), "lvwOrderReplace");
+            replace.Items[0].Selected = true;
+            Field<Button>(OrderForm(waiter), "btnD").PerformClickOn(); // 青岛啤酒 down to none
+            Pick(waiter, "酒水", "百威啤酒");
+            Dialogs.While(() => Dialogs.Find<Control>(waiter.ButtonPanel, b => b.Text == "确认换单").PerformClickOn(), f =>
+            {
+                if (!(f is FSetChangeOrder)) return false;
+                f.BeginInvoke((Action)(() => { foreach (char c in "10001\r") Raise(f, "OnKeyPress", new KeyPressEventArgs(c)); }));
+                return true;
+            });
+
+            var lines = Lines(ucRoom);
+            Assert.True(lines.Single(l => l.GoodsName == "青岛啤酒").IsCanceled);
+            var added = lines.Single(l => l.GoodsName == "百威啤酒");
+            Assert.Equal((false, 18m, lines[0].OrderID), (added.IsCanceled, added.SubTotal, added.OrderID));
+            PutBack(ucRoom);
+        }
+
+        [Fact]
+        public void GoodsMarkedSoldOutShowAsSoldOutToTheRooms()
+        {
+            ServerFixture.Login("001", "123", EnumModel.收银模块);
+            var pos = new PosModel();
+            Home(pos);
+            pos.ParentPanel.Controls.Add(new DevExpress.XtraTab.XtraTabControl());
+            Dialogs.While(() => pos.RightMenuClick("估清", null), f =>
+            {
+                if (f.GetType() == typeof(AuditUser))
+                {
+                    Swipe((AuditUser)f, "10001");
+                    return true;
+                }
+                if (!(f is FGoodsGuqing)) return false;
+                Field<ListView>(f, "lvwGoods").Items.Cast<ListViewItem>().Single(i => i.Text == "爆米花").Checked = true;
+                f.BeginInvoke((Action)(() => Field<Button>(f, "btnSave").PerformClick()));
+                return true;
+            });
+
+            var goods = RemoterServer.Service.RoomGoods_PosLoad(RemoterServer.Service.RmRoom_Load(1), AppInfo.ClientInfo);
+            Assert.True(goods.Single(g => g.GoodsName == "爆米花").IsClear);
+            Assert.False(goods.Single(g => g.GoodsName == "炒饭").IsClear);
+            var popcorn = (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 5 });
+            popcorn.IsClear = false;
+            AppFun.EditOne(popcorn);
+        }
+
+        [Fact]
+        public void TheKitchenQueueMarksASlipDispatchedWhenARunnerSwipesAndScansIt()
+        {
+            ServerFixture.Login("001", "123", EnumModel.收银模块);
+            var ucRoom = Open(5);
+            var pos = Cashier(ucRoom);
+            Tap(pos, "落单");
+            Pick(pos, "果盘", "水果拼盘");
+            Tap(pos, "确认落单");
+            var serial = Lines(ucRoom).Single().ProduceSerialNumber;
+
+            var kitchen = AppFun.LoadByConditions(new BaProduceSiteEx(), AppFun.CreateSqlDescribe("ProduceSiteName", CompareOperator.Equal, "厨房")).CastEx<BaProduceSiteEx>().Single();
+            using (var list = new FProduceOrderList(kitchen))
+            {
+                list.Show();
+                Assert.Contains(Field<ListView>(list, "lstCashing").Items.Cast<ListViewItem>(), i => i.SubItems[5].Text == serial);
+                Dialogs.While(() => { foreach (char c in "10002\rF" + serial + "\r") Raise(list, "OnKeyPress", new KeyPressEventArgs(c)); });
+                Assert.Contains(Field<ListView>(list, "lstCashed").Items.Cast<ListViewItem>(), i => i.SubItems[5].Text == serial && i.SubItems[12].Text == "张三");
+            }
+            var line = Lines(ucRoom).Single();
+            Assert.Equal(("张三", true), (line.SendUser, line.SendTime.HasValue));
+            PutBack(ucRoom);
+        }
+
+        /// <summary>Swipes a card on AuditUser (or FAuthorize) and confirms.</summary>
+        static void Swipe(AuditUser f, string card)
+        {
+            T Of<T>(string name) => (T)typeof(AuditUser).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+            Of<TextBox>("txtUserNo").Text = card;
+            f.BeginInvoke((Action)(() => Of<Button>("btnOk").PerformClick()));
+        }
+
+        static void Raise(Control c, string method, EventArgs e) =>
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
+    }
+
+    static class ClickExtend
+    {
+        /// <summary>Clicks a plain or a Telerik button.</summary>
+        public static void PerformClickOn(this Control c)
+        {
+            if (c is IButtonControl b) b.PerformClick();
+            else c.GetType().GetMethod("PerformClick").Invoke(c, null);
+        }
+    }
+}

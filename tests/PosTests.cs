@@ -1,0 +1,178 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using cylerel.ykt.client;
+using cylerel.ykt.client.ws;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Ykt.Client.Tests
+{
+    /// <summary>The cashier's jobs: checking out, the daily report, receipts, credit repayment, pay-immediately orders.</summary>
+    [Collection("server")]
+    public class PosTests
+    {
+        readonly SyEmployeeEx _User;
+
+        public PosTests(ServerFixture server) { _User = ServerFixture.Login("001", "123", EnumModel.收银模块); }
+
+        static T Field<T>(object owner, string name) => ScreenTests.Field<T>(owner, name);
+
+        /// <summary>Opens the room and orders two of a goods, as the opening and ordering screens do.</summary>
+        RmRoomEx Open(int roomID, string checkOutMode, out OpOrdersEx order)
+        {
+            RmRoomEx room = RemoterServer.Service.RmRoom_Load(roomID);
+            string err = RemoterServer.Service.Room_Open(new OpOpenRoomEx
+            {
+                RoomID = roomID, CheckOutMode = checkOutMode, IsService = true, ServiceRate = room.ServiceRate, DiscountRate = 100,
+                CreateUserID = _User.ID, CreateUserName = _User.EmpName, CreateTime = DateTime.Now, UpdateTime = DateTime.Now
+            }, AppInfo.ClientInfo, false);
+            Assert.True(string.IsNullOrEmpty(err), err);
+            room = RemoterServer.Service.RmRoom_Load(roomID);
+            var goods = (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 2 });
+            err = RemoterServer.Service.Room_Order(_User, new OpOrdersEx
+            {
+                RoomID = roomID, OpCode = room.RoomOpCode, OrderType = "点单", CreateUserID = _User.ID, CreateUserName = _User.EmpName, CreateTime = DateTime.Now
+            }, new[] { new OpOrderDetailEx
+            {
+                Goods = goods, GoodsID = goods.ID, OrderSerialNumber = "1", Price = goods.Price, GoodsCount = 2, SubTotal = goods.Price * 2,
+                Status = "", IsBusiness = true, OrderUserName = _User.EmpName
+            } }, null, AppInfo.ClientInfo);
+            Assert.True(string.IsNullOrEmpty(err), err);
+            Assert.True(string.IsNullOrEmpty(RemoterServer.Service.OpenRoom_Calc(room, null, AppInfo.ClientInfo)));
+            order = AppFun.LoadByConditions(new OpOrdersEx(), AppFun.CreateSqlDescribe("OpCode", CompareOperator.Equal, room.RoomOpCode)).CastEx<OpOrdersEx>().Single();
+            return room;
+        }
+
+        static decimal Owed(RmRoomEx room) => RemoterServer.Service.Room_GetOpenRoom(room, AppInfo.ClientInfo).TotalAmount;
+
+        /// <summary>Takes the payment of the room's orders as FRoomPosDetail sends it.</summary>
+        OpPosEx Pay(RmRoomEx room, OpOrdersEx order, string payMode, string dutyUser = "")
+        {
+            decimal amount = Owed(room);
+            string err = RemoterServer.Service.Room_Pos(room, new OpPosEx
+            {
+                PosMode = "营业收入", OpCode = room.RoomOpCode, RoomID = room.ID, PosUserID = _User.ID, PosUserName = _User.EmpName,
+                DutyUserName = dutyUser, TotalAmount = amount, TruePayAmount = amount, Remarks = ""
+            }, new[] { new OpPosDetailEx { PayModeName = payMode, Amount = amount } }, new[] { order }, AppInfo.ClientInfo);
+            Assert.Equal("", err);
+            return RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single();
+        }
+
+        static void PutBack(RmRoomEx room)
+        {
+            Assert.True(string.IsNullOrEmpty(RemoterServer.Service.Room_ResetEmpty(room, AppInfo.ClientInfo)));
+        }
+
+        static void DoubleClick(RadGridView grid, GridViewRowInfo row)
+        {
+            var bounds = (Rectangle)typeof(RadGridView).GetMethod("CellBounds", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { row, grid.Columns[0] });
+            var e = new MouseEventArgs(MouseButtons.Left, 2, bounds.X + 2, bounds.Y + 2, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseDoubleClick" })
+                typeof(RadGridView).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { e });
+        }
+
+        [Fact]
+        public void CheckingOutInCashStoresThePaymentAndPutsTheRoomInCashier()
+        {
+            var room = Open(1, "后结", out var order);
+            decimal owed = Owed(room);
+            using (var form = new FRoomPosDetail { Room = room })
+            {
+                var seen = Dialogs.While(() => { form.Show(); Field<Button>(form, "btnOk").PerformClick(); });
+                Assert.Empty(seen);
+            }
+            var pos = RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single();
+            Assert.Equal(owed, pos.TruePayAmount);
+            Assert.Equal("现金:" + owed.ToString("F2"), pos.SubSummary);
+            Assert.Equal(pos.ID, ((OpOrdersEx)AppFun.LoadByID(order)).PosID);
+            Assert.Equal((int)cylerel.ykt.client.EnumRoomState.收银, RemoterServer.Service.RmRoom_Load(room.ID).RoomStateID);
+            PutBack(room);
+        }
+
+        [Fact]
+        public void TheCashiersDailyReportShowsTodaysTakingsByPayMode()
+        {
+            var room = Open(2, "后结", out var order);
+            var pos = Pay(room, order, "微信");
+            using (var form = new FPosReport())
+            {
+                form.Show();
+                var rows = Field<RadGridView>(form, "View1").Rows.Select(r => r.DataBoundItem).OfType<PosReport>().ToList();
+                Assert.Contains(rows, r => r.PosType == "营业收入" && r.PayModeName == "微信" && r.PosUserName == _User.EmpName && r.Amount >= pos.TruePayAmount);
+            }
+            PutBack(room);
+        }
+
+        [Fact]
+        public void TheReceiptQueryListsTheDaysPaymentsAndAPayModeCanBeChanged()
+        {
+            var room = Open(3, "后结", out var order);
+            var pos = Pay(room, order, "银行卡");
+            using (var query = new FPosQuery())
+            {
+                query.Show();
+                var shown = Field<RadGridView>(query, "gr").Rows.Select(r => r.DataBoundItem).OfType<OpPosEx>().Single(p => p.PosCode == pos.PosCode);
+                using (var form = new FEditPayMode(shown))
+                {
+                    var seen = Dialogs.While(() =>
+                    {
+                        form.Show();
+                        Field<ComboBox>(form, "cboxPayMode1").SelectedItem = "支付宝";
+                        Field<RadButton>(form, "btnOk").PerformClick();
+                    });
+                    Assert.Empty(seen);
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+            }
+            Assert.Equal("支付宝:" + pos.TruePayAmount.ToString("F2"), RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single().SubSummary);
+            PutBack(room);
+        }
+
+        [Fact]
+        public void ACreditListedInTheBillReportIsRepaidAndLeavesTheList()
+        {
+            var room = Open(5, "后结", out var order);
+            var credit = Pay(room, order, "记账", "张三");
+            using (var form = new FBillRpt { ReportType = "账单记账" })
+            {
+                form.Show();
+                Dialogs.Find<RadButton>(form, b => b.Text == "查询").PerformClick();
+                var grid = Field<RadGridView>(form, "gr");
+                var row = grid.Rows.Single(r => (r.DataBoundItem as RptBillJizhang)?.OpCode == room.RoomOpCode);
+                Assert.Equal("否", ((RptBillJizhang)row.DataBoundItem).是否还款);
+
+                Dialogs.While(() => DoubleClick(grid, row), f =>
+                {
+                    if (!(f is FEditPayMode)) return false;
+                    Field<ComboBox>(f, "cboxPayMode1").SelectedItem = "现金";
+                    Field<RadButton>(f, "btnOk").PerformClick();
+                    return true;
+                });
+                Assert.DoesNotContain(grid.Rows, r => (r.DataBoundItem as RptBillJizhang)?.OpCode == room.RoomOpCode);
+            }
+            var poses = RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo);
+            Assert.True(poses.Single(p => p.ID == credit.ID).IsClear);
+            Assert.Contains(poses, p => p.ID != credit.ID && p.SubSummary == "现金:" + credit.TruePayAmount.ToString("F2") && p.PosUserName == _User.EmpName);
+            PutBack(room);
+        }
+
+        [Fact]
+        public void PayImmediatelyOrdersAreListedUntilPaid()
+        {
+            var room = Open(4, "先收银后出品", out var order);
+            using (var form = new FPosJifukuanView())
+            {
+                form.Show();
+                var jfk = Field<RadGridView>(form, "grPosing").Rows.Select(r => r.DataBoundItem).OfType<Jifukuan>().Single(j => j.OrderID == order.ID);
+                Assert.Equal("B01", jfk.RoomName);
+                Assert.Equal(AppFun.LoadByConditions(new OpOrderDetailEx(), AppFun.CreateSqlDescribe("OrderID", CompareOperator.Equal, order.ID)).CastEx<OpOrderDetailEx>().Sum(d => d.SubTotal), jfk.Amount);
+                Pay(room, order, "现金");
+                Assert.Contains(RemoterServer.Service.Jifukuan_Query(AppInfo.ClientInfo), j => j.OrderID == order.ID && j.PosUserName == _User.EmpName);
+            }
+            PutBack(room);
+        }
+    }
+}

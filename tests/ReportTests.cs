@@ -1,0 +1,169 @@
+using System;
+using System.Collections;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using cylerel.ykt.client;
+using cylerel.ykt.client.ws;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Ykt.Client.Tests
+{
+    /// <summary>Reports and the manager's analysis, computed by the back office from the day's records.</summary>
+    [Collection("server")]
+    public class ReportTests : IDisposable
+    {
+        readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
+
+        public ReportTests(ServerFixture server) { ServerFixture.Login("001", "123", EnumModel.经理模块); }
+
+        public void Dispose() => Thread.CurrentThread.CurrentCulture = _culture;
+
+        static T Field<T>(object owner, string name)
+        {
+            for (var t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        /// <summary>A booker of their own department (commission rate 10%), so their figures are theirs alone.</summary>
+        static SyEmployeeEx Booker(string userNo, string name)
+        {
+            var dpt = (SyDepartmentEx)AppFun.AddOne(new SyDepartmentEx { DeparmentName = name + "部", DeductRate = 10 });
+            return (SyEmployeeEx)AppFun.AddOne(new SyEmployeeEx { UserNo = userNo, EmpName = name, Password = "1", DepartmentID = dpt.ID });
+        }
+
+        static OpReservationEx Reserve(string opCode, string booker, string guest) => (OpReservationEx)AppFun.AddOne(new OpReservationEx
+        {
+            OpCode = opCode, RoomID = 2, RoomName = "A02", GuestName = guest, ReservationUser = booker,
+            ReservationTime = DateTime.Now, CreateTime = DateTime.Now, UpdateTime = DateTime.Now
+        });
+
+        /// <summary>The room opened under the code and paid at the cash desk.</summary>
+        static void OpenAndPay(string opCode, decimal total, decimal paid)
+        {
+            AppFun.AddOne(new OpOpenRoomEx { OpCode = opCode, RoomID = 2, CreateTime = DateTime.Now, UpdateTime = DateTime.Now, TotalAmount = total });
+            AppFun.AddOne(new OpPosEx { OpCode = opCode, RoomID = 2, TotalAmount = total, TruePayAmount = paid, PosMode = "现金", UpdateTime = DateTime.Now });
+        }
+
+        static OpGoodsEx Goods(string name) => (OpGoodsEx)AppFun.AddOne(new OpGoodsEx { GoodsName = name, GoodsTypeID = 3, Unit = "份", Price = 50, CostPrice = 20 });
+
+        static void Order(OpGoodsEx goods, int count, bool present = false, int packNo = 0, bool canceled = false)
+        {
+            var order = (OpOrdersEx)AppFun.AddOne(new OpOrdersEx { OpCode = "RPT", RoomID = 3, CreateTime = DateTime.Now, CreateUserName = "张三" });
+            AppFun.AddOne(new OpOrderDetailEx
+            {
+                OrderID = order.ID, GoodsID = goods.ID, GoodsCount = count, Price = goods.Price, SubTotal = goods.Price * count, ProduceSite = "厨房",
+                IsPresent = present, PresentWay = present ? "员工赠送" : null, PackNo = packNo, IsCanceled = canceled, OrderUserName = "张三", OrderTime = DateTime.Now
+            });
+        }
+
+        static void Query(Form form) => Field<RadButton>(form, "btnQuery").PerformClick();
+
+        [Fact]
+        public void PerformanceQueryShowsTheUsersOpenedReservationsOfTheMonthWithTheirCommission()
+        {
+            Booker("0901", "业绩员");
+            ServerFixture.Login("0901", "1", EnumModel.落单模块);
+            Reserve("RPT-SELF-1", "业绩员", "钱先生");
+            OpenAndPay("RPT-SELF-1", 500, 480);
+            Reserve("RPT-SELF-2", "业绩员", "孙女士"); // booked, not opened: no performance
+            Reserve("RPT-SELF-3", "张三", "周先生");
+            OpenAndPay("RPT-SELF-3", 300, 300);
+
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN"); // its designer sets the dates in Chinese Windows' long date format
+            using (var form = new FReservationSelfQuery())
+            {
+                form.Show();
+                Assert.Equal("本月开房:1", Field<Label>(form, "labOpen").Text);
+                Assert.Equal(48m, decimal.Parse(Field<Label>(form, "labAount").Text.Split(':')[1]));
+                var grid = Field<RadGridView>(form, "gr");
+                var row = Assert.Single(grid.Rows);
+                Assert.Equal("钱先生", ((RptReservation)row.DataBoundItem).客人);
+                var summary = grid.MasterTemplate.SummaryRowsTop.Single();
+                var rows = typeof(GridViewTemplate).GetProperty("ViewRows", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid.MasterTemplate);
+                var textFor = summary.GetType().GetMethod("TextFor", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.Equal("合计:48.0", textFor.Invoke(summary, new[] { grid.Columns["订房提成"], rows, grid.MasterTemplate }));
+                Assert.Equal("合计:480.0", textFor.Invoke(summary, new[] { grid.Columns["实收金额"], rows, grid.MasterTemplate }));
+            }
+        }
+
+        [Fact]
+        public void ProductionSummaryCountsTheDaysGoodsBoughtInPackagesAloneAndPresented()
+        {
+            var goods = Goods("报表果盘");
+            Order(goods, 2);
+            Order(goods, 1, packNo: 1);
+            Order(goods, 1, present: true);
+            Order(goods, 5, canceled: true);
+
+            using (var form = new FChuPinRpt { ReportType = "出品报表" })
+            {
+                form.Show();
+                Query(form);
+                var row = Field<RadGridView>(form, "gr").Rows.Select(r => (RptOrderSum)r.DataBoundItem).Single(r => r.菜品 == "报表果盘");
+                Assert.Equal(new object[] { "厨房", "果盘", 3, 1, 2, 1, 4 }, new object[] { row.出品点, row.类别, row.买, row.套餐买, row.单买, row.送, row.出品总计 });
+            }
+        }
+
+        [Fact]
+        public void OverviewCountsTheDaysOpeningsWalkInsAndTakings()
+        {
+            using (var form = new FOverView())
+            {
+                form.Show();
+                var grid = Field<RadGridView>(form, "grAmount");
+                Func<string, decimal> value = item => Convert.ToDecimal(grid.Rows.Single(r => (string)r.Cells[0].Value == item).Cells[1].Value);
+                string[] items = { "订房次数", "开房次数", "自来客开房次数", "营业总额", "实收金额" };
+                var before = items.Select(value).ToArray();
+
+                Reserve("RPT-OV-1", "张三", "吴先生");
+                OpenAndPay("RPT-OV-1", 600, 590);
+                Reserve("RPT-OV-2", "自来客", "");
+                OpenAndPay("RPT-OV-2", 200, 200);
+                Field<RadButton>(form, "btnQuery").PerformClick();
+
+                Assert.Equal(new decimal[] { 1, 2, 1, 800, 790 }, items.Select((item, i) => value(item) - before[i]));
+            }
+        }
+
+        [Fact]
+        public void OrderViewRanksTheGoodsByTheAmountSoldLeavingOutPresents()
+        {
+            var goods = Goods("分析果盘");
+            Order(goods, 3);
+            Order(goods, 2, present: true);
+
+            using (var form = new FOrderView { viewType = "出品数据" })
+            {
+                form.Show();
+                var rows = ((IEnumerable)Field<RadGridView>(form, "grAmt").DataSource).Cast<MngOrderAmtView>().ToList();
+                Assert.Equal(150m, rows.Single(r => r.GoodsName == "分析果盘").Amount);
+                Assert.Equal(rows.OrderByDescending(r => r.Amount).Select(r => r.GoodsName), rows.Select(r => r.GoodsName));
+            }
+        }
+
+        [Fact]
+        public void ReservationSummaryCountsEachBookersReservationsAndOpenings()
+        {
+            Booker("0902", "汇总员");
+            Reserve("RPT-SUM-1", "汇总员", "郑先生");
+            OpenAndPay("RPT-SUM-1", 1000, 990);
+            Reserve("RPT-SUM-2", "汇总员", "王女士");
+
+            using (var form = new FReserRpt { ReportType = "订房报表" })
+            {
+                form.Show();
+                Query(form);
+                var row = Field<RadGridView>(form, "gr").Rows.Select(r => (RptReservationSum)r.DataBoundItem).Single(r => r.员工 == "汇总员");
+                Assert.Equal(new object[] { "汇总员部", 2, 1, 990m, 10m, 99m }, new object[] { row.部门, row.订房次数, row.开房次数, row.实收金额, row.抹零合计, row.订房提成 });
+            }
+        }
+    }
+}

@@ -1,0 +1,217 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using cylerel.ykt.client;
+using cylerel.ykt.client.ws;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Ykt.Client.Tests
+{
+    /// <summary>系统管理 (FHomeNew's tabs) and the shell's log-in and password, against the stand-in back office.</summary>
+    [Collection("server")]
+    public class SetupTests
+    {
+        public SetupTests(ServerFixture server) { ServerFixture.Login("001", "123", EnumModel.系统管理); }
+
+        /// <summary>A control field of the form or of one of its base forms.</summary>
+        static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        static bool Yes(Form f)
+        {
+            if (!Dialogs.TextOf(f).Contains("询问")) return false;
+            f.DialogResult = DialogResult.Yes;
+            return true;
+        }
+
+        static SyEmployeeEx Employee(string userNo) => (SyEmployeeEx)AppFun.AddOne(new SyEmployeeEx { UserNo = userNo, EmpName = "员工" + userNo, Password = "111", DepartmentID = 4 });
+
+        /// <summary>Shows a set-up form once its lists are loaded and enters the row of the grid (type, area, department) with that ID.</summary>
+        static void ShowAndEnter(FBaseForm form, int id)
+        {
+            Assert.Empty(Dialogs.While(() => { form.Show(); Dialogs.Until(() => !form.IsLoading); }));
+            var gv = Field<DataGridView>(form, "gv");
+            gv.CurrentCell = gv.Rows.Cast<DataGridViewRow>().First(r => r.Tag != null && Store(r.Tag, "ID") == id).Cells[0];
+        }
+
+        static int Store(object o, string property) => (int)o.GetType().GetProperty(property).GetValue(o, null);
+
+        /// <summary>FBaseForm's own 保存 button, which saves the page through the form's SaveData.</summary>
+        static void Save(FBaseForm form) => Assert.Empty(Dialogs.While(() =>
+            ((RadButton)typeof(FBaseForm).GetField("rBtnSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick()));
+
+        /// <summary>Clicks an item of the type grid's context menu (as ToolStrip raises ItemClicked for a click).</summary>
+        static void SameAttributes(FBaseForm form, string item)
+        {
+            var menu = Field<ContextMenuStrip>(form, "gvContextMenu");
+            var args = new ToolStripItemClickedEventArgs(menu.Items.Cast<ToolStripItem>().First(i => i.Text == item));
+            Assert.Contains(Dialogs.While(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { args }), Yes),
+                t => t.Contains("统一属性"));
+        }
+
+        [Fact]
+        public void AGoodsAddedInFGoodsIsStoredUnderItsTypeAndTakesTheTypesSameAttributes()
+        {
+            using (var form = new FGoods())
+            {
+                ShowAndEnter(form, 2);
+                Field<TextBox>(form, "txtName").Text = "薯条";
+                Save(form);
+                var goods = AppFun.LoadByConditions(new OpGoodsEx(), AppFun.CreateSqlDescribe("GoodsName", CompareOperator.Equal, "薯条")).CastEx<OpGoodsEx>().ToArrayEx().Single();
+                Assert.Equal(2, goods.GoodsTypeID);
+                Assert.Contains(Field<ListView>(form, "lstView").Items.Cast<ListViewItem>(), i => i.Text == "薯条");
+
+                SameAttributes(form, "统一属性");
+                goods = (OpGoodsEx)AppFun.LoadByID(goods);
+                Assert.Equal(80, goods.MaxDazhe);
+                Assert.True(goods.IsRoomVisible && goods.IsZengsong);
+            }
+        }
+
+        [Fact]
+        public void ARoomAddedInFRoomIsStoredEmptyInItsArea()
+        {
+            var area = (RmRoomAreaEx)AppFun.AddOne(new RmRoomAreaEx { AreaCode = "09", AreaName = "露台", DisplayOrder = 9, IsEnabled = true });
+            using (var form = new FRoom())
+            {
+                ShowAndEnter(form, area.ID);
+                Field<TextBox>(form, "txtName").Text = "B09";
+                Save(form);
+                var room = AppFun.LoadByConditions(new RmRoomEx(), AppFun.CreateSqlDescribe("RoomName", CompareOperator.Equal, "B09")).CastEx<RmRoomEx>().ToArrayEx().Single();
+                Assert.Equal(area.ID, room.RoomAreaID);
+                Assert.Equal("09001", room.RoomCode);
+                Assert.Equal((int)cylerel.ykt.client.EnumRoomState.空房, room.RoomStateID);
+            }
+        }
+
+        [Fact]
+        public void AnEmployeeAddedInFUserTakesTheRightsOfTheFirstOfTheDepartment()
+        {
+            using (var form = new FUser())
+            {
+                ShowAndEnter(form, 2);
+                Field<TextBox>(form, "txtName").Text = "小刘";
+                Field<TextBox>(form, "txtPassword").Text = "321";
+                Save(form);
+                var user = AppFun.LoadByConditions(new SyEmployeeEx(), AppFun.CreateSqlDescribe("EmpName", CompareOperator.Equal, "小刘")).CastEx<SyEmployeeEx>().ToArrayEx().Single();
+                Assert.Equal(2, user.DepartmentID);
+                Assert.Empty(RemoterServer.Service.SyEmployeeEx_LoadRights(user));
+
+                SameAttributes(form, "统一属性");
+                Assert.Equal(new[] { 2, 3, 1007 }, RemoterServer.Service.SyEmployeeEx_LoadRights(user).Select(r => r.RightsID).OrderBy(r => r));
+            }
+        }
+
+        [Fact]
+        public void LoginOrderAdmitsTheHolderOfTheModuleRightAndRefusesOthers()
+        {
+            using (var login = new LoginOrder(EnumModel.系统管理))
+            {
+                login.Show();
+                Field<TextBox>(login, "txtUserNo").Text = "004";
+                Field<TextBox>(login, "txtPassword").Text = "123";
+                var seen = Dialogs.While(() => Field<Button>(login, "btnOk").PerformClick());
+                Assert.Contains(seen, t => t.Contains("王五 没有系统管理权限"));
+                Assert.NotEqual(DialogResult.OK, login.DialogResult);
+
+                Field<TextBox>(login, "txtUserNo").Text = "001";
+                Field<TextBox>(login, "txtPassword").Text = "123";
+                Field<Button>(login, "btnOk").PerformClick();
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+                Assert.Equal("管理员", AppInfo.CurrentUser.EmpName);
+                Assert.True(RemoterServer.Service.ClientLoginCheck(AppInfo.ClientInfo));
+            }
+        }
+
+        [Fact]
+        public void EditPasswordSavesTheCurrentUsersNewPassword()
+        {
+            Employee("901");
+            ServerFixture.Login("901", "111", EnumModel.系统管理);
+            using (var form = new EditPassword())
+            {
+                form.Show();
+                Field<TextBox>(form, "txtOldPassword").Text = "111";
+                Field<TextBox>(form, "txtNewPassword").Text = "222";
+                Field<TextBox>(form, "txtConfirmPassword").Text = "222";
+                var seen = Dialogs.While(() => Field<Button>(form, "btnOk").PerformClick());
+                Assert.Contains(seen, t => t.Contains("密码修改成功"));
+            }
+            Assert.Null(RemoterServer.Service.SyEmployeeEx_Login("901", "111"));
+            Assert.NotNull(RemoterServer.Service.SyEmployeeEx_Login("901", "222"));
+        }
+
+        [Fact]
+        public void ASystemParameterSavedInFConfigSystemIsStored()
+        {
+            using (var form = new FConfigSystem())
+            {
+                form.Show();
+                Field<TextBox>(form, "txtPresentPhone").Text = "13812345678";
+                Dialogs.While(() => Field<RadButton>(form, "btnSave").PerformClick());
+                Assert.True(Dialogs.Until(() => AppInfo.GetParaByCode("txtPresentPhone").ParaValue == "13812345678"));
+            }
+        }
+
+        [Fact]
+        public void FConfigDatabaseBacksUpTheDataAndRestoresIt()
+        {
+            var before = (OpGoodsTypeEx)AppFun.AddOne(new OpGoodsTypeEx { TypeName = "备份前" });
+            using (var form = new FConfigDatabase())
+            {
+                form.Show();
+                var files = Field<ListView>(form, "lvwDataFiles");
+                int count = files.Items.Count;
+                Dialogs.While(() => Field<Button>(form, "btnBackUp").PerformClick(), Yes);
+                Assert.Equal(count + 1, files.Items.Count);
+
+                var after = (OpGoodsTypeEx)AppFun.AddOne(new OpGoodsTypeEx { TypeName = "备份后" });
+                files.Items[0].Selected = true;
+                var seen = Dialogs.While(() => Field<Button>(form, "btnRestore").PerformClick(), Yes);
+                Assert.Contains(seen, t => t.Contains("数据库还原成功"));
+                Assert.Null(AppFun.LoadByID(new OpGoodsTypeEx { ID = after.ID }));
+                Assert.Equal("备份前", ((OpGoodsTypeEx)AppFun.LoadByID(new OpGoodsTypeEx { ID = before.ID })).TypeName);
+            }
+        }
+
+        [Fact]
+        public void ABuyXGetYRuleAddedInFBuySendAddIsListed()
+        {
+            var beer = (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 1 });
+            var cola = (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 4 });
+            using (var form = new FConfigBuySend())
+            {
+                form.Show();
+                Form dialog = null;
+                var seen = Dialogs.While(() => Field<RadButton>(form, "btnAdd").PerformClick(), f =>
+                {
+                    if (!(f is FBuySendAdd)) return false;
+                    dialog = f;
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        Field<RadTextBox>(f, "BuyGoodsId").Text = beer.GoodsName; Field<RadTextBox>(f, "BuyGoodsId").Tag = beer;
+                        Field<RadTextBox>(f, "SendGoodsId").Text = cola.GoodsName; Field<RadTextBox>(f, "SendGoodsId").Tag = cola;
+                        Field<RadTextBox>(f, "BuyCount").Text = "6";
+                        Field<RadTextBox>(f, "SendCount").Text = "1";
+                        Field<RadButton>(f, "btnOk").PerformClick();
+                        f.Close();
+                    }));
+                    return true;
+                });
+                dialog.Dispose();
+                Assert.Contains(seen, t => t.Contains("增加成功"));
+                Assert.Contains(Field<ListView>(form, "lvw").Items.Cast<ListViewItem>(), i =>
+                    i.Text == "青岛啤酒" && i.SubItems[1].Text == "6" && i.SubItems[2].Text == "可乐" && i.SubItems[3].Text == "1");
+            }
+        }
+    }
+}

@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using cylerel.ykt.client;
+using cylerel.ykt.client.print;
+using cylerel.ykt.client.ws;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Ykt.Client.Tests
+{
+    /// <summary>The store room (库房模块): stock-in, stock-out and stock-check bills, their approval in the store report, the stock they set.</summary>
+    [Collection("server")]
+    public class StockTests
+    {
+        public StockTests(ServerFixture server) { ServerFixture.Login("001", "123", EnumModel.库房模块); }
+
+        static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        static bool Yes(Form f)
+        {
+            if (!Dialogs.TextOf(f).Contains("询问")) return false;
+            f.DialogResult = DialogResult.Yes;
+            return true;
+        }
+
+        static decimal Stock(int storeID, int goodsID) => RemoterServer.Service.Stock_Load(storeID, goodsID, AppInfo.ClientInfo).StockQuantity;
+
+        static Control Open(FHomeStore home, string menu)
+        {
+            Dialogs.Find<RadButton>(home, b => b.Text == menu).PerformClick();
+            return Field<Panel>(home, "panModel").Controls[0];
+        }
+
+        /// <summary>库房报表: queries the business day under the radio and double-clicks the last pending row that matches, answering 审核 with Yes</summary>
+        static List<string> Approve(string radio, Func<object, bool> match)
+        {
+            using (var home = new FHomeStore())
+            {
+                home.Show();
+                var rpt = (FStoreRpt)Open(home, "库房报表");
+                Field<RadioButton>(rpt, radio).Checked = true;
+                Field<RadDateTimePicker>(rpt, "StartDate").Value = Field<RadDateTimePicker>(rpt, "StopDate").Value = DateTime.Parse(RemoterServer.Service.GetBalanceDate());
+                Field<RadButton>(rpt, "btnQuery").PerformClick();
+                var grid = Field<RadGridView>(rpt, "gr");
+                var row = grid.Rows.Last(r => match(r.DataBoundItem));
+                var doubleClick = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+                return Dialogs.While(() => doubleClick(grid, new GridViewCellEventArgs(row, grid.Columns[0])), Yes);
+            }
+        }
+
+        static StStockIEx StockIn(string date, string remarks) => new StStockIEx
+        {
+            StockInType = "采购入库", StockInDate = date, StockID = 1, StockName = "总仓", ProviderID = 2, ProviderName = "洋酒批发行",
+            GoodsID = 3, GoodsName = "芝华士12年", Unit = "瓶", Qty = 2, Price = 260, SubTotal = 520, DutyUser = "管理员", Remarks = remarks
+        };
+
+        [Fact]
+        public void AStockInBillIsSavedThenApprovedInTheStoreReportAndRaisesTheStock()
+        {
+            decimal before = Stock(1, 3);
+            using (var add = new FrmStockInAdd())
+            {
+                add.Show();
+                Field<ComboBox>(add, "cbStore").SelectedValue = 1;
+                Field<ComboBox>(add, "cbProvider").SelectedValue = 2;
+                Field<RadGridView>(add, "gr").Rows.Add("芝华士12年", "箱", 260m, 3m, 9360m);
+                Assert.Empty(Dialogs.While(() => Field<RadButton>(add, "btnOk").PerformClick()));
+            }
+
+            var seen = Approve("rbStoreIn", o => o is RptStockIn r && r.货品 == "芝华士12年" && r.数量 == 3 && r.状态 == "待审核");
+            Assert.Contains(seen, t => t.Contains("审核通过!"));
+            Assert.Equal(before + 3 * 12, Stock(1, 3));
+        }
+
+        [Fact]
+        public void AStockOutBillIsSavedThenApprovedAndMovesTheStockToTheReceivingStore()
+        {
+            RemoterServer.Service.StockCk_Add(new[] { new StStockCEx { StoreID = 1, GoodsID = 2, OldQty = Stock(1, 2), ActualQty = 48 } }, AppInfo.ClientInfo);
+            decimal bar = Stock(2, 2);
+            using (var add = new FrmStockOutAdd())
+            {
+                add.Show();
+                Field<ComboBox>(add, "cbStore").SelectedValue = 1;
+                Field<ComboBox>(add, "cbDesStore").SelectedValue = 2;
+                Field<Control>(add, "cbDutyUser").Text = "管理员";
+                Field<RadGridView>(add, "gr").Rows.Add("百威啤酒", "瓶", Stock(1, 2), 20m);
+                Assert.Empty(Dialogs.While(() => Field<RadButton>(add, "btnOk").PerformClick()));
+            }
+
+            var seen = Approve("rbStoreOut", o => o is RptStockOut r && r.货品 == "百威啤酒" && r.数量 == 20 && r.状态 == "待审核");
+            Assert.Contains(seen, t => t.Contains("审核通过!"));
+            Assert.Equal(28, Stock(1, 2));
+            Assert.Equal(bar + 20, Stock(2, 2));
+        }
+
+        [Fact]
+        public void AStockCheckSetsTheStockToTheCountedQuantity()
+        {
+            using (var home = new FHomeStore())
+            {
+                home.Show();
+                var check = (FrmStockCheck)Open(home, "库存盘点");
+                var row = Field<RadGridView>(check, "gr").Rows.Single(r => r.DataBoundItem is RptStore s && s.库房 == "吧台仓" && s.货品 == "可乐");
+                decimal counted = ((RptStore)row.DataBoundItem).数量 + 7;
+                row.Cells[10].Value = counted.ToString();
+                var seen = Dialogs.While(() => Field<RadButton>(check, "btnSave").PerformClick());
+                Assert.Contains(seen, t => t.Contains("保存成功."));
+                Assert.Equal(counted, Stock(2, 4));
+            }
+        }
+
+        [Fact]
+        public void TheStockInQueryListsTheBillsOfTheChosenDays()
+        {
+            string day = RemoterServer.Service.GetBalanceDate();
+            RemoterServer.Service.StockIn_Add(new[] { StockIn(day, "当天入库") }, AppInfo.ClientInfo);
+            RemoterServer.Service.StockIn_Add(new[] { StockIn("2001-01-01", "往日入库") }, AppInfo.ClientInfo);
+            using (var home = new FHomeStore())
+            {
+                home.Show();
+                var form = (FrmStockIn)Open(home, "入库单");
+                Assert.Empty(Dialogs.While(() => Field<RadButton>(form, "btnQuery").PerformClick()));
+                var bills = Field<RadGridView>(form, "gr").Rows.Select(r => (StStockIEx)r.Tag).ToList();
+                Assert.Contains(bills, b => b.Remarks == "当天入库" && b.StockInCode.StartsWith("RK"));
+                Assert.DoesNotContain(bills, b => b.Remarks == "往日入库");
+            }
+        }
+
+        [Fact]
+        public void AStockInBillPrintsItsNumberAndSupplier()
+        {
+            string day = RemoterServer.Service.GetBalanceDate();
+            RemoterServer.Service.StockIn_Add(new[] { StockIn(day, "打印入库") }, AppInfo.ClientInfo);
+            string code = RemoterServer.Service.StockIn_Query(DateTime.Parse(day), DateTime.Parse(day), AppInfo.ClientInfo).Single(s => s.Remarks == "打印入库").StockInCode;
+
+            string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            new PrintStockI(RemoterServer.Service.StockIn_QueryByBillNo(code, AppInfo.ClientInfo)).Print();
+            string text = "";
+            Dialogs.Until(() =>
+            {
+                string pdf = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) >= start) : null;
+                if (pdf == null) return false;
+                var p = Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+                text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return text.Trim().Length > 0;
+            }, 30000);
+            Assert.Contains("入库单号:" + code, text);
+            Assert.Contains("供应商:洋酒批发行", text);
+        }
+    }
+}
