@@ -15,22 +15,7 @@ namespace Ykt.Client.Tests
     {
         public MemberTests(ServerFixture server) { ServerFixture.Login("001", "123", EnumModel.会员模块); }
 
-        static T Field<T>(object owner, string name)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
-        static bool Yes(Form f)
-        {
-            if (!Dialogs.TextOf(f).Contains("询问")) return false;
-            f.DialogResult = DialogResult.Yes;
-            return true;
-        }
+        static T Field<T>(object owner, string name) => ScreenTests.Field<T>(owner, name);
 
         /// <summary>Leaves a text box, as the tab key after typing a card number does.</summary>
         static void Leave(Control c) => typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
@@ -149,7 +134,7 @@ namespace Ykt.Client.Tests
                 var grid = Field<RadGridView>(form, "gr");
                 grid.CurrentRow = grid.Rows.Single();
                 Field<TextBox>(form, "txtCount").Text = "2";
-                Assert.Contains(Dialogs.While(() => Field<Button>(form, "btnDeduct").PerformClick(), Yes), t => t.Contains("扣减成功"));
+                Assert.Contains(Dialogs.While(() => Field<Button>(form, "btnDeduct").PerformClick(), Dialogs.Yes), t => t.Contains("扣减成功"));
                 Assert.Equal(4, grid.Rows.Single().Cells[2].Value);
             }
             var held = AppFun.LoadByConditions(new MbMemberGoodsEx(), AppFun.CreateSqlDescribe("CardID", CompareOperator.Equal, Card("MT104").ID)).CastEx<MbMemberGoodsEx>().ToArrayEx().Single();
@@ -174,7 +159,7 @@ namespace Ykt.Client.Tests
                     Form add = null;
                     var seen = Dialogs.While(() => Field<Button>(form, "btnAdd").PerformClick(), f =>
                     {
-                        if (Yes(f)) return true;
+                        if (Dialogs.Yes(f)) return true;
                         if (!(f is FExchangeAdd)) return false;
                         add = f;
                         var txtCardNo = Field<RadTextBox>(f, "txtCardNo");
@@ -223,7 +208,7 @@ namespace Ykt.Client.Tests
                     var item = menu.Items.Cast<ToolStripItem>().Single(i => i.Text == text);
                     Dialogs.While(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(item) }), f =>
                     {
-                        if (Yes(f)) return true;
+                        if (Dialogs.Yes(f)) return true;
                         if (!(f is FLossHandle)) return false;
                         loss = f;
                         Field<TextBox>(f, "txtNewCardNo").Text = "MT106N";

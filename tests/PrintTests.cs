@@ -15,7 +15,8 @@ namespace Ykt.Client.Tests
     {
         public PrintTests(ServerFixture server) { ServerFixture.Login("003", "123", EnumModel.收银模块); }
 
-        static string PrintedText(Action print)
+        /// <summary>What the print job that <c>print</c> starts puts on paper, read back from its PDF.</summary>
+        internal static string PrintedText(Action print)
         {
             string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             DateTime start = DateTime.Now.AddSeconds(-1);

@@ -22,15 +22,7 @@ namespace Ykt.Client.Tests
 
         public void Dispose() => Thread.CurrentThread.CurrentCulture = _culture;
 
-        static T Field<T>(object owner, string name)
-        {
-            for (var t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(owner);
-            }
-            throw new MissingFieldException(name);
-        }
+        static T Field<T>(object owner, string name) => ScreenTests.Field<T>(owner, name);
 
         /// <summary>A booker of their own department (commission rate 10%), so their figures are theirs alone.</summary>
         static SyEmployeeEx Booker(string userNo, string name)

@@ -15,8 +15,16 @@ namespace Ykt.Client.Tests
     {
         public ScreenTests(ServerFixture server) { ServerFixture.Login("001", "123", EnumModel.收银模块); }
 
-        public static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        /// <summary>A field of the form, declared by its own class or by one of its bases.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
 
         static OpReservationEx Reserve(string guest) => (OpReservationEx)AppFun.AddOne(new OpReservationEx
         {

@@ -16,22 +16,7 @@ namespace Ykt.Client.Tests
         public SetupTests(ServerFixture server) { ServerFixture.Login("001", "123", EnumModel.系统管理); }
 
         /// <summary>A control field of the form or of one of its base forms.</summary>
-        static T Field<T>(object owner, string name)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
-        static bool Yes(Form f)
-        {
-            if (!Dialogs.TextOf(f).Contains("询问")) return false;
-            f.DialogResult = DialogResult.Yes;
-            return true;
-        }
+        static T Field<T>(object owner, string name) => ScreenTests.Field<T>(owner, name);
 
         static SyEmployeeEx Employee(string userNo) => (SyEmployeeEx)AppFun.AddOne(new SyEmployeeEx { UserNo = userNo, EmpName = "员工" + userNo, Password = "111", DepartmentID = 4 });
 
@@ -54,7 +39,7 @@ namespace Ykt.Client.Tests
         {
             var menu = Field<ContextMenuStrip>(form, "gvContextMenu");
             var args = new ToolStripItemClickedEventArgs(menu.Items.Cast<ToolStripItem>().First(i => i.Text == item));
-            Assert.Contains(Dialogs.While(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { args }), Yes),
+            Assert.Contains(Dialogs.While(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { args }), Dialogs.Yes),
                 t => t.Contains("统一属性"));
         }
 
@@ -171,12 +156,12 @@ namespace Ykt.Client.Tests
                 form.Show();
                 var files = Field<ListView>(form, "lvwDataFiles");
                 int count = files.Items.Count;
-                Dialogs.While(() => Field<Button>(form, "btnBackUp").PerformClick(), Yes);
+                Dialogs.While(() => Field<Button>(form, "btnBackUp").PerformClick(), Dialogs.Yes);
                 Assert.Equal(count + 1, files.Items.Count);
 
                 var after = (OpGoodsTypeEx)AppFun.AddOne(new OpGoodsTypeEx { TypeName = "备份后" });
                 files.Items[0].Selected = true;
-                var seen = Dialogs.While(() => Field<Button>(form, "btnRestore").PerformClick(), Yes);
+                var seen = Dialogs.While(() => Field<Button>(form, "btnRestore").PerformClick(), Dialogs.Yes);
                 Assert.Contains(seen, t => t.Contains("数据库还原成功"));
                 Assert.Null(AppFun.LoadByID(new OpGoodsTypeEx { ID = after.ID }));
                 Assert.Equal("备份前", ((OpGoodsTypeEx)AppFun.LoadByID(new OpGoodsTypeEx { ID = before.ID })).TypeName);

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -19,22 +17,7 @@ namespace Ykt.Client.Tests
     {
         public StockTests(ServerFixture server) { ServerFixture.Login("001", "123", EnumModel.库房模块); }
 
-        static T Field<T>(object owner, string name)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
-        static bool Yes(Form f)
-        {
-            if (!Dialogs.TextOf(f).Contains("询问")) return false;
-            f.DialogResult = DialogResult.Yes;
-            return true;
-        }
+        static T Field<T>(object owner, string name) => ScreenTests.Field<T>(owner, name);
 
         static decimal Stock(int storeID, int goodsID) => RemoterServer.Service.Stock_Load(storeID, goodsID, AppInfo.ClientInfo).StockQuantity;
 
@@ -57,7 +40,7 @@ namespace Ykt.Client.Tests
                 var grid = Field<RadGridView>(rpt, "gr");
                 var row = grid.Rows.Last(r => match(r.DataBoundItem));
                 var doubleClick = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
-                return Dialogs.While(() => doubleClick(grid, new GridViewCellEventArgs(row, grid.Columns[0])), Yes);
+                return Dialogs.While(() => doubleClick(grid, new GridViewCellEventArgs(row, grid.Columns[0])), Dialogs.Yes);
             }
         }
 
@@ -146,19 +129,7 @@ namespace Ykt.Client.Tests
             RemoterServer.Service.StockIn_Add(new[] { StockIn(day, "打印入库") }, AppInfo.ClientInfo);
             string code = RemoterServer.Service.StockIn_Query(DateTime.Parse(day), DateTime.Parse(day), AppInfo.ClientInfo).Single(s => s.Remarks == "打印入库").StockInCode;
 
-            string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            DateTime start = DateTime.Now.AddSeconds(-1);
-            new PrintStockI(RemoterServer.Service.StockIn_QueryByBillNo(code, AppInfo.ClientInfo)).Print();
-            string text = "";
-            Dialogs.Until(() =>
-            {
-                string pdf = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) >= start) : null;
-                if (pdf == null) return false;
-                var p = Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-                text = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return text.Trim().Length > 0;
-            }, 30000);
+            string text = PrintTests.PrintedText(() => new PrintStockI(RemoterServer.Service.StockIn_QueryByBillNo(code, AppInfo.ClientInfo)).Print());
             Assert.Contains("入库单号:" + code, text);
             Assert.Contains("供应商:洋酒批发行", text);
         }

@@ -78,6 +78,14 @@ namespace Ykt.Client.Tests
             return seen;
         }
 
+        /// <summary>Answers a question (询问) with Yes.</summary>
+        public static bool Yes(Form f)
+        {
+            if (!TextOf(f).Contains("询问")) return false;
+            f.DialogResult = DialogResult.Yes;
+            return true;
+        }
+
         /// <summary>All the texts a dialog shows: its title, its controls and, for a message box, its message.</summary>
         public static string TextOf(Control c)
         {
