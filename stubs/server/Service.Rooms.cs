@@ -198,8 +198,24 @@ namespace cylerel.ykt.server
                 room.TrueCheckOutMode = open.CheckOutMode;
                 ShowReservation(room, r);
                 Store.Edit(room);
+                if (request.Body.isAutoOrder) AutoOrder(room, Employee(e => e.ID == open.CreateUserID));
             }
             return new Room_OpenResponse(new Room_OpenResponseBody(""));
+        }
+
+        /// <summary>开台自动落单: the goods that FRoom sets for the room (RmRoomGoodsEx) are ordered for the new opening at the room's price</summary>
+        static void AutoOrder(RmRoomEx room, SyEmployeeEx user)
+        {
+            List<OpOrderDetailEx> lines = Store.All<RmRoomGoodsEx>().Where(g => g.RoomID == room.ID).Select(g =>
+            {
+                OpGoodsEx goods = Priced((OpGoodsEx)Store.ByID(typeof(OpGoodsEx), g.GoodsID), room, false);
+                return new OpOrderDetailEx { GoodsID = goods.ID, Price = goods.Price, GoodsCount = g.Count, SubTotal = goods.Price * g.Count, IsBusiness = goods.IsBusiness, OrderUserName = user.EmpName };
+            }).ToList();
+            if (lines.Count == 0) return;
+            OpOrdersEx order = new OpOrdersEx { RoomID = room.ID, OpCode = room.RoomOpCode, OrderType = "落单", CreateUserID = user.ID, CreateUserName = user.EmpName };
+            AddOrder(order, user);
+            AddDetails(order, lines, "已落单");
+            RoomConsumed(room.RoomOpCode);
         }
 
         public Room_GetOpenRoomResponse Room_GetOpenRoom(Room_GetOpenRoomRequest request)
