@@ -146,10 +146,7 @@ namespace Ykt.Client.Tests
         {
             Issued("MT105", score: 100);
             var set = (MbScoreExchangeSetEx)AppFun.SaveOne(new MbScoreExchangeSetEx { Goods = (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 4 }), GoodsCount = 2, Score = 40 });
-            var room = (RmRoomEx)AppFun.LoadByID(new RmRoomEx { ID = 5 });
-            int state = room.RoomStateID;
-            room.RoomStateID = 5;
-            AppFun.EditOne(room);
+            var room = OrderTests.Open(5);
             try
             {
                 using (var home = new FHomeMe())
@@ -180,11 +177,11 @@ namespace Ykt.Client.Tests
                     Assert.Contains(seen, t => t.Contains("兑换成功"));
                 }
                 Assert.Equal(60, Card("MT105").CurrentScore);
+                Assert.Contains(OrderTests.Lines(room), l => l.GoodsID == 4 && l.GoodsCount == 2 && l.Status == "已赠送");
             }
             finally
             {
-                room.RoomStateID = state;
-                AppFun.EditOne(room);
+                OrderTests.PutBack(room);
                 AppFun.DeleteOne(set);
             }
         }

@@ -18,7 +18,7 @@ namespace Ykt.Client.Tests
         static T Field<T>(object owner, string name) => ScreenTests.Field<T>(owner, name);
 
         /// <summary>Opens a room as FRoomOpen does and answers it as the board holds it.</summary>
-        static UcRoom Open(int roomID)
+        internal static UcRoom Open(int roomID)
         {
             var room = RemoterServer.Service.RmRoom_Load(roomID);
             var open = new OpOpenRoomEx
@@ -31,9 +31,9 @@ namespace Ykt.Client.Tests
             return new UcRoom(RemoterServer.Service.RmRoom_Load(roomID));
         }
 
-        static void PutBack(UcRoom ucRoom) => RemoterServer.Service.Room_ResetEmpty(ucRoom.Room, AppInfo.ClientInfo);
+        internal static void PutBack(UcRoom ucRoom) => RemoterServer.Service.Room_ResetEmpty(ucRoom.Room, AppInfo.ClientInfo);
 
-        static RoomOrder[] Lines(UcRoom ucRoom) => RemoterServer.Service.LoadOrderDetail_ByRoom(ucRoom.Room, AppInfo.ClientInfo);
+        internal static RoomOrder[] Lines(UcRoom ucRoom) => RemoterServer.Service.LoadOrderDetail_ByRoom(ucRoom.Room, AppInfo.ClientInfo);
 
         /// <summary>The home screen's room panel and right button panel, shown, as FHomeModel hands them to a model.</summary>
         static Form Home(IModel model)

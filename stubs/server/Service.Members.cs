@@ -285,6 +285,18 @@ namespace cylerel.ykt.server
                 MbCardEx card = Card(b.card);
                 if (card.Status != "正常") return new Card_ScoreExchangeResponse(new Card_ScoreExchangeResponseBody("卡已经" + card.Status + "!"));
                 if (card.CurrentScore < b.scoreGood.Score) return new Card_ScoreExchangeResponse(new Card_ScoreExchangeResponseBody("卡内积分不足" + b.scoreGood.Score));
+                if (b.room != null)
+                {
+                    // the goods go to the room's bill as a present of the opening
+                    RmRoomEx room = (RmRoomEx)Store.ByID(typeof(RmRoomEx), b.room.ID);
+                    OpOrdersEx order = new OpOrdersEx { RoomID = room.ID, OpCode = room.RoomOpCode, OrderType = "积分兑换" };
+                    string err = AddOrder(order, b.dutyUser);
+                    if (err != "") return new Card_ScoreExchangeResponse(new Card_ScoreExchangeResponseBody(err));
+                    OpGoodsEx goods = Priced((OpGoodsEx)Store.ByID(typeof(OpGoodsEx), b.scoreGood.Goods.ID), room, false);
+                    AddDetails(order, new[] { new OpOrderDetailEx { GoodsID = goods.ID, Price = goods.Price, GoodsCount = b.scoreGood.GoodsCount,
+                        SubTotal = goods.Price * b.scoreGood.GoodsCount, IsPresent = true, PresentWay = "积分兑换", OrderUserName = order.CreateUserName } }, "已赠送");
+                    RoomConsumed(room.RoomOpCode);
+                }
                 card.CurrentScore -= b.scoreGood.Score;
                 Store.Edit(card);
                 Log(card, "积分兑换", b.scoreGood.Goods.GoodsName + ":" + b.scoreGood.GoodsCount + b.scoreGood.Goods.Unit + " 积分:" + b.scoreGood.Score + (b.room == null ? "" : " 房台:" + b.room.RoomName),
