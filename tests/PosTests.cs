@@ -114,7 +114,10 @@ namespace Ykt.Client.Tests
             using (var query = new FPosQuery())
             {
                 query.Show();
-                var shown = Field<RadGridView>(query, "gr").Rows.Select(r => r.DataBoundItem).OfType<OpPosEx>().Single(p => p.PosCode == pos.PosCode);
+                var grid = Field<RadGridView>(query, "gr");
+                var row = grid.Rows.Single(r => ((OpPosEx)r.DataBoundItem).PosCode == pos.PosCode);
+                Assert.Equal(room.RoomName, row.Cells[grid.Columns.IndexOf(grid.Columns["RoomName"])].Value);
+                var shown = (OpPosEx)row.DataBoundItem;
                 using (var form = new FEditPayMode(shown))
                 {
                     var seen = Dialogs.While(() =>

@@ -130,6 +130,8 @@ namespace cylerel.ykt.server
                 pos.UpdateTime = DateTime.Now;
                 Store.Add(pos);
                 pos.PosCode = pos.UpdateTime.ToString("yyyyMMdd") + pos.ID.ToString("0000");
+                pos.RoomName = b.posRoom.RoomName;
+                pos.抹零 = pos.TotalAmount - pos.TruePayAmount;
                 SavePosDetails(pos, details);
                 Store.Edit(pos);
 

@@ -2367,6 +2367,12 @@ namespace cylerel.ykt.client.ws {
     public class OpPosOfOpPosEx : DataObjectOfOpPosEx {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal 抹零Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RoomNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string OpCodeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -2579,6 +2585,32 @@ namespace cylerel.ykt.client.ws {
                 if ((this.UpdateTimeField.Equals(value) != true)) {
                     this.UpdateTimeField = value;
                     this.RaisePropertyChanged("UpdateTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=14)]
+        public string RoomName {
+            get {
+                return this.RoomNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RoomNameField, value) != true)) {
+                    this.RoomNameField = value;
+                    this.RaisePropertyChanged("RoomName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=15)]
+        public decimal 抹零 {
+            get {
+                return this.抹零Field;
+            }
+            set {
+                if ((this.抹零Field.Equals(value) != true)) {
+                    this.抹零Field = value;
+                    this.RaisePropertyChanged("抹零");
                 }
             }
         }
