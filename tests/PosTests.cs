@@ -75,6 +75,21 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
+        public void PrintingTheBillPutsTheRoomInBilledAndPrintsItsRoom()
+        {
+            var room = Open(1, "后结", out var order);
+            string text = null;
+            using (var form = new FRoomPos { _UcRoom = new UcRoom(room) })
+            {
+                form.Show();
+                Assert.Contains(Dialogs.While(() => text = PrintTests.PrintedText(form.Print)), t => t.Contains("打单成功!"));
+            }
+            Assert.Equal((int)cylerel.ykt.client.EnumRoomState.打单, RemoterServer.Service.RmRoom_Load(room.ID).RoomStateID);
+            Assert.Contains("房台：" + room.RoomName, text);
+            PutBack(room);
+        }
+
+        [Fact]
         public void CheckingOutInCashStoresThePaymentAndPutsTheRoomInCashier()
         {
             var room = Open(1, "后结", out var order);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using cylerel.ykt.client.ws;
@@ -83,6 +84,12 @@ namespace cylerel.ykt.client
             }
             _MemberCard = mcs[0];
             txtMemberName.Text = _MemberCard.Member.MemberName;
+            //卡级别设置了可储物品时只列这些物品
+            string[] storeGoods = cards[0].CardType == null || cards[0].CardType.StoreGoodsID.IsEmptyOrNull() ? null : cards[0].CardType.StoreGoodsID.Split(',');
+            if (storeGoods != null)
+            {
+                cbGoods.DataSource = AppFun.LoadAll(new OpGoodsEx()).CastEx<OpGoodsEx>().Where(item => storeGoods.Contains(item.ID.ToString())).ToArrayEx();
+            }
             LoadMemberGoods();
         }
 
