@@ -270,5 +270,96 @@ namespace Ykt.Client.Tests
                 Assert.Equal(new object[] { "会员MT108", 300m, "银行卡", "张三" }, new object[] { charge.会员名, charge.充值金额, charge.收款方式, charge.责任人 });
             }
         }
+
+        [Fact]
+        public void FCardMakesACardAndPrintsItOnTheVisualCardPrinter()
+        {
+            var style = AppInfo.GetParaByCode("dlMemCardStyle");
+            AppInfo.SetParaByCode(new SyParamSetEx { ParaCode = style.ParaCode, ParaName = style.ParaName, ParaValue = "Star可视卡" });
+            try
+            {
+                using (var home = new FHomeMe())
+                {
+                    home.Show();
+                    Dialogs.Find<Button>(home, b => b.Text == "会员设置").PerformClick();
+                    var form = Open<FCard>(home, "btnCard");
+                    Field<TextBox>(form, "txtCardNo").Text = "MT201";
+                    Field<TextBox>(form, "txtPhysicsNo").Text = "5A3C9E01";
+                    var seen = Dialogs.While(() => Field<Button>(form, "btnSave").PerformClick());
+                    Assert.Contains("制卡成功", Assert.Single(seen));
+                }
+            }
+            finally { AppInfo.SetParaByCode(style); }
+            var card = Card("MT201");
+            Assert.Equal(new object[] { "5A3C9E01", "正常", false, 1 }, new object[] { card.PhysicsNo, card.Status, card.IsActived, card.CardType.ID });
+        }
+
+        [Fact]
+        public void FMemberQuerySendsAnSmsToTheChosenMember()
+        {
+            Issued("MT202");
+            Form sms = null;
+            using (var home = new FHomeMe())
+            {
+                home.Show();
+                var form = Open<FMemberQuery>(home, "btnMemberQuery");
+                var grid = Field<RadGridView>(form, "gr");
+                var menu = Field<ContextMenuStrip>(form, "contextMenuStrip1");
+                grid.CurrentRow = grid.Rows.Single(r => ((MemberCard)r.DataBoundItem).CardNo == "MT202");
+                var item = menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "发短信");
+                var seen = Dialogs.While(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(item) }), f =>
+                {
+                    if (!(f is FSmsCreate)) return false;
+                    sms = f;
+                    Field<TextBox>(f, "txtSms").Text = "本周会员日充值有礼";
+                    f.BeginInvoke(new Action(() => Field<Button>(f, "btnSend").PerformClick()));
+                    return true;
+                });
+                sms.Dispose();
+                Assert.Contains(seen, t => t.Contains("短信已发送"));
+            }
+            var sent = AppFun.LoadAll(new SmsLogedEx()).CastEx<SmsLogedEx>().ToArrayEx().Single(s => s.Telphone == "139MT202");
+            Assert.Equal(new object[] { "会员短信", "本周会员日充值有礼" }, new object[] { sent.CategoryName, sent.Sms });
+        }
+
+        [Fact]
+        public void FCardTypeListAddsACardLevelThatCannotBeDeletedWhileACardHasIt()
+        {
+            using (var home = new FHomeMe())
+            {
+                home.Show();
+                Dialogs.Find<Button>(home, b => b.Text == "会员设置").PerformClick();
+                var form = Open<FCardTypeList>(home, "btnCardTypeList");
+                Field<TextBox>(form, "txtTypeName").Text = "MT钻石卡";
+                Field<Button>(form, "btnAdd").PerformClick();
+                var grid = Field<RadGridView>(form, "gr");
+                grid.CurrentRow = grid.Rows.Single(r => ((MbCardTypeEx)r.DataBoundItem).TypeName == "MT钻石卡");
+                AppFun.SaveOne(new MbCardEx { CardNo = "MT203", CardType = (MbCardTypeEx)grid.CurrentRow.DataBoundItem, Status = "正常" });
+                var seen = Dialogs.While(() => Field<Button>(form, "btnDelete").PerformClick(), Dialogs.Yes);
+                Assert.Contains(seen, t => t.Contains("卡类别已使用"));
+            }
+            Assert.Equal("MT钻石卡", Card("MT203").CardType.TypeName);
+            Assert.Contains(AppFun.LoadAll(new MbCardTypeEx()).CastEx<MbCardTypeEx>().ToArrayEx(), t => t.TypeName == "MT钻石卡");
+        }
+
+        [Fact]
+        public void FMonthStatShowsTheMonthsChargesAfterATopUp()
+        {
+            var card = Issued("MT204");
+            using (var home = new FHomeMe())
+            {
+                home.Show();
+                Dialogs.Find<Button>(home, b => b.Text == "统计分析").PerformClick();
+                var form = Open<FMonthStat>(home, "btnMonthStat");
+                var month = Field<RadGridView>(form, "gr").Rows[DateTime.Today.Month - 1];
+                Assert.Equal(DateTime.Today.ToString("yyyy-MM"), month.Cells[0].Value);
+                int count = (int)month.Cells[1].Value;
+                decimal amount = (decimal)month.Cells[2].Value;
+                Assert.Equal("", RemoterServer.Service.Card_Charge(card, "现金", 500, null, "管理员", AppInfo.ClientInfo));
+                Field<Button>(form, "btnQuery").PerformClick();
+                month = Field<RadGridView>(form, "gr").Rows[DateTime.Today.Month - 1];
+                Assert.Equal(new object[] { count + 1, amount + 500 }, new object[] { month.Cells[1].Value, month.Cells[2].Value });
+            }
+        }
     }
 }

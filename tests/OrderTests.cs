@@ -234,6 +234,50 @@ namespace Ykt.Client.Tests
             PutBack(ucRoom);
         }
 
+        [Fact]
+        public void StoredGoodsOfAMemberCardGoToTheRoomAsPresentsAndComeOffTheCard()
+        {
+            ServerFixture.Login("001", "123", EnumModel.收银模块);
+            var card = (MbCardEx)AppFun.SaveOne(new MbCardEx { CardNo = "MK201", CardType = (MbCardTypeEx)AppFun.LoadByID(new MbCardTypeEx { ID = 1 }), Status = "正常" });
+            Assert.Equal("", RemoterServer.Service.Member_Add(new MbMemberEx { MemberName = "孙先生", Telephone = "13900000201", CreateTime = DateTime.Now }, card, "现金", "管理员", AppInfo.ClientInfo));
+            Assert.Equal("", RemoterServer.Service.Card_Storage(card, (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 4 }), 3, DateTime.Today.AddDays(30), "管理员", AppInfo.ClientInfo));
+            var ucRoom = Open(3);
+            var pos = Cashier(ucRoom);
+            Dialogs.While(() => Dialogs.Find<Control>(pos.ButtonPanel, b => b.Text == "储物卡点单").PerformClickOn(), f =>
+            {
+                if (!(f is FMemberRead)) return false;
+                Field<TextBox>(f, "txtCardNo").Text = "MK201";
+                f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
+                return true;
+            });
+            Pick(pos, "酒水", "可乐");
+            Tap(pos, "确认赠送");
+
+            var present = Lines(ucRoom).Single();
+            Assert.Equal(("可乐", true, "储物卡点单", "孙先生"), (present.GoodsName, present.IsPresent, present.PresentWay, present.OrderUser));
+            var held = AppFun.LoadByConditions(new MbMemberGoodsEx(), AppFun.CreateSqlDescribe("CardID", CompareOperator.Equal, card.ID)).CastEx<MbMemberGoodsEx>().Single();
+            Assert.Equal(2, held.Count);
+            PutBack(ucRoom);
+        }
+
+        [Fact]
+        public void TheManagerOrdersForAnOpenRoom()
+        {
+            ServerFixture.Login("001", "123", EnumModel.经理模块);
+            var ucRoom = Open(2);
+            var manager = new ManagerModel();
+            Home(manager);
+            manager.UcRoomClicked(ucRoom, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            Tap(manager, "落单");
+            Pick(manager, "小吃", "爆米花");
+            Tap(manager, "确认落单");
+
+            var line = Lines(ucRoom).Single();
+            Assert.Equal(("爆米花", 1, 28m, false, "管理员"), (line.GoodsName, line.GoodsCount, line.SubTotal, line.IsPresent, line.OrderUser));
+            Assert.Equal((int)cylerel.ykt.client.EnumRoomState.消费, RemoterServer.Service.RmRoom_Load(2).RoomStateID);
+            PutBack(ucRoom);
+        }
+
         /// <summary>Swipes a card on AuditUser (or FAuthorize) and confirms.</summary>
         static void Swipe(AuditUser f, string card)
         {

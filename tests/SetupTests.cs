@@ -43,6 +43,113 @@ namespace Ykt.Client.Tests
                 t => t.Contains("统一属性"));
         }
 
+        /// <summary>Shows FHomeNew and opens one of its tabs, as a click on the tab does; returns the form the tab holds.</summary>
+        static T Tab<T>(FHomeNew home, string text) where T : Form
+        {
+            home.Show();
+            var view = Field<RadPageView>(home, "radPageView1");
+            view.SelectedPage = view.Pages.First(p => p.Text == text);
+            return view.SelectedPage.Controls.OfType<T>().Single();
+        }
+
+        [Fact]
+        public void AProductionSiteAddedOnTheProductionSitesTabIsStored()
+        {
+            using (var home = new FHomeNew())
+            {
+                var form = Tab<FProduce>(home, "出品点");
+                Field<TextBox>(form, "txtName").Text = "酒吧";
+                Field<TextBox>(form, "txtCode").Text = "09";
+                Assert.Empty(Dialogs.While(() => Field<Button>(form, "btnSave").PerformClick()));
+                var site = AppFun.LoadByConditions(new BaProduceSiteEx(), AppFun.CreateSqlDescribe("ProduceSiteName", CompareOperator.Equal, "酒吧")).CastEx<BaProduceSiteEx>().ToArrayEx().Single();
+                Assert.Equal(("09", true), (site.ProduceSiteCode, site.IsEnabled));
+                Assert.Contains(Field<ListView>(form, "lstView").Items.Cast<ListViewItem>(), i => i.Text == "酒吧" && i.SubItems[1].Text == "09");
+                AppFun.DeleteOne(site);
+            }
+        }
+
+        [Fact]
+        public void ACompanyPresentSavedOnItsTabIsOfferedByTheOrderScreensSystemPresent()
+        {
+            Employee("902");
+            using (var home = new FHomeNew())
+            {
+                var form = Tab<FConfigComSend>(home, "公司赠送");
+                var way = Field<ComboBox>(form, "cboxWay");
+                way.SelectedIndex = way.Items.Cast<SyEmployeeEx>().ToList().FindIndex(u => u.EmpName == "员工902");
+                Field<NumericUpDown>(form, "txtCount").Value = 2;
+                Dialogs.While(() => Field<Button>(form, "btnAdd").PerformClick(), f =>
+                {
+                    if (!(f is GoodsSetAddSelect)) return false;
+                    var tree = Field<TreeView>(f, "treeView");
+                    tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == "可乐");
+                    f.BeginInvoke(new Action(() => Field<Button>(f, "btnOk").PerformClick()));
+                    return true;
+                });
+                Assert.Contains(Dialogs.While(() => Field<Button>(form, "btnSave").PerformClick()), t => t.Contains("保存成功"));
+            }
+            var rule = AppFun.LoadAll(new BaSysPresentEx()).CastEx<BaSysPresentEx>().Single(p => p.SysPresentWay == "员工902");
+            Assert.Equal((4, 2), (rule.GoodsId, rule.GoodsCount));
+
+            ServerFixture.Login("001", "123", EnumModel.收银模块);
+            var pos = new PosModel();
+            using (var screen = new Form { Width = 1200, Height = 800 })
+            {
+                pos.ParentPanel = new Panel { Dock = DockStyle.Fill };
+                pos.ButtonPanel = new Panel { Dock = DockStyle.Right, Width = 160 };
+                screen.Controls.Add(pos.ParentPanel);
+                screen.Controls.Add(pos.ButtonPanel);
+                screen.Show();
+                pos.CurrentUcRoom = OrderTests.Open(3);
+                pos.QueryConsume();
+                string[] offered = null;
+                Dialogs.While(() => Dialogs.Find<RadButton>(pos.ButtonPanel, b => b.Text == "系统赠送").PerformClick(), f =>
+                {
+                    if (!(f is FPresentSys)) return false;
+                    var ways = Field<ListBox>(f, "lboxPresentWay");
+                    offered = ways.Items.Cast<string>().ToArray();
+                    ways.SelectedItem = "员工902";
+                    f.BeginInvoke(new Action(() => Field<Button>(f, "btnOk").PerformClick()));
+                    return true;
+                });
+                Assert.Contains("员工902", offered);
+                var order = pos.ParentPanel.Controls.OfType<FOrder>().Single();
+                Dialogs.Find<Button>(order, b => b.Text == "酒水").PerformClick();
+                Assert.NotNull(Dialogs.Find<Button>(order, b => b.Text.StartsWith("可乐\r\n")));
+            }
+            OrderTests.PutBack(pos.CurrentUcRoom);
+            AppFun.DeleteOne(rule);
+        }
+
+        [Fact]
+        public void APrintItemMovedAndRenamedInFPrintSetIsSavedAndReadByThePrintClass()
+        {
+            var stored = RemoterServer.Service.PrintDetail_LoadAll("SYRB", AppInfo.ClientInfo).Single(i => i.Name == "收银日报");
+            using (var home = new FHomeNew())
+            {
+                var form = Tab<FConfigPrint>(home, "打印参数");
+                Dialogs.While(() => Field<Button>(form, "btnSYRB").PerformClick(), f =>
+                {
+                    if (!(f is FPrintSet)) return false;
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        var label = Dialogs.Find<cylerel.ykt.client.uccontrols.PrintLabel>(f, l => l.LabelText == "收银日报");
+                        typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(label, new object[] { EventArgs.Empty });
+                        var key = typeof(Control).GetMethod("OnPreviewKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                        for (int i = 0; i < 4; i++) key.Invoke(label, new object[] { new PreviewKeyDownEventArgs(Keys.Right) });
+                        Field<TextBox>(f, "txtName").Text = "收银日报表";
+                        Field<Button>(f, "btnApply").PerformClick();
+                        Field<Button>(f, "btnSave").PerformClick();
+                    }));
+                    return true;
+                });
+            }
+            var print = new cylerel.ykt.client.print.PrintPosDayReport(new PosReport[0], "管理员");
+            var title = Field<PtItemEx[]>(print, "_PrintTitle").Single(i => i.ID == stored.ID);
+            Assert.Equal(("收银日报表", stored.X + 1), (title.Name, title.X));
+            AppFun.EditOne(stored);
+        }
+
         [Fact]
         public void AGoodsAddedInFGoodsIsStoredUnderItsTypeAndTakesTheTypesSameAttributes()
         {

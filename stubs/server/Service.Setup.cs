@@ -122,12 +122,24 @@ namespace cylerel.ykt.server
             return value is DateTime ? ((DateTime)value).ToString("o") : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>the stored types, each after the stored types its entities refer to (as the data file needs them)</summary>
+        static List<Type> InLoadOrder()
+        {
+            List<Type> types = Store.Types(), order = new List<Type>();
+            while (order.Count < types.Count)
+            {
+                List<Type> ready = types.Except(order).Where(t => t.GetProperties().All(p => p.PropertyType == t || !types.Contains(p.PropertyType) || order.Contains(p.PropertyType))).ToList();
+                order.AddRange(ready.Count > 0 ? ready : types.Except(order));
+            }
+            return order;
+        }
+
         /// <summary>writes every stored entity to a file of the backup folder, in the data file's form</summary>
         public DataBackUpResponse DataBackUp(DataBackUpRequest request)
         {
             XElement data = new XElement("data");
             lock (Store.Sync)
-                foreach (Type type in Store.Types())
+                foreach (Type type in InLoadOrder())
                     foreach (object o in Store.All(type))
                         data.Add(new XElement(type.Name, type.GetProperties().Where(IsValue)
                             .Select(p => new { p.Name, Value = p.GetValue(o, null) }).Where(v => v.Value != null)

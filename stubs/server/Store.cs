@@ -25,8 +25,11 @@ namespace cylerel.ykt.server
                 {
                     PropertyInfo p = type.GetProperty(a.Name.LocalName);
                     if (p == null) throw new Exception(type.Name + " has no property " + a.Name.LocalName);
+                    object target;
                     if (_Data.ContainsKey(p.PropertyType))
-                        p.SetValue(o, Table(p.PropertyType)[int.Parse(a.Value)], null);
+                    {
+                        if (Table(p.PropertyType).TryGetValue(int.Parse(a.Value), out target)) p.SetValue(o, target, null);
+                    }
                     else
                         p.SetValue(o, ChangeType(a.Value, p.PropertyType), null);
                 }

@@ -1,0 +1,75 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using cylerel.ykt.client;
+using cylerel.ykt.client.ws;
+using Xunit;
+
+namespace Ykt.Client.Tests
+{
+    /// <summary>The kitchen (出品模块): reprinting slips of the production queue and writing off damaged stock.</summary>
+    [Collection("server")]
+    public class KitchenTests
+    {
+        public KitchenTests(ServerFixture server) { }
+
+        static T Field<T>(object owner, string name) => ScreenTests.Field<T>(owner, name);
+
+        /// <summary>Clicks an item of a list's right-click menu, answering its question with Yes.</summary>
+        static void RightClick(ContextMenuStrip menu, string text) => Dialogs.While(() =>
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(menu.Items.Cast<ToolStripItem>().Single(i => i.Text == text)) }), Dialogs.Yes);
+
+        [Fact]
+        public void TheKitchenReprintsTheTransferSlipOfADispatchedOrder()
+        {
+            ServerFixture.Login("001", "123", EnumModel.出品模块);
+            var ucRoom = OrderTests.Open(5);
+            var kitchen = AppFun.LoadByConditions(new BaProduceSiteEx(), AppFun.CreateSqlDescribe("ProduceSiteName", CompareOperator.Equal, "厨房")).CastEx<BaProduceSiteEx>().Single();
+            var main = new OpOrdersEx { RoomID = 5, OpCode = ucRoom.Room.RoomOpCode, OrderType = "落单", CreateUserID = 1, CreateUserName = "管理员" };
+            Assert.Equal("", RemoterServer.Service.Room_Order(AppInfo.CurrentUser, main,
+                new[] { new OpOrderDetailEx { GoodsID = 6, OrderSerialNumber = "1", Price = 30, GoodsCount = 2, SubTotal = 60, OrderUserName = "管理员", IsBusiness = true } }, null, AppInfo.ClientInfo));
+            string serial = OrderTests.Lines(ucRoom).Single().ProduceSerialNumber;
+            Assert.Equal("", RemoterServer.Service.SendGoods_Send(RemoterServer.Service.SyEmployeeEx_ByCard("10002"), "F" + serial, kitchen, AppInfo.ClientInfo));
+
+            using (var each = new FProduceOrderEach(kitchen))
+            {
+                each.Show();
+                var cashed = Field<ListView>(each, "lstCashed");
+                cashed.Items.Cast<ListViewItem>().Single(i => i.SubItems[5].Text == serial).Selected = true;
+                string text = PrintTests.PrintedText(() => RightClick(Field<ContextMenuStrip>(each, "lstContextCashed"), "重印传送单"));
+                Assert.Contains("传送单", text);
+                Assert.Contains("B02", text);
+                Assert.Contains("2份", text); // the goods name is drawn in a box of its measured size, which Mono's renderer leaves blank
+            }
+            OrderTests.PutBack(ucRoom);
+        }
+
+        [Fact]
+        public void AWriteOffOfDamagedStockLowersTheStockOnceApproved()
+        {
+            ServerFixture.Login("001", "123", EnumModel.出品模块);
+            decimal before = RemoterServer.Service.Stock_Load(2, 1, AppInfo.ClientInfo).StockQuantity;
+            var kitchen = new ProduceModel { ParentPanel = new Panel { Dock = DockStyle.Fill }, ButtonPanel = new Panel { Dock = DockStyle.Right } };
+            kitchen.ParentPanel.Controls.Add(new DevExpress.XtraTab.XtraTabControl());
+            using (var home = new Form { Controls = { kitchen.ParentPanel, kitchen.ButtonPanel } })
+            {
+                home.Show();
+                kitchen.RightMenuClick("库存报损", null);
+                var loss = (FLossBeer)kitchen.ParentPanel.Controls.Cast<Control>().Single(c => c is FLossBeer);
+                Field<ComboBox>(loss, "cbStore").SelectedIndex = 1;
+                Field<ComboBox>(loss, "cbGoods").SelectedIndex = 0;
+                Field<NumericUpDown>(loss, "numNum").Value = 3;
+                Field<TextBox>(loss, "txtRemarks").Text = "碎瓶";
+                Assert.Contains(Dialogs.While(() => Field<Button>(loss, "btnLoss").PerformClick()), t => t.Contains("报损成功!"));
+            }
+
+            var bill = RemoterServer.Service.StockOut_Query(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1), AppInfo.ClientInfo).Single(s => s.StockOutType == "报损出库" && s.Remarks == "碎瓶");
+            Assert.Equal(("吧台仓", "青岛啤酒", 3m), (bill.SrcStockName, bill.GoodsName, bill.Qty));
+            Assert.Equal(before, RemoterServer.Service.Stock_Load(2, 1, AppInfo.ClientInfo).StockQuantity);
+            Assert.Equal("", RemoterServer.Service.StockOut_EditConfirm(new[] { bill }, AppInfo.ClientInfo));
+            Assert.Equal(before - 3, RemoterServer.Service.Stock_Load(2, 1, AppInfo.ClientInfo).StockQuantity);
+        }
+    }
+}
