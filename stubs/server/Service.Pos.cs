@@ -9,21 +9,16 @@ namespace cylerel.ykt.server
     public partial class Service
     {
         #region helpers
-        static OpOpenRoomEx PosOpenRoom(string opCode)
-        {
-            return Store.All<OpOpenRoomEx>().FirstOrDefault(o => o.OpCode == opCode);
-        }
-
         static string PosRoomName(int roomID)
         {
-            RmRoomEx room = (RmRoomEx)Store.ByID(typeof(RmRoomEx), roomID);
+            RmRoomEx room = StoredRoom(roomID);
             return room == null ? null : room.RoomName;
         }
 
         /// <summary>the business day a payment belongs to: its opening's once that day is balanced, else the current one</summary>
         static string PosDay(OpPosEx pos)
         {
-            OpOpenRoomEx open = PosOpenRoom(pos.OpCode);
+            OpOpenRoomEx open = Opening(pos.OpCode);
             return open != null && open.IsBalance && !string.IsNullOrEmpty(open.BalanceDate) ? open.BalanceDate : BalanceDate().ToString("yyyy-MM-dd");
         }
 
@@ -33,14 +28,9 @@ namespace cylerel.ykt.server
             return !string.IsNullOrEmpty(order.BalanceDate) ? order.BalanceDate : order.CreateTime.ToString("yyyy-MM-dd");
         }
 
-        static bool PosInDays(string day, DateTime start, DateTime end)
-        {
-            return string.CompareOrdinal(day, start.ToString("yyyy-MM-dd")) >= 0 && string.CompareOrdinal(day, end.ToString("yyyy-MM-dd")) <= 0;
-        }
-
         static List<OpPosEx> PosesIn(DateTime start, DateTime end)
         {
-            return Store.All<OpPosEx>().Where(p => PosInDays(PosDay(p), start, end)).ToList();
+            return Store.All<OpPosEx>().Where(p => InDays(PosDay(p), start, end)).ToList();
         }
 
         static List<OpPosDetailEx> PosDetails(int posID)
@@ -144,7 +134,7 @@ namespace cylerel.ykt.server
                 }
 
                 RmRoomEx room = (RmRoomEx)Store.ByID(typeof(RmRoomEx), b.posRoom.ID);
-                OpOpenRoomEx open = PosOpenRoom(pos.OpCode);
+                OpOpenRoomEx open = Opening(pos.OpCode);
                 if (room != null && (open == null || open.CheckOutMode == "后结"))
                 {
                     room.RoomStateID = (int)EnumRoomState.收银 + 1;
@@ -258,7 +248,7 @@ namespace cylerel.ykt.server
                 {
                     ID = d.ID,
                     房台 = PosRoomName(p.RoomID),
-                    结账方式 = PosOpenRoom(p.OpCode) == null ? null : PosOpenRoom(p.OpCode).CheckOutMode,
+                    结账方式 = (Opening(p.OpCode) ?? new OpOpenRoomEx()).CheckOutMode,
                     付款方式 = d.PayModeName,
                     金额 = d.Amount,
                     经办人 = p.DutyUserName,
@@ -272,7 +262,7 @@ namespace cylerel.ykt.server
 
         static RptBill BillRow(OpPosEx p)
         {
-            OpOpenRoomEx open = PosOpenRoom(p.OpCode) ?? new OpOpenRoomEx();
+            OpOpenRoomEx open = Opening(p.OpCode) ?? new OpOpenRoomEx();
             List<int> orders = Store.All<OpOrdersEx>().Where(o => o.PosID == p.ID).Select(o => o.ID).ToList();
             return new RptBill
             {
@@ -380,7 +370,7 @@ namespace cylerel.ykt.server
 
         static List<OpOrderDetailEx> OrderDetailsOfDays(DateTime start, DateTime end)
         {
-            return Store.All<OpOrderDetailEx>().Where(d => d.Order != null && PosInDays(OrderBusinessDay(d.Order), start, end)).ToList();
+            return Store.All<OpOrderDetailEx>().Where(d => d.Order != null && InDays(OrderBusinessDay(d.Order), start, end)).ToList();
         }
 
         public RptOrderCancel_GetAllResponse RptOrderCancel_GetAll(RptOrderCancel_GetAllRequest request)

@@ -19,7 +19,7 @@ namespace cylerel.ykt.server
         static bool InDays(string date, DateTime start, DateTime end)
         {
             DateTime d;
-            return DateTime.TryParse(date, out d) && d.Date >= start.Date && d.Date <= end.Date;
+            return DateTime.TryParse(date, out d) && Within(d, start, end);
         }
 
         /// <summary>a bill's quantity in the goods' own unit: a purchase unit counts PurchaseUnitCount of them</summary>
