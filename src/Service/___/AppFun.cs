@@ -59,6 +59,23 @@ namespace cylerel.ykt.client
             List<object> list = Service.WS_LoadByDescribe("", "", "", "", obj, 1, 99999999, descripes);
             return list;
         }
+        /// <summary>
+        /// 按卡号取会员卡:卡号不存在或未使用时抛出异常
+        /// </summary>
+        public static MbMemberCardEx LoadMemberCard(string cardNo)
+        {
+            MbCardEx[] cards = LoadByConditions(new MbCardEx(), CreateSqlDescribe("CardNo", CompareOperator.Equal, cardNo)).CastEx<MbCardEx>().ToArrayEx();
+            if (cards == null || cards.Length == 0)
+            {
+                throw new Exception("卡号不存在!");
+            }
+            MbMemberCardEx[] mcs = LoadByConditions(new MbMemberCardEx(), CreateSqlDescribe("CardID", CompareOperator.Equal, cards[0].ID)).CastEx<MbMemberCardEx>().ToArrayEx();
+            if (mcs == null || mcs.Length == 0)
+            {
+                throw new Exception("卡号未使用!");
+            }
+            return mcs[0];
+        }
         public static List<object> LoadByConditions(object obj,int curPage,int rowsPerPage, params SqlDescribe[] descripes)
         {
             List<object> list = Service.WS_LoadByDescribe("", "", "", "", obj, curPage, rowsPerPage, descripes);

@@ -49,17 +49,7 @@ namespace cylerel.ykt.client
                 {
                     return;
                 }
-                MbCardEx[] cards = AppFun.LoadByConditions(new MbCardEx(), AppFun.CreateSqlDescribe("CardNo", CompareOperator.Equal, txtCardNo.Text)).CastEx<MbCardEx>().ToArrayEx();
-                if (cards == null || cards.Length == 0)
-                {
-                    throw new Exception("卡号不存在!");
-                }
-                MbMemberCardEx[] mcs = AppFun.LoadByConditions(new MbMemberCardEx(), AppFun.CreateSqlDescribe("CardID", CompareOperator.Equal, cards[0].ID)).CastEx<MbMemberCardEx>().ToArrayEx();
-                if (mcs == null || mcs.Length == 0)
-                {
-                    throw new Exception("卡号未使用!");
-                }
-                _MemberCard = mcs[0];
+                _MemberCard = AppFun.LoadMemberCard(txtCardNo.Text);
                 ShowMemberCard();
             }
             catch (Exception ex)

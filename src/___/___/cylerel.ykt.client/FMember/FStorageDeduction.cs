@@ -72,20 +72,11 @@ namespace cylerel.ykt.client
             {
                 return;
             }
-            MbCardEx[] cards = AppFun.LoadByConditions(new MbCardEx(), AppFun.CreateSqlDescribe("CardNo", CompareOperator.Equal, txtCardNo.Text)).CastEx<MbCardEx>().ToArrayEx();
-            if (cards == null || cards.Length == 0)
-            {
-                throw new Exception("卡号不存在!");
-            }
-            MbMemberCardEx[] mcs = AppFun.LoadByConditions(new MbMemberCardEx(), AppFun.CreateSqlDescribe("CardID", CompareOperator.Equal, cards[0].ID)).CastEx<MbMemberCardEx>().ToArrayEx();
-            if (mcs == null || mcs.Length == 0)
-            {
-                throw new Exception("卡号未使用!");
-            }
-            _MemberCard = mcs[0];
+            _MemberCard = AppFun.LoadMemberCard(txtCardNo.Text);
             txtMemberName.Text = _MemberCard.Member.MemberName;
             //卡级别设置了可储物品时只列这些物品
-            string[] storeGoods = cards[0].CardType == null || cards[0].CardType.StoreGoodsID.IsEmptyOrNull() ? null : cards[0].CardType.StoreGoodsID.Split(',');
+            MbCardTypeEx cardType = _MemberCard.Card.CardType;
+            string[] storeGoods = cardType == null || cardType.StoreGoodsID.IsEmptyOrNull() ? null : cardType.StoreGoodsID.Split(',');
             if (storeGoods != null)
             {
                 cbGoods.DataSource = AppFun.LoadAll(new OpGoodsEx()).CastEx<OpGoodsEx>().Where(item => storeGoods.Contains(item.ID.ToString())).ToArrayEx();
