@@ -1,6 +1,6 @@
 namespace cylerel.ykt.client
 {
-    partial class FHomeFinance
+    partial class FHomeMenu
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -94,7 +94,7 @@ namespace cylerel.ykt.client
             this.timer1.Interval = 1000;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
-            // FHomeFinance
+            // FHomeMenu
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -102,10 +102,9 @@ namespace cylerel.ykt.client
             this.Controls.Add(this.panModel);
             this.Controls.Add(this.panCtrl);
             this.Controls.Add(this.panBottom);
-            this.Name = "FHomeFinance";
+            this.Name = "FHomeMenu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "财务模块";
-            this.Load += new System.EventHandler(this.FHomeFinance_Load);
+            this.Load += new System.EventHandler(this.FHomeMenu_Load);
             this.panBottom.ResumeLayout(false);
             this.panBottom.PerformLayout();
             this.ResumeLayout(false);
