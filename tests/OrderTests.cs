@@ -66,6 +66,15 @@ namespace Ykt.Client.Tests
                 return true;
             });
 
+        /// <summary>The waiter's terminal with the room clicked on its board (an opened room offers the order buttons).</summary>
+        static OrderModel Waiter(UcRoom ucRoom)
+        {
+            var waiter = new OrderModel();
+            Home(waiter);
+            Dialogs.While(() => waiter.UcRoomClicked(ucRoom, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            return waiter;
+        }
+
         static PosModel Cashier(UcRoom ucRoom)
         {
             var pos = new PosModel();
@@ -98,10 +107,7 @@ namespace Ykt.Client.Tests
         {
             ServerFixture.Login("002", "123", EnumModel.落单模块);
             var ucRoom = Open(2);
-            var waiter = new OrderModel();
-            Home(waiter);
-            waiter.CurrentUcRoom = ucRoom;
-            Dialogs.While(() => waiter.EnterOrder(AppInfo.CurrentUser)); // 赠送 comes first: nothing consumed yet, nothing to present
+            var waiter = Waiter(ucRoom); // 赠送 comes first: nothing consumed yet, nothing to present
             Tap(waiter, "落单");
             Pick(waiter, "酒水", "芝华士12年");
             Tap(waiter, "确认落单");
@@ -154,10 +160,7 @@ namespace Ykt.Client.Tests
         {
             ServerFixture.Login("001", "123", EnumModel.落单模块);
             var ucRoom = Open(4);
-            var waiter = new OrderModel();
-            Home(waiter);
-            waiter.CurrentUcRoom = ucRoom;
-            Dialogs.While(() => waiter.EnterOrder(AppInfo.CurrentUser));
+            var waiter = Waiter(ucRoom);
             Tap(waiter, "落单");
             Pick(waiter, "酒水", "青岛啤酒");
             Tap(waiter, "确认落单");
