@@ -35,30 +35,18 @@ namespace Ykt.Client.Tests
 
         internal static RoomOrder[] Lines(UcRoom ucRoom) => RemoterServer.Service.LoadOrderDetail_ByRoom(ucRoom.Room, AppInfo.ClientInfo);
 
-        /// <summary>The home screen's room panel and right button panel, shown, as FHomeModel hands them to a model.</summary>
-        static Form Home(IModel model)
-        {
-            var home = new Form { Width = 1200, Height = 800 };
-            model.ParentPanel = new Panel { Dock = DockStyle.Fill };
-            model.ButtonPanel = new Panel { Dock = DockStyle.Right, Width = 160 };
-            home.Controls.Add(model.ParentPanel);
-            home.Controls.Add(model.ButtonPanel);
-            home.Show();
-            return home;
-        }
-
-        static FOrder OrderForm(IModel model) => (FOrder)model.ParentPanel.Controls[0];
+        static FOrder OrderForm(HomeScreen home) => (FOrder)home.Screen;
 
         /// <summary>Clicks a goods type and a goods of FOrder's goods panel.</summary>
-        static void Pick(IModel model, string type, string goods)
+        static void Pick(HomeScreen home, string type, string goods)
         {
-            Dialogs.Find<Button>(OrderForm(model), b => b.Text == type).PerformClick();
-            Dialogs.Find<Button>(OrderForm(model), b => b.Text.StartsWith(goods + "\r\n")).PerformClick();
+            Dialogs.Find<Button>(OrderForm(home), b => b.Text == type).PerformClickOn();
+            Dialogs.Find<Button>(OrderForm(home), b => b.Text.StartsWith(goods + "\r\n")).PerformClickOn();
         }
 
         /// <summary>Clicks a right button; FOrderEnsure is confirmed, FPresentUser accepted when it may.</summary>
-        static void Tap(IModel model, string button) =>
-            Dialogs.While(() => Dialogs.Find<Control>(model.ButtonPanel, b => b.Text == button).PerformClickOn(), f =>
+        static void Tap(HomeScreen home, string button) =>
+            home.Tap(button, f =>
             {
                 var ok = f is FOrderEnsure ? Field<Button>(f, "btnOk") as Control : f is FPresentUser ? Field<RadButton>(f, "btnOk") : null;
                 if (ok == null || !ok.Enabled) return false;
@@ -67,21 +55,19 @@ namespace Ykt.Client.Tests
             });
 
         /// <summary>The waiter's terminal with the room clicked on its board (an opened room offers the order buttons).</summary>
-        static OrderModel Waiter(UcRoom ucRoom)
+        static HomeScreen Waiter(UcRoom ucRoom)
         {
-            var waiter = new OrderModel();
-            Home(waiter);
-            Dialogs.While(() => waiter.UcRoomClicked(ucRoom, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
-            return waiter;
+            var home = new HomeScreen(EnumModel.落单模块);
+            home.Click(ucRoom.Room.ID);
+            return home;
         }
 
-        static PosModel Cashier(UcRoom ucRoom)
+        /// <summary>The cashier's board with 点单/查询 chosen on the room's menu.</summary>
+        static HomeScreen Cashier(UcRoom ucRoom)
         {
-            var pos = new PosModel();
-            Home(pos);
-            pos.CurrentUcRoom = ucRoom;
-            pos.QueryConsume();
-            return pos;
+            var home = new HomeScreen(EnumModel.收银模块);
+            home.Menu(ucRoom.Room.ID, "点单");
+            return home;
         }
 
         [Fact]
@@ -89,7 +75,7 @@ namespace Ykt.Client.Tests
         {
             ServerFixture.Login("001", "123", EnumModel.收银模块);
             var ucRoom = Open(1);
-            var pos = Cashier(ucRoom);
+            using var pos = Cashier(ucRoom);
             Tap(pos, "落单");
             Pick(pos, "酒水", "青岛啤酒");
             Tap(pos, "确认落单");
@@ -107,7 +93,7 @@ namespace Ykt.Client.Tests
         {
             ServerFixture.Login("002", "123", EnumModel.落单模块);
             var ucRoom = Open(2);
-            var waiter = Waiter(ucRoom); // 赠送 comes first: nothing consumed yet, nothing to present
+            using var waiter = Waiter(ucRoom); // 赠送 comes first: nothing consumed yet, nothing to present
             Tap(waiter, "落单");
             Pick(waiter, "酒水", "芝华士12年");
             Tap(waiter, "确认落单");
@@ -127,7 +113,7 @@ namespace Ykt.Client.Tests
         {
             ServerFixture.Login("001", "123", EnumModel.收银模块);
             var ucRoom = Open(3);
-            var pos = Cashier(ucRoom);
+            using var pos = Cashier(ucRoom);
             Tap(pos, "落单");
             Pick(pos, "小吃", "炒饭");
             Tap(pos, "确认落单");
@@ -160,7 +146,7 @@ namespace Ykt.Client.Tests
         {
             ServerFixture.Login("001", "123", EnumModel.落单模块);
             var ucRoom = Open(4);
-            var waiter = Waiter(ucRoom);
+            using var waiter = Waiter(ucRoom);
             Tap(waiter, "落单");
             Pick(waiter, "酒水", "青岛啤酒");
             Tap(waiter, "确认落单");
@@ -171,7 +157,7 @@ namespace Ykt.Client.Tests
             replace.Items[0].Selected = true;
             Field<Button>(OrderForm(waiter), "btnD").PerformClickOn(); // 青岛啤酒 down to none
             Pick(waiter, "酒水", "百威啤酒");
-            Dialogs.While(() => Dialogs.Find<Control>(waiter.ButtonPanel, b => b.Text == "确认换单").PerformClickOn(), f =>
+            waiter.Tap("确认换单", f =>
             {
                 if (!(f is FSetChangeOrder)) return false;
                 f.BeginInvoke((Action)(() => { foreach (char c in "10001\r") Raise(f, "OnKeyPress", new KeyPressEventArgs(c)); }));
@@ -189,10 +175,8 @@ namespace Ykt.Client.Tests
         public void GoodsMarkedSoldOutShowAsSoldOutToTheRooms()
         {
             ServerFixture.Login("001", "123", EnumModel.收银模块);
-            var pos = new PosModel();
-            Home(pos);
-            pos.ParentPanel.Controls.Add(new DevExpress.XtraTab.XtraTabControl());
-            Dialogs.While(() => pos.RightMenuClick("估清", null), f =>
+            using (var pos = new HomeScreen(EnumModel.收银模块))
+            pos.Tap("估清", f =>
             {
                 if (f.GetType() == typeof(AuditUser))
                 {
@@ -218,7 +202,7 @@ namespace Ykt.Client.Tests
         {
             ServerFixture.Login("001", "123", EnumModel.收银模块);
             var ucRoom = Open(5);
-            var pos = Cashier(ucRoom);
+            using var pos = Cashier(ucRoom);
             Tap(pos, "落单");
             Pick(pos, "果盘", "水果拼盘");
             Tap(pos, "确认落单");
@@ -245,8 +229,8 @@ namespace Ykt.Client.Tests
             Assert.Equal("", RemoterServer.Service.Member_Add(new MbMemberEx { MemberName = "孙先生", Telephone = "13900000201", CreateTime = DateTime.Now }, card, "现金", "管理员", AppInfo.ClientInfo));
             Assert.Equal("", RemoterServer.Service.Card_Storage(card, (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 4 }), 3, DateTime.Today.AddDays(30), "管理员", AppInfo.ClientInfo));
             var ucRoom = Open(3);
-            var pos = Cashier(ucRoom);
-            Dialogs.While(() => Dialogs.Find<Control>(pos.ButtonPanel, b => b.Text == "储物卡点单").PerformClickOn(), f =>
+            using var pos = Cashier(ucRoom);
+            pos.Tap("储物卡点单", f =>
             {
                 if (!(f is FMemberRead)) return false;
                 Field<TextBox>(f, "txtCardNo").Text = "MK201";
@@ -268,9 +252,8 @@ namespace Ykt.Client.Tests
         {
             ServerFixture.Login("001", "123", EnumModel.经理模块);
             var ucRoom = Open(2);
-            var manager = new ManagerModel();
-            Home(manager);
-            manager.UcRoomClicked(ucRoom, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            using var manager = new HomeScreen(EnumModel.经理模块);
+            manager.Click(ucRoom.Room.ID);
             Tap(manager, "落单");
             Pick(manager, "小吃", "爆米花");
             Tap(manager, "确认落单");

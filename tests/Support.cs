@@ -5,10 +5,12 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
 using cylerel.ykt.client;
 using cylerel.ykt.client.ws;
+using Telerik.WinControls.UI;
 using Xunit;
 
 namespace Ykt.Client.Tests
@@ -48,6 +50,58 @@ namespace Ykt.Client.Tests
         public void Dispose()
         {
             try { _server.Kill(); } catch (InvalidOperationException) { }
+        }
+    }
+
+    /// <summary>A module's home screen as FMain shows it behind the licence check: FHomeModel with its model, in a host panel.</summary>
+    public sealed class HomeScreen : IDisposable
+    {
+        public readonly Form Main = new Form { Width = 1280, Height = 900 };
+        public readonly FHomeModel Home;
+
+        public HomeScreen(EnumModel model)
+        {
+            var panFrm = new Panel { Dock = DockStyle.Fill };
+            Main.Controls.Add(panFrm);
+            Main.Show();
+            Home = new FHomeModel { EmModel = model, TopLevel = false, Parent = panFrm, WindowState = FormWindowState.Maximized };
+            Home.Show();
+            Dialogs.Until(() => Dialogs.Find<Control>(Buttons, b => b.Text == "修改密码") != null);
+        }
+
+        /// <summary>panModel: the room board, and the screens that the model opens over it.</summary>
+        public Panel Board => ScreenTests.Field<Panel>(Home, "panModel");
+        /// <summary>panCtrl: the right-hand buttons.</summary>
+        public Panel Buttons => ScreenTests.Field<Panel>(Home, "panCtrl");
+        /// <summary>The screen in front, which the right-hand buttons act on.</summary>
+        public Control Screen => Board.Controls[0];
+
+        public UcRoom Tile(int roomID) => Dialogs.Find<UcRoom>(Board, u => u.Room.ID == roomID);
+
+        /// <summary>Left-clicks a room tile, as the user does.</summary>
+        public List<string> Click(int roomID, Func<Form, bool> answer = null) =>
+            Dialogs.While(() => typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Tile(roomID), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0) }), answer);
+
+        /// <summary>Clicks a room tile, then an item of the menu that it shows.</summary>
+        public List<string> Menu(int roomID, string item, Func<Form, bool> answer = null)
+        {
+            var seen = Click(roomID);
+            var menu = Tile(roomID).contextMenu;
+            menu.Close();
+            seen.AddRange(Dialogs.While(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(menu.Items[item]) }), answer));
+            return seen;
+        }
+
+        /// <summary>Clicks a right-hand button.</summary>
+        public List<string> Tap(string button, Func<Form, bool> answer = null) =>
+            Dialogs.While(() => Dialogs.Find<RadButton>(Buttons, b => b.Text == button).PerformClick(), answer);
+
+        public void Dispose()
+        {
+            Home.Close();
+            Main.Close();
         }
     }
 

@@ -630,6 +630,7 @@ namespace cylerel.ykt.client
                         }
                     });
                 childForm.Show();
+                childForm.BringToFront();
             }
             else
             {
@@ -786,6 +787,7 @@ namespace cylerel.ykt.client
                     this.DelRightButton(this.ButtonPanel, new string[] { "系统赠送", "储物卡点单", "会员点单", "赠送", "落单", "返回房台" });
                 });
                 frm.Show();
+                frm.BringToFront();
             }
             catch (Exception ex)
             {
@@ -922,6 +924,7 @@ namespace cylerel.ykt.client
                     this.DelRightButton(this.ButtonPanel, "返回房台");
                 });
                 frm.Show();
+                frm.BringToFront();
             }
             catch (Exception ex)
             {

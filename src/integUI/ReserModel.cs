@@ -149,6 +149,7 @@ namespace cylerel.ykt.client
                     }
                 };
                 childForm.Show();
+                childForm.BringToFront();
             }
             else
             {

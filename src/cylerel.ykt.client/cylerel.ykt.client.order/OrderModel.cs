@@ -395,6 +395,7 @@ namespace cylerel.ykt.client
                     }
                 });
                 childForm.Show();
+                childForm.BringToFront();
             }
             else
             {

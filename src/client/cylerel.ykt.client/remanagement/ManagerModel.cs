@@ -150,6 +150,7 @@ namespace cylerel.ykt.client
                 };
 
                 orderRm.Show();
+                orderRm.BringToFront();
                 
             }
             else
@@ -376,6 +377,7 @@ namespace cylerel.ykt.client
 
                 };
                 childForm.Show();
+                childForm.BringToFront();
             }
             else
             {

@@ -301,6 +301,7 @@ namespace cylerel.ykt.client
                         }
                     };
                 childForm.Show();
+                childForm.BringToFront();
             }
             else
             {
