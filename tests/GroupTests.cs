@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -22,26 +21,17 @@ namespace Ykt.Client.Tests
 
         static T Field<T>(object owner, string name) => ScreenTests.Field<T>(owner, name);
 
-        /// <summary>Points the program's configuration (ConfigurationManager, as Mono keeps it) at another file.</summary>
-        static void UseConfig(string file)
-        {
-            var setup = typeof(AppDomain).GetProperty("SetupInformationNoCopy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-            if (setup != null) ((AppDomainSetup)setup.GetValue(AppDomain.CurrentDomain, null)).ConfigurationFile = file;
-            var sys = typeof(ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
-            if (sys != null) sys.SetValue(null, Activator.CreateInstance(sys.GetValue(null).GetType(), true));
-        }
-
         [Fact]
         public void ABranchChosenInTheListServesTheRoomTabsOfTheOverview()
         {
-            string hostConfig = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, config = Path.GetTempFileName();
+            string config = Path.GetTempFileName();
             var before = RemoterServer.Service;
             try
             {
                 new XElement("configuration",
                     new XElement("appSettings", new XElement("add", new XAttribute("key", "ChildPlace"), new XAttribute("value", "本店|http://127.0.0.1:18080/WebServiceEx.asmx||分店|" + _server.Url))),
                     XElement.Parse("<system.serviceModel><client><endpoint name=\"WebServiceExSoap\" binding=\"basicHttpBinding\" contract=\"cylerel.ykt.client.ws.WebServiceExSoap\" /></client></system.serviceModel>")).Save(config);
-                UseConfig(config);
+                ServerFixture.UseConfig(config);
                 using (var form = new FHomeGroup())
                 {
                     form.Show();
@@ -62,7 +52,7 @@ namespace Ykt.Client.Tests
             }
             finally
             {
-                UseConfig(hostConfig);
+                ServerFixture.UseConfig(ServerFixture.ClientConfig);
                 File.Delete(config);
                 RemoterServer.Service = new WebServiceExSoapClient(before.Endpoint.Binding, before.Endpoint.Address);
             }

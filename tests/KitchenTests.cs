@@ -16,11 +16,6 @@ namespace Ykt.Client.Tests
 
         static T Field<T>(object owner, string name) => ScreenTests.Field<T>(owner, name);
 
-        /// <summary>Clicks an item of a list's right-click menu, answering its question with Yes.</summary>
-        static void RightClick(ContextMenuStrip menu, string text) => Dialogs.While(() =>
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(menu.Items.Cast<ToolStripItem>().Single(i => i.Text == text)) }), Dialogs.Yes);
-
         [Fact]
         public void TheKitchenReprintsTheTransferSlipOfADispatchedOrder()
         {
@@ -33,16 +28,22 @@ namespace Ykt.Client.Tests
             string serial = OrderTests.Lines(ucRoom).Single().ProduceSerialNumber;
             Assert.Equal("", RemoterServer.Service.SendGoods_Send(RemoterServer.Service.SyEmployeeEx_ByCard("10002"), "F" + serial, kitchen, AppInfo.ClientInfo));
 
-            using (var each = new FProduceOrderEach(kitchen))
-            {
-                each.Show();
-                var cashed = Field<ListView>(each, "lstCashed");
-                cashed.Items.Cast<ListViewItem>().Single(i => i.SubItems[5].Text == serial).Selected = true;
-                string text = PrintTests.PrintedText(() => RightClick(Field<ContextMenuStrip>(each, "lstContextCashed"), "重印传送单"));
-                Assert.Contains("传送单", text);
-                Assert.Contains("B02", text);
-                Assert.Contains("2份", text); // the goods name is drawn in a box of its measured size, which Mono's renderer leaves blank
-            }
+            string text = null;
+            using (var home = new HomeScreen(EnumModel.出品模块))
+                home.Tap("出品列表", f =>
+                {
+                    if (!(f is FProduceOrderEach)) return Dialogs.Yes(f);
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Field<ListView>(f, "lstCashed").Items.Cast<ListViewItem>().Single(i => i.SubItems[5].Text == serial).Selected = true;
+                        text = PrintTests.PrintedText(() => Dialogs.Choose(Field<ContextMenuStrip>(f, "lstContextCashed"), "重印传送单", Dialogs.Yes));
+                        f.Close();
+                    }));
+                    return true;
+                });
+            Assert.Contains("传送单", text);
+            Assert.Contains("B02", text);
+            Assert.Contains("2份", text); // the goods name is drawn in a box of its measured size, which Mono's renderer leaves blank
             OrderTests.PutBack(ucRoom);
         }
 
@@ -51,18 +52,17 @@ namespace Ykt.Client.Tests
         {
             ServerFixture.Login("001", "123", EnumModel.出品模块);
             decimal before = RemoterServer.Service.Stock_Load(2, 1, AppInfo.ClientInfo).StockQuantity;
-            var kitchen = new ProduceModel { ParentPanel = new Panel { Dock = DockStyle.Fill }, ButtonPanel = new Panel { Dock = DockStyle.Right } };
-            kitchen.ParentPanel.Controls.Add(new DevExpress.XtraTab.XtraTabControl());
-            using (var home = new Form { Controls = { kitchen.ParentPanel, kitchen.ButtonPanel } })
+            using (var home = new HomeScreen(EnumModel.出品模块))
             {
-                home.Show();
-                kitchen.RightMenuClick("库存报损", null);
-                var loss = (FLossBeer)kitchen.ParentPanel.Controls.Cast<Control>().Single(c => c is FLossBeer);
+                home.Tap("库存报损");
+                var loss = (FLossBeer)home.Screen;
                 Field<ComboBox>(loss, "cbStore").SelectedIndex = 1;
                 Field<ComboBox>(loss, "cbGoods").SelectedIndex = 0;
                 Field<NumericUpDown>(loss, "numNum").Value = 3;
                 Field<TextBox>(loss, "txtRemarks").Text = "碎瓶";
                 Assert.Contains(Dialogs.While(() => Field<Button>(loss, "btnLoss").PerformClick()), t => t.Contains("报损成功!"));
+                home.Tap("返回房台");
+                Assert.IsType<DevExpress.XtraTab.XtraTabControl>(home.Screen);
             }
 
             var bill = RemoterServer.Service.StockOut_Query(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1), AppInfo.ClientInfo).Single(s => s.StockOutType == "报损出库" && s.Remarks == "碎瓶");

@@ -231,9 +231,10 @@ namespace Ykt.Client.Tests
         public void FKeepBeerKeepsWineThatFPickBeerPicksUp()
         {
             string keepNo;
-            using (var form = new FKeepBeer())
+            using (var home = new HomeScreen(EnumModel.收银模块))
             {
-                form.Show();
+                home.Tap("存酒管理");
+                var form = (FKeepBeer)home.Screen.Controls[0];
                 var goods = Field<ComboBox>(form, "cbGoods");
                 goods.SelectedItem = goods.Items.Cast<OpGoodsEx>().Single(g => g.GoodsName == "芝华士12年");
                 Field<NumericUpDown>(form, "numNum").Value = 2;
@@ -242,15 +243,14 @@ namespace Ykt.Client.Tests
                 string seen = Dialogs.While(() => Field<Button>(form, "btnKeep").PerformClick()).Single(t => t.Contains("存酒成功"));
                 keepNo = seen.Substring(seen.IndexOf("存酒单号:") + 5).Split(' ')[0];
                 Assert.Contains(Field<RadGridView>(form, "gr").Rows, r => ((OpKeepBeerEx)r.DataBoundItem).KeepNo == keepNo);
-            }
-            using (var form = new FPickBeer())
-            {
-                form.Show();
-                Field<TextBox>(form, "txtKeepNo").Text = keepNo;
-                Field<NumericUpDown>(form, "numNum").Value = 1;
-                Field<TextBox>(form, "txtRoomName").Text = "A01";
-                Dialogs.While(() => Field<Button>(form, "btnPick").PerformClick());
-                Assert.Contains(Field<RadGridView>(form, "gr").Rows, r => ((OpPickBeerEx)r.DataBoundItem).KeepBeer.KeepNo == keepNo && ((OpPickBeerEx)r.DataBoundItem).RoomName == "A01");
+
+                home.Tap("取酒查询");
+                var pick = (FPickBeer)home.Screen.Controls[0];
+                Field<TextBox>(pick, "txtKeepNo").Text = keepNo;
+                Field<NumericUpDown>(pick, "numNum").Value = 1;
+                Field<TextBox>(pick, "txtRoomName").Text = "A01";
+                Dialogs.While(() => Field<Button>(pick, "btnPick").PerformClick());
+                Assert.Contains(Field<RadGridView>(pick, "gr").Rows, r => ((OpPickBeerEx)r.DataBoundItem).KeepBeer.KeepNo == keepNo && ((OpPickBeerEx)r.DataBoundItem).RoomName == "A01");
             }
             var keep = AppFun.LoadByConditions(new OpKeepBeerEx(), AppFun.CreateSqlDescribe("KeepNo", CompareOperator.Equal, keepNo)).CastEx<OpKeepBeerEx>().ToArrayEx().Single();
             Assert.Equal(1, keep.RemainNum);
@@ -261,9 +261,11 @@ namespace Ykt.Client.Tests
         {
             var card = Issued("MT108");
             Assert.Equal("", RemoterServer.Service.Card_Charge(card, "银行卡", 300, null, "张三", AppInfo.ClientInfo));
-            using (var form = new FChargeQuery())
+            using (var home = new HomeScreen(EnumModel.收银模块))
             {
-                form.Show();
+                home.Tap("会员管理");
+                home.Tap("充值查询");
+                var form = (FChargeQuery)home.Screen.Controls[0];
                 Field<TextBox>(form, "txtCardNo").Text = "MT108";
                 Field<Button>(form, "btnQuery").PerformClick();
                 var charge = ((RptMemberCardCharge[])Field<RadGridView>(form, "gr").DataSource).Single();

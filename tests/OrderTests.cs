@@ -105,6 +105,12 @@ namespace Ykt.Client.Tests
             var present = Lines(ucRoom).Single(l => l.IsPresent);
             Assert.Equal(("可乐", "员工赠送", "张三", 10m), (present.GoodsName, present.PresentWay, present.OrderUser, present.SubTotal));
             Assert.Equal("10", RemoterServer.Service.UserPresented_Load(AppInfo.CurrentUser, AppInfo.CurrentUser.CardNo, AppInfo.ClientInfo)[1]);
+
+            bool quit = false; // 退卡 closes the order screen before the next waiter logs in
+            waiter.Home.CardQuitHandle += () => quit = true;
+            waiter.Tap("退   卡");
+            Assert.True(quit);
+            Assert.IsType<DevExpress.XtraTab.XtraTabControl>(waiter.Screen);
             PutBack(ucRoom);
         }
 

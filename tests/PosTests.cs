@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -79,10 +80,15 @@ namespace Ykt.Client.Tests
         {
             var room = Open(1, "后结", out var order);
             string text = null;
-            using (var form = new FRoomPos { _UcRoom = new UcRoom(room) })
+            using (var home = new HomeScreen(EnumModel.收银模块))
             {
-                form.Show();
-                Assert.Contains(Dialogs.While(() => text = PrintTests.PrintedText(form.Print)), t => t.Contains("打单成功!"));
+                home.Menu(room.ID, "打印结账单");
+                Assert.IsType<FRoomPos>(home.Screen);
+                List<string> seen = null;
+                text = PrintTests.PrintedText(() => seen = home.Tap("打单"));
+                Assert.Contains(seen, t => t.Contains("打单成功!"));
+                home.Tap("返回房台");
+                Assert.IsType<DevExpress.XtraTab.XtraTabControl>(home.Screen);
             }
             Assert.Equal((int)cylerel.ykt.client.EnumRoomState.打单, RemoterServer.Service.RmRoom_Load(room.ID).RoomStateID);
             Assert.Contains("房台：" + room.RoomName, text);
@@ -94,10 +100,15 @@ namespace Ykt.Client.Tests
         {
             var room = Open(1, "后结", out var order);
             decimal owed = Owed(room);
-            using (var form = new FRoomPosDetail { Room = room })
+            using (var home = new HomeScreen(EnumModel.收银模块))
             {
-                var seen = Dialogs.While(() => { form.Show(); Field<Button>(form, "btnOk").PerformClick(); });
-                Assert.Empty(seen);
+                var seen = home.Menu(room.ID, "买单", f =>
+                {
+                    if (!(f is FRoomPosDetail)) return false;
+                    f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
+                    return true;
+                });
+                Assert.Single(seen);
             }
             var pos = RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single();
             Assert.Equal(owed, pos.TruePayAmount);
@@ -112,12 +123,16 @@ namespace Ykt.Client.Tests
         {
             var room = Open(2, "后结", out var order);
             var pos = Pay(room, order, "微信");
-            using (var form = new FPosReport())
-            {
-                form.Show();
-                var rows = Field<RadGridView>(form, "View1").Rows.Select(r => r.DataBoundItem).OfType<PosReport>().ToList();
-                Assert.Contains(rows, r => r.PosType == "营业收入" && r.PayModeName == "微信" && r.PosUserName == _User.EmpName && r.Amount >= pos.TruePayAmount);
-            }
+            var rows = new List<PosReport>();
+            using (var home = new HomeScreen(EnumModel.收银模块))
+                home.Tap("收银日报", f =>
+                {
+                    if (!(f is FPosReport)) return false;
+                    rows = Field<RadGridView>(f, "View1").Rows.Select(r => r.DataBoundItem).OfType<PosReport>().ToList();
+                    f.Close();
+                    return true;
+                });
+            Assert.Contains(rows, r => r.PosType == "营业收入" && r.PayModeName == "微信" && r.PosUserName == _User.EmpName && r.Amount >= pos.TruePayAmount);
             PutBack(room);
         }
 
@@ -126,24 +141,29 @@ namespace Ykt.Client.Tests
         {
             var room = Open(3, "后结", out var order);
             var pos = Pay(room, order, "银行卡");
-            using (var query = new FPosQuery())
+            using (var home = new HomeScreen(EnumModel.收银模块))
             {
-                query.Show();
+                home.Tap("收款查询");
+                var query = (FPosQuery)home.Screen;
                 var grid = Field<RadGridView>(query, "gr");
                 var row = grid.Rows.Single(r => ((OpPosEx)r.DataBoundItem).PosCode == pos.PosCode);
                 Assert.Equal(room.RoomName, row.Cells[grid.Columns.IndexOf(grid.Columns["RoomName"])].Value);
-                var shown = (OpPosEx)row.DataBoundItem;
-                using (var form = new FEditPayMode(shown))
+                grid.CurrentRow = row;
+                var seen = Dialogs.Choose(Field<ContextMenuStrip>(query, "contextPos"), "修改付款方式", f =>
                 {
-                    var seen = Dialogs.While(() =>
+                    if (f is FEditPayMode)
                     {
-                        form.Show();
-                        Field<ComboBox>(form, "cboxPayMode1").SelectedItem = "支付宝";
-                        Field<RadButton>(form, "btnOk").PerformClick();
-                    });
-                    Assert.Empty(seen);
-                    Assert.Equal(DialogResult.OK, form.DialogResult);
-                }
+                        Field<ComboBox>(f, "cboxPayMode1").SelectedItem = "支付宝";
+                        f.BeginInvoke((Action)(() => Field<RadButton>(f, "btnOk").PerformClick()));
+                        return true;
+                    }
+                    if (f.GetType() != typeof(AuditUser)) return false;
+                    Field<TextBox>(f, "txtUserNo").Text = "001";
+                    Field<TextBox>(f, "txtPassword").Text = "123";
+                    f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
+                    return true;
+                });
+                Assert.Contains(seen, t => t.Contains("修改成功!"));
             }
             Assert.Equal("支付宝:" + pos.TruePayAmount.ToString("F2"), RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single().SubSummary);
             PutBack(room);
@@ -154,9 +174,10 @@ namespace Ykt.Client.Tests
         {
             var room = Open(5, "后结", out var order);
             var credit = Pay(room, order, "记账", "张三");
-            using (var form = new FBillRpt { ReportType = "账单记账" })
+            using (var home = new HomeScreen(EnumModel.收银模块))
             {
-                form.Show();
+                home.Tap("记账还款");
+                var form = (FBillRpt)home.Screen;
                 Dialogs.Find<RadButton>(form, b => b.Text == "查询").PerformClick();
                 var grid = Field<RadGridView>(form, "gr");
                 var row = grid.Rows.Single(r => (r.DataBoundItem as RptBillJizhang)?.OpCode == room.RoomOpCode);
@@ -181,10 +202,10 @@ namespace Ykt.Client.Tests
         public void PayImmediatelyOrdersAreListedUntilPaid()
         {
             var room = Open(4, "先收银后出品", out var order);
-            using (var form = new FPosJifukuanView())
+            using (var home = new HomeScreen(EnumModel.收银模块))
             {
-                form.Show();
-                var jfk = Field<RadGridView>(form, "grPosing").Rows.Select(r => r.DataBoundItem).OfType<Jifukuan>().Single(j => j.OrderID == order.ID);
+                home.Tap("即付款");
+                var jfk = Field<RadGridView>((FPosJifukuanView)home.Screen, "grPosing").Rows.Select(r => r.DataBoundItem).OfType<Jifukuan>().Single(j => j.OrderID == order.ID);
                 Assert.Equal("B01", jfk.RoomName);
                 Assert.Equal(AppFun.LoadByConditions(new OpOrderDetailEx(), AppFun.CreateSqlDescribe("OrderID", CompareOperator.Equal, order.ID)).CastEx<OpOrderDetailEx>().Sum(d => d.SubTotal), jfk.Amount);
                 Pay(room, order, "现金");

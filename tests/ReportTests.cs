@@ -33,7 +33,7 @@ namespace Ykt.Client.Tests
 
         static OpReservationEx Reserve(string opCode, string booker, string guest) => (OpReservationEx)AppFun.AddOne(new OpReservationEx
         {
-            OpCode = opCode, RoomID = 2, RoomName = "A02", GuestName = guest, ReservationUser = booker,
+            OpCode = opCode, RoomID = 2, RoomName = "A02", GuestName = guest, ReservationUser = booker, CreateUserID = 2,
             ReservationTime = DateTime.Now, CreateTime = DateTime.Now, UpdateTime = DateTime.Now
         });
 
@@ -70,9 +70,10 @@ namespace Ykt.Client.Tests
             OpenAndPay("RPT-SELF-3", 300, 300);
 
             Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN"); // its designer sets the dates in Chinese Windows' long date format
-            using (var form = new FReservationSelfQuery())
+            using (var home = new HomeScreen(EnumModel.落单模块))
             {
-                form.Show();
+                home.Tap("业绩查询");
+                var form = (FReservationSelfQuery)home.Screen;
                 Assert.Equal("本月开房:1", Field<Label>(form, "labOpen").Text);
                 Assert.Equal(48m, decimal.Parse(Field<Label>(form, "labAount").Text.Split(':')[1]));
                 var grid = Field<RadGridView>(form, "gr");
@@ -95,9 +96,11 @@ namespace Ykt.Client.Tests
             Order(goods, 1, present: true);
             Order(goods, 5, canceled: true);
 
-            using (var form = new FChuPinRpt { ReportType = "出品报表" })
+            ServerFixture.Login("001", "123", EnumModel.出品模块);
+            using (var home = new HomeScreen(EnumModel.出品模块))
             {
-                form.Show();
+                home.Tap("出品报表");
+                var form = (FChuPinRpt)home.Screen;
                 Query(form);
                 var row = Field<RadGridView>(form, "gr").Rows.Select(r => (RptOrderSum)r.DataBoundItem).Single(r => r.菜品 == "报表果盘");
                 Assert.Equal(new object[] { "厨房", "果盘", 3, 1, 2, 1, 4 }, new object[] { row.出品点, row.类别, row.买, row.套餐买, row.单买, row.送, row.出品总计 });
@@ -107,9 +110,10 @@ namespace Ykt.Client.Tests
         [Fact]
         public void OverviewCountsTheDaysOpeningsWalkInsAndTakings()
         {
-            using (var form = new FOverView())
+            using (var home = new HomeScreen(EnumModel.经理模块))
             {
-                form.Show();
+                home.Tap("数据总览");
+                var form = (FOverView)home.Screen;
                 var grid = Field<RadGridView>(form, "grAmount");
                 Func<string, decimal> value = item => Convert.ToDecimal(grid.Rows.Single(r => (string)r.Cells[0].Value == item).Cells[1].Value);
                 string[] items = { "订房次数", "开房次数", "自来客开房次数", "营业总额", "实收金额" };
@@ -132,9 +136,10 @@ namespace Ykt.Client.Tests
             Order(goods, 3);
             Order(goods, 2, present: true);
 
-            using (var form = new FOrderView { viewType = "出品数据" })
+            using (var home = new HomeScreen(EnumModel.经理模块))
             {
-                form.Show();
+                home.Tap("出品数据");
+                var form = (FOrderView)home.Screen;
                 var rows = ((IEnumerable)Field<RadGridView>(form, "grAmt").DataSource).Cast<MngOrderAmtView>().ToList();
                 Assert.Equal(150m, rows.Single(r => r.GoodsName == "分析果盘").Amount);
                 Assert.Equal(rows.OrderByDescending(r => r.Amount).Select(r => r.GoodsName), rows.Select(r => r.GoodsName));

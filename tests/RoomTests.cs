@@ -24,12 +24,11 @@ namespace Ykt.Client.Tests
 
         static RmRoomEx Room(int id) => RemoterServer.Service.RmRoom_Load(id);
 
-        /// <summary>Clicks an item of the room's right-click menu as FHomeModel hands it to PosModel.</summary>
+        /// <summary>Clicks the room's tile on the cashier's board, then an item of its menu.</summary>
         static List<string> Menu(string item, int roomID, Func<Form, bool> answer = null)
         {
-            var uc = new UcRoom(Room(roomID));
-            var model = new PosModel { CurrentUcRoom = uc };
-            return Dialogs.While(() => model.contextMenu_ItemClicked(uc.contextMenu, new ToolStripItemClickedEventArgs(uc.contextMenu.Items[item])), answer);
+            using (var home = new HomeScreen(EnumModel.收银模块))
+                return home.Menu(roomID, item, answer);
         }
 
         /// <summary>Answers each dialog once: a question with Yes, the others with their button of that text (after fill),
@@ -61,15 +60,16 @@ namespace Ykt.Client.Tests
 
         static void Clear(int roomID) => NoMessage(Menu("房台置空", roomID));
 
+        /// <summary>Empties a room whatever its check-out mode, as the end of its business does.</summary>
+        static void PutBack(int roomID) => Assert.Equal("", RemoterServer.Service.Room_ResetEmpty(Room(roomID), AppInfo.ClientInfo));
+
         [Fact]
         public void AReservedRoomOpensUnderItsReservation()
         {
-            using (var form = new FReservationAdd { _UcRoom = new UcRoom(Room(A01)) })
-            {
-                form.Show();
-                Field<TextBox>(form, "txtCustomerName").Text = "周先生";
-                NoMessage(Dialogs.While(() => Field<Button>(form, "btnOk").PerformClick()));
-            }
+            ServerFixture.Login("001", "123", EnumModel.咨客模块);
+            using (var home = new HomeScreen(EnumModel.咨客模块))
+                NoMessage(home.Click(A01, Press("订 房", f => Field<TextBox>(f, "txtCustomerName").Text = "周先生")));
+            ServerFixture.Login("001", "123", EnumModel.收银模块);
             var reserved = Room(A01);
             Assert.Equal((int)EnumRoomState.订房, reserved.RoomStateID);
             Assert.Equal("周先生", reserved.Customer);
@@ -80,7 +80,7 @@ namespace Ykt.Client.Tests
             var open = RemoterServer.Service.Room_GetOpenRoom(opened, AppInfo.ClientInfo);
             Assert.Equal(300, open.MinConsume);
             Assert.Equal(300m, open.MinConsumeLackAmount);
-            Clear(A01);
+            PutBack(A01);
             Assert.Equal((int)EnumRoomState.空房, Room(A01).RoomStateID);
         }
 
@@ -92,12 +92,12 @@ namespace Ykt.Client.Tests
             Assert.Equal((int)EnumRoomState.空房, Room(A02).RoomStateID);
             Assert.Equal(opCode, Room(A03).RoomOpCode);
             Assert.Equal(A03, RemoterServer.Service.Room_GetOpenRoom(Room(A03), AppInfo.ClientInfo).RoomID);
-            using (var form = new FRoomChangeQuery())
+            using (var home = new HomeScreen(EnumModel.收银模块))
             {
-                form.Show();
-                Assert.Contains(Field<RadGridView>(form, "gr").Rows.Select(r => r.DataBoundItem).OfType<OpEventEx>(), e => e.RoomName == "A02" && e.EventLog.Contains("A03"));
+                home.Tap("转房查询");
+                Assert.Contains(Field<RadGridView>((FRoomChangeQuery)home.Screen, "gr").Rows.Select(r => r.DataBoundItem).OfType<OpEventEx>(), e => e.RoomName == "A02" && e.EventLog.Contains("A03"));
             }
-            Clear(A03);
+            PutBack(A03);
         }
 
         [Fact]
@@ -145,13 +145,13 @@ namespace Ykt.Client.Tests
             Clear(B02);
             var param = AppInfo.GetParaByCode("BalanceDate");
             DateTime day = DateTime.Parse(RemoterServer.Service.GetBalanceDate());
-            var model = new PosModel { ParentPanel = new Panel(), ButtonPanel = new Panel() };
-            model.ParentPanel.Controls.Add(new DevExpress.XtraTab.XtraTabControl());
-            var seen = Dialogs.While(() => model.RightMenuClick("营业结束", null), Press("确 定", f =>
-            {
-                Field<TextBox>(f, "txtUserNo").Text = "001";
-                Field<TextBox>(f, "txtPassword").Text = "123";
-            }));
+            List<string> seen;
+            using (var home = new HomeScreen(EnumModel.收银模块))
+                seen = home.Tap("营业结束", Press("确 定", f =>
+                {
+                    Field<TextBox>(f, "txtUserNo").Text = "001";
+                    Field<TextBox>(f, "txtPassword").Text = "123";
+                }));
             Assert.Contains(seen, t => t.Contains("营业结束已完成"));
             Assert.Equal(day.AddDays(1), DateTime.Parse(RemoterServer.Service.GetBalanceDate()));
             Assert.Equal(0, Room(B02).RoomOpenTimes);
@@ -165,11 +165,9 @@ namespace Ykt.Client.Tests
         public void TheCashiersRoomBoardShowsATileInItsStateColourForEveryRoom()
         {
             Menu("设为坏房", B01);
-            using (var home = new FHomeModel { EmModel = EnumModel.收银模块 })
+            using (var home = new HomeScreen(EnumModel.收银模块))
             {
-                home.Show();
-                var tiles = new List<UcRoom>();
-                Dialogs.Until(() => { tiles = Tiles(home).ToList(); return tiles.Count == RemoterServer.Service.RmRooms_LoadAll().Length; });
+                var tiles = Tiles(home.Board).ToList();
                 Assert.Equal(new[] { "A01", "A02", "A03", "B01", "B02" }, tiles.Select(t => t.Room.RoomName).OrderBy(n => n));
                 foreach (var tile in tiles)
                 {
@@ -182,8 +180,6 @@ namespace Ykt.Client.Tests
                     }
                 }
                 Assert.Equal(EnumRoomState.坏房, (EnumRoomState)tiles.Single(t => t.Room.RoomName == "B01").Room.RoomStateID);
-                Dialogs.Until(() => Dialogs.Find<RadButton>(home, b => b.Text == "退   出") != null); // the right-hand menu, added from its own thread
-                home.Close();
             }
             Menu("取消坏房", B01);
         }

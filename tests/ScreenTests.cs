@@ -36,9 +36,11 @@ namespace Ykt.Client.Tests
         public void ReservationQueryListsOpenReservationsAndItsQueryButtonReloads()
         {
             var first = Reserve("王先生");
-            using (var form = new FReservationQuery())
+            ServerFixture.Login("001", "123", EnumModel.咨客模块);
+            using (var home = new HomeScreen(EnumModel.咨客模块))
             {
-                form.Show();
+                home.Tap("订房查询");
+                var form = (FReservationQuery)home.Screen;
                 var grid = Field<RadGridView>(form, "gr");
                 int guest = grid.Columns.IndexOf(grid.Columns["客人"]), user = grid.Columns.IndexOf(grid.Columns["操作人"]);
                 Assert.Contains(grid.Rows, r => (string)r.Cells[guest].Value == "王先生" && (string)r.Cells[user].Value == "张三");

@@ -92,18 +92,12 @@ namespace Ykt.Client.Tests
             Assert.Equal((4, 2), (rule.GoodsId, rule.GoodsCount));
 
             ServerFixture.Login("001", "123", EnumModel.收银模块);
-            var pos = new PosModel();
-            using (var screen = new Form { Width = 1200, Height = 800 })
+            var ucRoom = OrderTests.Open(3);
+            using (var pos = new HomeScreen(EnumModel.收银模块))
             {
-                pos.ParentPanel = new Panel { Dock = DockStyle.Fill };
-                pos.ButtonPanel = new Panel { Dock = DockStyle.Right, Width = 160 };
-                screen.Controls.Add(pos.ParentPanel);
-                screen.Controls.Add(pos.ButtonPanel);
-                screen.Show();
-                pos.CurrentUcRoom = OrderTests.Open(3);
-                pos.QueryConsume();
+                pos.Menu(3, "点单");
                 string[] offered = null;
-                Dialogs.While(() => Dialogs.Find<RadButton>(pos.ButtonPanel, b => b.Text == "系统赠送").PerformClick(), f =>
+                pos.Tap("系统赠送", f =>
                 {
                     if (!(f is FPresentSys)) return false;
                     var ways = Field<ListBox>(f, "lboxPresentWay");
@@ -113,11 +107,11 @@ namespace Ykt.Client.Tests
                     return true;
                 });
                 Assert.Contains("员工902", offered);
-                var order = pos.ParentPanel.Controls.OfType<FOrder>().Single();
+                var order = (FOrder)pos.Screen;
                 Dialogs.Find<Button>(order, b => b.Text == "酒水").PerformClick();
                 Assert.NotNull(Dialogs.Find<Button>(order, b => b.Text.StartsWith("可乐\r\n")));
             }
-            OrderTests.PutBack(pos.CurrentUcRoom);
+            OrderTests.PutBack(ucRoom);
             AppFun.DeleteOne(rule);
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -36,6 +37,19 @@ namespace Ykt.Client.Tests
             var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
             binding.ReaderQuotas.MaxArrayLength = binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             RemoterServer.Service = new WebServiceExSoapClient(binding, new EndpointAddress(Url));
+            UseConfig(ClientConfig);
+        }
+
+        /// <summary>The client's own settings (Store, ProduceSite, …), as the program reads them.</summary>
+        public static readonly string ClientConfig = typeof(FMain).Assembly.Location + ".config";
+
+        /// <summary>Points the program's configuration (ConfigurationManager, as Mono keeps it) at another file.</summary>
+        public static void UseConfig(string file)
+        {
+            var setup = typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic);
+            ((AppDomainSetup)setup.GetValue(AppDomain.CurrentDomain, null)).ConfigurationFile = file;
+            var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            system.SetValue(null, Activator.CreateInstance(system.GetValue(null).GetType(), true));
         }
 
         /// <summary>Logs in as LoginOrder does: current user, rights and module in AppInfo.</summary>
@@ -61,6 +75,7 @@ namespace Ykt.Client.Tests
 
         public HomeScreen(EnumModel model)
         {
+            AppInfo.CurModel = model; // as LoginOrder sets it
             var panFrm = new Panel { Dock = DockStyle.Fill };
             Main.Controls.Add(panFrm);
             Main.Show();
@@ -89,8 +104,8 @@ namespace Ykt.Client.Tests
             var seen = Click(roomID);
             var menu = Tile(roomID).contextMenu;
             menu.Close();
-            seen.AddRange(Dialogs.While(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(menu.Items[item]) }), answer));
+            if (!menu.Items[item].Enabled) throw new InvalidOperationException(item + " is not offered on " + Tile(roomID).Room.RoomName);
+            seen.AddRange(Dialogs.Choose(menu, menu.Items[item].Text, answer));
             return seen;
         }
 
@@ -115,11 +130,13 @@ namespace Ykt.Client.Tests
         {
             var seen = new List<string>();
             var handled = new HashSet<Form>();
+            var shown = new HashSet<Form>();
             var timer = new Timer { Interval = 150 };
             timer.Tick += (s, e) =>
             {
                 foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !handled.Contains(f)).ToList())
                 {
+                    shown.Add(form);
                     seen.Add(TextOf(form));
                     if (answer != null && answer(form)) { handled.Add(form); continue; }
                     form.DialogResult = DialogResult.Cancel;
@@ -128,9 +145,20 @@ namespace Ykt.Client.Tests
             };
             timer.Start();
             try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+                // a closed dialog left to the finalizer removes itself from its (maybe disposed) owner on Mono's finalizer thread
+                foreach (var form in shown.Where(f => !f.IsDisposed && !f.Visible)) form.Dispose();
+            }
             return seen;
         }
+
+        /// <summary>Clicks the item of that text on a menu or tool strip, as a real click raises the strip's ItemClicked.</summary>
+        public static List<string> Choose(ToolStrip strip, string text, Func<Form, bool> answer = null) =>
+            While(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items.Cast<ToolStripItem>().Single(i => i.Text == text)) }), answer);
 
         /// <summary>Answers a question (询问) with Yes.</summary>
         public static bool Yes(Form f)

@@ -309,6 +309,8 @@ namespace cylerel.ykt.client
                         FPosMember tempKeepStore = new FPosMember();
                         CreateChildForm(tempKeepStore, new string[]
                         {
+                            "回收酒",
+                            "到期酒入库",
                             "取酒查询", 
                             "存酒查询",
                             "返回房台"
@@ -320,6 +322,7 @@ namespace cylerel.ykt.client
                         FPosMember tempMem = new FPosMember();
                         CreateChildForm(tempMem, new string[]
                         {
+                            "会员挂失",
                             "充值查询",
                             "消费查询",
                             "会员查询",

@@ -9,7 +9,7 @@ namespace cylerel.ykt.client
     public class ManagerModel:IModel 
     {
         public event EventHandler RefreshRooms = null;
-        public string[] _Menu = new string[] { "赠送数据", "出品数据", "订房开房查询", "数据总览" };
+        public string[] _Menu = new string[] { "收款数据", "赠送数据", "出品数据", "开房数据", "订房开房查询", "数据总览" };
         /// <summary>
         /// 当前模块
         /// </summary>

@@ -18,7 +18,7 @@ namespace cylerel.ykt.client
         private Panel _ParentPanel;
         private Panel _ButtonPanel;
 
-        public string[] _Menu = { "出品报表", "存取回收酒", "库存", "估清", "出品列表" };
+        public string[] _Menu = { "出品报表", "存取回收酒", "库存", "库存报损", "估清", "出品列表", "打印出品汇总单" };
 
         /// <summary>
         /// 配置文件中设置的出品点
@@ -197,7 +197,7 @@ namespace cylerel.ykt.client
                     case "存取回收酒":
                         {
                             FPosMember FChild0 = new FPosMember();
-                            CreateChildForm(FChild0, "回收酒", "取酒查询", "存酒查询", "返回房台");
+                            CreateChildForm(FChild0, "回收酒", "到期酒入库", "取酒查询", "存酒查询", "返回房台");
                             FKeepBeer FChild1 = new FKeepBeer();
                             CreateChildForm(FChild0, FChild1);
                         }
