@@ -110,8 +110,17 @@ namespace cylerel.ykt.client
                 return;
             }
             int bytesRead;
-            NetworkStream stream = state.client.GetStream();
-            bytesRead = stream.EndRead(ar);
+            NetworkStream stream;
+            try
+            {
+                stream = state.client.GetStream();
+                bytesRead = stream.EndRead(ar);
+            }
+            catch (Exception exp)  //DisConnect关闭连接后，等待中的读取结束
+            {
+                Log.WriteError("Network IO problem " + exp.Message);
+                return;
+            }
             state.totalBytesRead += bytesRead;
 
             if (bytesRead > 0)
