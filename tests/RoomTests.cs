@@ -188,6 +188,21 @@ namespace Ykt.Client.Tests
             Menu("取消坏房", B01);
         }
 
+        [Fact]
+        public void ARoomOpenedElsewhereShowsOpenedOnTheBoardAndInItsCounters()
+        {
+            using (var home = new HomeScreen(EnumModel.收银模块))
+            {
+                Func<string, int> count = label => int.Parse(Field<Label>(home.Home, label).Text);
+                int empty = count("labRS1"), opened = count("labRS4");
+                Open(A03);
+                Assert.True(Dialogs.Until(() => home.Tile(A03).Room.RoomStateID == (int)EnumRoomState.开房));
+                Assert.Equal(empty - 1, count("labRS1"));
+                Assert.Equal(opened + 1, count("labRS4"));
+            }
+            Clear(A03);
+        }
+
         static IEnumerable<UcRoom> Tiles(Control c) => c.Controls.Cast<Control>().SelectMany(x => x is UcRoom u ? new[] { u } : Tiles(x));
     }
 }

@@ -24,15 +24,18 @@ namespace Ykt.Client.Tests
 
         public ServerFixture()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
+            // a loopback address of this run's own: every server takes the clients' room push on the same port (5568)
+            int pid = Process.GetCurrentProcess().Id;
+            var ip = new IPAddress(new byte[] { 127, (byte)(pid >> 16), (byte)(pid >> 8), (byte)pid });
+            var listener = new TcpListener(ip, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            _server = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(Root, "stubs/server/bin/Debug/net48/Server.exe")}\" {port}")
+            _server = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(Root, "stubs/server/bin/Debug/net48/Server.exe")}\" {port} {ip}")
             { UseShellExecute = false, RedirectStandardOutput = true });
             string line;
             while ((line = _server.StandardOutput.ReadLine()) != null && !line.Contains("listening")) { }
-            Url = $"http://127.0.0.1:{port}/WebServiceEx.asmx";
+            Url = $"http://{ip}:{port}/WebServiceEx.asmx";
             var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
             binding.ReaderQuotas.MaxArrayLength = binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             RemoterServer.Service = new WebServiceExSoapClient(binding, new EndpointAddress(Url));

@@ -1,8 +1,9 @@
-// Stand-in for the back-office web service (WebServiceExSoap): hosts the client's own contract with WCF on 127.0.0.1.
+// Stand-in for the back-office web service (WebServiceExSoap): hosts the client's own contract with WCF on 127.0.0.1 (or the address given after the port) and pushes room changes to the clients.
 using System;
 using System.Configuration;
 using System.IO;
 using System.ServiceModel;
+using System.ServiceModel.Description;
 using System.Threading;
 using cylerel.ykt.client.ws;
 
@@ -16,7 +17,8 @@ namespace cylerel.ykt.server
             string dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DataFile"] ?? "data.xml");
             Store.Load(dataFile);
 
-            string address = "http://127.0.0.1:" + port + "/WebServiceEx.asmx";
+            string ip = args.Length > 1 ? args[1] : "127.0.0.1";
+            string address = "http://" + ip + ":" + port + "/WebServiceEx.asmx";
             BasicHttpBinding binding = new BasicHttpBinding();
             binding.HostNameComparisonMode = HostNameComparisonMode.Exact;
             binding.MaxReceivedMessageSize = int.MaxValue;
@@ -26,7 +28,9 @@ namespace cylerel.ykt.server
             binding.ReaderQuotas.MaxDepth = 256;
 
             ServiceHost host = new ServiceHost(typeof(Service));
-            host.AddServiceEndpoint(typeof(WebServiceExSoap), binding, new Uri(address));
+            ServiceEndpoint endpoint = host.AddServiceEndpoint(typeof(WebServiceExSoap), binding, new Uri(address));
+            if (Service.RoomPush.Listen(ip, int.Parse(ConfigurationManager.AppSettings["PushPort"])))
+                endpoint.Behaviors.Add(new Service.RoomPush());
             host.Open();
             Console.WriteLine("listening " + address);
             Thread.Sleep(Timeout.Infinite);
