@@ -196,7 +196,7 @@ namespace Ykt.Client.Tests
                 Assert.Equal(empty - 1, count("labRS1"));
                 Assert.Equal(opened + 1, count("labRS4"));
             }
-            Clear(A03);
+            PutBack(A03);
         }
 
         static IEnumerable<UcRoom> Tiles(Control c) => c.Controls.Cast<Control>().SelectMany(x => x is UcRoom u ? new[] { u } : Tiles(x));
