@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -20,13 +21,23 @@ namespace Ykt.Client.Tests
 
         static SyEmployeeEx Employee(string userNo) => (SyEmployeeEx)AppFun.AddOne(new SyEmployeeEx { UserNo = userNo, EmpName = "员工" + userNo, Password = "111", DepartmentID = 4 });
 
-        /// <summary>Shows a set-up form once its lists are loaded and enters the row of the grid (type, area, department) with that ID.</summary>
-        static void ShowAndEnter(FBaseForm form, int id)
+        /// <summary>Opens a set-up tab of FHomeNew once its lists are loaded and enters the row of the grid (type, area, department) with that ID.</summary>
+        static T Enter<T>(FHomeNew home, string tab, int id) where T : FBaseForm
         {
-            Assert.Empty(Dialogs.While(() => { form.Show(); Dialogs.Until(() => !form.IsLoading); }));
+            T form = null;
+            Assert.Empty(Dialogs.While(() => { form = Tab<T>(home, tab); Dialogs.Until(() => !form.IsLoading); }));
             var gv = Field<DataGridView>(form, "gv");
             gv.CurrentCell = gv.Rows.Cast<DataGridViewRow>().First(r => r.Tag != null && Store(r.Tag, "ID") == id).Cells[0];
+            return form;
         }
+
+        /// <summary>Selects the item of the form's list with that text, which shows it on the page.</summary>
+        static void Select(FBaseForm form, string text) =>
+            Field<ListView>(form, "lstView").Items.Cast<ListViewItem>().Single(i => i.Text == text).Selected = true;
+
+        /// <summary>The one stored entity of the type whose property has that value.</summary>
+        static T Stored<T>(string property, object value) where T : new() =>
+            AppFun.LoadByConditions(new T(), AppFun.CreateSqlDescribe(property, CompareOperator.Equal, value)).CastEx<T>().ToArrayEx().Single();
 
         static int Store(object o, string property) => (int)o.GetType().GetProperty(property).GetValue(o, null);
 
@@ -34,14 +45,16 @@ namespace Ykt.Client.Tests
         static void Save(FBaseForm form) => Assert.Empty(Dialogs.While(() =>
             ((RadButton)typeof(FBaseForm).GetField("rBtnSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick()));
 
-        /// <summary>Clicks an item of the type grid's context menu (as ToolStrip raises ItemClicked for a click).</summary>
-        static void SameAttributes(FBaseForm form, string item)
+        /// <summary>Clicks an item of one of the form's context menus (as ToolStrip raises ItemClicked for a click) and answers its question with Yes.</summary>
+        static List<string> MenuItem(FBaseForm form, string menu, string item)
         {
-            var menu = Field<ContextMenuStrip>(form, "gvContextMenu");
-            var args = new ToolStripItemClickedEventArgs(menu.Items.Cast<ToolStripItem>().First(i => i.Text == item));
-            Assert.Contains(Dialogs.While(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { args }), Dialogs.Yes),
-                t => t.Contains("统一属性"));
+            var strip = Field<ContextMenuStrip>(form, menu);
+            var args = new ToolStripItemClickedEventArgs(strip.Items.Cast<ToolStripItem>().First(i => i.Text == item));
+            return Dialogs.While(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(strip, new object[] { args }), Dialogs.Yes);
         }
+
+        /// <summary>Clicks an item of the type grid's context menu that sets the same attributes.</summary>
+        static void SameAttributes(FBaseForm form, string item) => Assert.Contains(MenuItem(form, "gvContextMenu", item), t => t.Contains("统一属性"));
 
         /// <summary>Shows FHomeNew and opens one of its tabs, as a click on the tab does; returns the form the tab holds.</summary>
         static T Tab<T>(FHomeNew home, string text) where T : Form
@@ -61,7 +74,7 @@ namespace Ykt.Client.Tests
                 Field<TextBox>(form, "txtName").Text = "酒吧";
                 Field<TextBox>(form, "txtCode").Text = "09";
                 Assert.Empty(Dialogs.While(() => Field<Button>(form, "btnSave").PerformClick()));
-                var site = AppFun.LoadByConditions(new BaProduceSiteEx(), AppFun.CreateSqlDescribe("ProduceSiteName", CompareOperator.Equal, "酒吧")).CastEx<BaProduceSiteEx>().ToArrayEx().Single();
+                var site = Stored<BaProduceSiteEx>("ProduceSiteName", "酒吧");
                 Assert.Equal(("09", true), (site.ProduceSiteCode, site.IsEnabled));
                 Assert.Contains(Field<ListView>(form, "lstView").Items.Cast<ListViewItem>(), i => i.Text == "酒吧" && i.SubItems[1].Text == "09");
                 AppFun.DeleteOne(site);
@@ -153,14 +166,17 @@ namespace Ykt.Client.Tests
         [Fact]
         public void AGoodsAddedInFGoodsIsStoredUnderItsTypeAndTakesTheTypesSameAttributes()
         {
-            using (var form = new FGoods())
+            using (var home = new FHomeNew())
             {
-                ShowAndEnter(form, 2);
+                var form = Enter<FGoods>(home, "菜品", 2);
                 Field<TextBox>(form, "txtName").Text = "薯条";
+                Field<ComboBox>(form, "cboxProduceType").Text = "厨房";
+                Field<ComboBox>(form, "cboxUnit").Text = "份";
                 Save(form);
-                var goods = AppFun.LoadByConditions(new OpGoodsEx(), AppFun.CreateSqlDescribe("GoodsName", CompareOperator.Equal, "薯条")).CastEx<OpGoodsEx>().ToArrayEx().Single();
-                Assert.Equal(2, goods.GoodsTypeID);
-                Assert.Contains(Field<ListView>(form, "lstView").Items.Cast<ListViewItem>(), i => i.Text == "薯条");
+                var goods = Stored<OpGoodsEx>("GoodsName", "薯条");
+                Assert.Equal((2, "02003", 2, "份"), (goods.GoodsTypeID, goods.GoodsCode, goods.ProduceTypeID, goods.Unit));
+                Select(form, "薯条");
+                Assert.Equal("02003", Field<TextBox>(form, "txtCode").Text);
 
                 SameAttributes(form, "统一属性");
                 goods = (OpGoodsEx)AppFun.LoadByID(goods);
@@ -170,36 +186,74 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void ARoomAddedInFRoomIsStoredEmptyInItsArea()
+        public void AGoodsEditedInFGoodsKeepsItsTypeProduceTypeAndUnit()
         {
-            var area = (RmRoomAreaEx)AppFun.AddOne(new RmRoomAreaEx { AreaCode = "09", AreaName = "露台", DisplayOrder = 9, IsEnabled = true });
-            using (var form = new FRoom())
+            using (var home = new FHomeNew())
             {
-                ShowAndEnter(form, area.ID);
-                Field<TextBox>(form, "txtName").Text = "B09";
+                var form = Enter<FGoods>(home, "菜品", 2);
+                Select(form, "爆米花");
+                Assert.Equal(("小吃", "厨房", "份"), (Field<ComboBox>(form, "cboxGoodsType").Text, Field<ComboBox>(form, "cboxProduceType").Text, Field<ComboBox>(form, "cboxUnit").Text));
+                Field<NumericUpDown>(form, "txtPriceDating").Value = 26;
                 Save(form);
-                var room = AppFun.LoadByConditions(new RmRoomEx(), AppFun.CreateSqlDescribe("RoomName", CompareOperator.Equal, "B09")).CastEx<RmRoomEx>().ToArrayEx().Single();
-                Assert.Equal(area.ID, room.RoomAreaID);
-                Assert.Equal("09001", room.RoomCode);
+                var goods = (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 5 });
+                Assert.Equal((2, 2, "份", 26m), (goods.GoodsTypeID, goods.ProduceTypeID, goods.Unit, goods.HallPrice));
+                Assert.Contains(Field<ListView>(form, "lstView").Items.Cast<ListViewItem>(), i => i.Text == "爆米花");
+                goods.HallPrice = 25;
+                AppFun.EditOne(goods);
+            }
+        }
+
+        [Fact]
+        public void ARoomAddedInFRoomIsStoredEmptyInItsAreaUnderItsNextCode()
+        {
+            using (var home = new FHomeNew())
+            {
+                var form = Enter<FRoom>(home, "房台", 1);
+                Field<TextBox>(form, "txtName").Text = "A04";
+                Save(form);
+                var room = Stored<RmRoomEx>("RoomName", "A04");
+                Assert.Equal((1, "01004"), (room.RoomAreaID, room.RoomCode));
                 Assert.Equal((int)cylerel.ykt.client.EnumRoomState.空房, room.RoomStateID);
+                AppFun.DeleteOne(room);
             }
         }
 
         [Fact]
         public void AnEmployeeAddedInFUserTakesTheRightsOfTheFirstOfTheDepartment()
         {
-            using (var form = new FUser())
+            using (var home = new FHomeNew())
             {
-                ShowAndEnter(form, 2);
+                var form = Enter<FUser>(home, "员工", 2);
                 Field<TextBox>(form, "txtName").Text = "小刘";
                 Field<TextBox>(form, "txtPassword").Text = "321";
                 Save(form);
-                var user = AppFun.LoadByConditions(new SyEmployeeEx(), AppFun.CreateSqlDescribe("EmpName", CompareOperator.Equal, "小刘")).CastEx<SyEmployeeEx>().ToArrayEx().Single();
+                var user = Stored<SyEmployeeEx>("EmpName", "小刘");
                 Assert.Equal(2, user.DepartmentID);
                 Assert.Empty(RemoterServer.Service.SyEmployeeEx_LoadRights(user));
 
                 SameAttributes(form, "统一属性");
                 Assert.Equal(new[] { 2, 3, 1007 }, RemoterServer.Service.SyEmployeeEx_LoadRights(user).Select(r => r.RightsID).OrderBy(r => r));
+            }
+        }
+
+        [Fact]
+        public void AnEmployeeWhoLeavesInFUserKeepsHisDepartmentAndOneDeletedIsGone()
+        {
+            var user = Employee("903");
+            using (var home = new FHomeNew())
+            {
+                var form = Enter<FUser>(home, "员工", 4);
+                Select(form, "903");
+                Assert.Equal("库房", Field<ComboBox>(form, "cboxDepartment").Text);
+                Field<RadioButton>(form, "btnFreeze").PerformClick();
+                Save(form);
+                user = (SyEmployeeEx)AppFun.LoadByID(user);
+                Assert.Equal((4, true), (user.DepartmentID, user.IsFreezing));
+
+                Select(form, "903");
+                Assert.Contains(MenuItem(form, "listContextMenu", "删除"), t => t.Contains("确认删除"));
+                Assert.Null(AppFun.LoadByID(user));
+                Assert.DoesNotContain(Field<ListView>(form, "lstView").Items.Cast<ListViewItem>(), i => i.Text == "903");
             }
         }
 

@@ -56,9 +56,10 @@ namespace cylerel.ykt.server
             lock (Store.Sync) return new WS_AddMoreResponse(new WS_AddMoreResponseBody(Array(request.Body.objs.Select(Store.Add).Select(Fill).ToList())));
         }
 
+        /// <summary>edits each object, or deletes it when it is flagged Deleted (as WS_SaveMore does)</summary>
         public WS_EditMoreResponse WS_EditMore(WS_EditMoreRequest request)
         {
-            lock (Store.Sync) request.Body.objs.ForEach(o => Store.Edit(o));
+            lock (Store.Sync) request.Body.objs.ForEach(o => { if ((bool)Store.Get(o, "Deleted")) Store.Delete(o); else Store.Edit(o); });
             return new WS_EditMoreResponse(new WS_EditMoreResponseBody());
         }
 

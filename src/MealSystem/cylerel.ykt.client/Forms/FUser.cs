@@ -107,6 +107,7 @@ namespace cylerel.ykt.client
             {
                 _ListDepartment.AddRange(ds);
             }
+            this.Invoke(new MethodInvoker(InitTypeCbox));
 
             if (ds2 != null)
             {

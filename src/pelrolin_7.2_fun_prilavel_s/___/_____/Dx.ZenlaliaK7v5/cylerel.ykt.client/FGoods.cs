@@ -58,6 +58,10 @@ namespace cylerel.ykt.client
             if (types != null) _ListGoodsType.AddRange(types);
 
             if (arry != null) _ListGoods.AddRange(arry);
+
+            BaProduceTypeEx[] produceTypes = AppFun.LoadAll(new BaProduceTypeEx()).CastEx<BaProduceTypeEx>().ToArrayEx();
+            BaUnitEx[] units = AppFun.LoadAll(new BaUnitEx()).CastEx<BaUnitEx>().ToArrayEx();
+            this.Invoke(new MethodInvoker(delegate { InitTypeCbox(); InitProduceType(produceTypes); InitGoodsUnit(units); }));
         }
 
         private void InitProduceType(BaProduceTypeEx[] types)
