@@ -41,9 +41,32 @@ namespace Ykt.Client.Tests
                 string text = PrintTests.PrintedText(() => RightClick(Field<ContextMenuStrip>(each, "lstContextCashed"), "重印传送单"));
                 Assert.Contains("传送单", text);
                 Assert.Contains("B02", text);
-                Assert.Contains("2份", text); // the goods name is drawn in a box of its measured size, which Mono's renderer leaves blank
+                Assert.Contains("出品流水号：" + serial, text);
+                Assert.Contains("2份", text);
+                Assert.Contains("金额合计:60", text);
+                Assert.Contains("点单人:管理员", text);
             }
             OrderTests.PutBack(ucRoom);
+        }
+
+        [Fact]
+        public void RecycledWineIsTakenIntoStockAndItsSavedBillIsPrinted()
+        {
+            ServerFixture.Login("001", "123", EnumModel.出品模块);
+            using (var home = new HomeScreen(EnumModel.出品模块))
+            {
+                home.Tap("存取回收酒");
+                home.Tap("回收酒");
+                var form = Dialogs.Find<FRecyleBeer>(home.Board, f => true);
+                var goods = Field<ComboBox>(form, "cbGoods");
+                goods.SelectedItem = goods.Items.Cast<StGoodsEx>().Single(g => g.GoodsName == "芝华士12年");
+                Field<NumericUpDown>(form, "numNum").Value = 2;
+                string text = PrintTests.PrintedText(() => Assert.Empty(Dialogs.While(() => Field<Button>(form, "btnRecyle").PerformClick())));
+                var bill = RemoterServer.Service.RptRecyle_GetAll(DateTime.Today, DateTime.Today.AddDays(1)).Last();
+                Assert.Contains("回收酒单号：" + bill.回收单号, text);
+                Assert.Contains("回收酒水：芝华士12年", text);
+                Assert.Contains("数量单位：2.0瓶", text);
+            }
         }
 
         [Fact]

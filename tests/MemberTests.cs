@@ -249,8 +249,11 @@ namespace Ykt.Client.Tests
                 Field<TextBox>(form, "txtKeepNo").Text = keepNo;
                 Field<NumericUpDown>(form, "numNum").Value = 1;
                 Field<TextBox>(form, "txtRoomName").Text = "A01";
-                Dialogs.While(() => Field<Button>(form, "btnPick").PerformClick());
+                string text = PrintTests.PrintedText(() => Dialogs.While(() => Field<Button>(form, "btnPick").PerformClick()));
                 Assert.Contains(Field<RadGridView>(form, "gr").Rows, r => ((OpPickBeerEx)r.DataBoundItem).KeepBeer.KeepNo == keepNo && ((OpPickBeerEx)r.DataBoundItem).RoomName == "A01");
+                Assert.Contains("存酒卡号：" + keepNo, text);
+                Assert.Contains("存酒酒水：芝华士12年", text);
+                Assert.Contains("数量：1瓶", text);
             }
             var keep = AppFun.LoadByConditions(new OpKeepBeerEx(), AppFun.CreateSqlDescribe("KeepNo", CompareOperator.Equal, keepNo)).CastEx<OpKeepBeerEx>().ToArrayEx().Single();
             Assert.Equal(1, keep.RemainNum);

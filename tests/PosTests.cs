@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -75,17 +76,21 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void PrintingTheBillPutsTheRoomInBilledAndPrintsItsRoom()
+        public void PrintingTheBillFromTheRoomsMenuPutsTheRoomInBilledAndPrintsItsBookerAndOrders()
         {
+            Assert.Equal("", RemoterServer.Service.Room_Reserve(new OpReservationEx { RoomID = 1, GuestName = "孙先生", ReservationUser = "张三", ReservationTime = DateTime.Now }, null, AppInfo.ClientInfo));
             var room = Open(1, "后结", out var order);
-            string text = null;
-            using (var form = new FRoomPos { _UcRoom = new UcRoom(room) })
+            List<string> seen = null;
+            using (var home = new HomeScreen(EnumModel.收银模块))
             {
-                form.Show();
-                Assert.Contains(Dialogs.While(() => text = PrintTests.PrintedText(form.Print)), t => t.Contains("打单成功!"));
+                home.Menu(room.ID, "打印结账单");
+                string text = PrintTests.PrintedText(() => seen = home.Tap("打单"));
+                Assert.Contains(seen, t => t.Contains("打单成功!"));
+                Assert.Contains("房台：A01(小包)", text);
+                Assert.Contains("订房人：张三(营业部)", text);
+                Assert.Contains("2瓶", text);
             }
             Assert.Equal((int)cylerel.ykt.client.EnumRoomState.打单, RemoterServer.Service.RmRoom_Load(room.ID).RoomStateID);
-            Assert.Contains("房台：" + room.RoomName, text);
             PutBack(room);
         }
 
@@ -108,7 +113,22 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void TheCashiersDailyReportShowsTodaysTakingsByPayMode()
+        public void CheckingOutAPayFirstRoomPrintsItsReceipt()
+        {
+            var room = Open(4, "先收银后出品", out var order);
+            decimal owed = Owed(room);
+            using (var form = new FRoomPosDetail { Room = room })
+            {
+                string text = PrintTests.PrintedText(() => Assert.Empty(Dialogs.While(() => { form.Show(); Field<Button>(form, "btnOk").PerformClick(); })));
+                Assert.Contains("房台流水号:" + room.RoomOpCode.Substring(8), text);
+                Assert.Contains("金额合计:" + owed, text);
+                Assert.Contains("收银员:" + _User.EmpName, text);
+            }
+            PutBack(room);
+        }
+
+        [Fact]
+        public void TheCashiersDailyReportShowsTodaysTakingsByPayModeAndPrintsTheCashiersOwnFromItsPreview()
         {
             var room = Open(2, "后结", out var order);
             var pos = Pay(room, order, "微信");
@@ -117,6 +137,10 @@ namespace Ykt.Client.Tests
                 form.Show();
                 var rows = Field<RadGridView>(form, "View1").Rows.Select(r => r.DataBoundItem).OfType<PosReport>().ToList();
                 Assert.Contains(rows, r => r.PosType == "营业收入" && r.PayModeName == "微信" && r.PosUserName == _User.EmpName && r.Amount >= pos.TruePayAmount);
+                string text = PrintTests.PrintedText(() => Dialogs.While(() => Field<RadButton>(form, "btnPos").PerformClick(), PrintTests.FromPreview));
+                Assert.Contains("收银员：" + _User.EmpName, text);
+                Assert.Contains("微信", text);
+                Assert.Contains(rows.Where(r => r.PosType == "营业收入" && r.PayModeName == "微信" && r.PosUserName == _User.EmpName).Sum(r => r.Amount).ToString(), text);
             }
             PutBack(room);
         }
@@ -162,13 +186,16 @@ namespace Ykt.Client.Tests
                 var row = grid.Rows.Single(r => (r.DataBoundItem as RptBillJizhang)?.OpCode == room.RoomOpCode);
                 Assert.Equal("否", ((RptBillJizhang)row.DataBoundItem).是否还款);
 
-                Dialogs.While(() => DoubleClick(grid, row), f =>
+                string text = PrintTests.PrintedText(() => Dialogs.While(() => DoubleClick(grid, row), f =>
                 {
                     if (!(f is FEditPayMode)) return false;
                     Field<ComboBox>(f, "cboxPayMode1").SelectedItem = "现金";
                     Field<RadButton>(f, "btnOk").PerformClick();
                     return true;
-                });
+                }));
+                Assert.Contains("房台流水号:" + room.RoomOpCode.Substring(8), text);
+                Assert.Contains("金额合计:" + credit.TruePayAmount, text);
+                Assert.Contains("收银明细:现金:" + credit.TruePayAmount.ToString("F2"), text);
                 Assert.DoesNotContain(grid.Rows, r => (r.DataBoundItem as RptBillJizhang)?.OpCode == room.RoomOpCode);
             }
             var poses = RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo);

@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using cylerel.ykt.client;
 using cylerel.ykt.client.print;
 using cylerel.ykt.client.ws;
@@ -32,6 +34,15 @@ namespace Ykt.Client.Tests
                 return text.Trim().Length > 0;
             }, 30000);
             return text;
+        }
+
+        /// <summary>Answers a print preview with its print button, as the user prints from it, then lets it close; a question is answered with Yes.</summary>
+        internal static bool FromPreview(Form f)
+        {
+            var bar = f.Controls.OfType<ToolBar>().FirstOrDefault();
+            if (!(f is PrintPreviewDialog) || bar == null) return Dialogs.Yes(f);
+            typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { new ToolBarButtonClickEventArgs(bar.Buttons[0]) });
+            return false;
         }
 
         [Fact]

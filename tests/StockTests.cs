@@ -106,6 +106,26 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
+        public void FrmStockCheckPrintsTheChosenCountFromItsPreview()
+        {
+            decimal before = Stock(2, 1);
+            var counted = RemoterServer.Service.StockCk_Add(new[] { new StStockCEx { StoreID = 2, GoodsID = 1, OldQty = before, ActualQty = before + 7.5m, Difference = 7.5m, DutyUser = "王五" } }, AppInfo.ClientInfo).Single();
+            using (var home = new FHomeStore())
+            {
+                home.Show();
+                var check = (FrmStockCheck)Open(home, "库存盘点");
+                Field<RadButton>(check, "btnQuery").PerformClick();
+                var grid = Field<RadGridView>(check, "gr");
+                grid.CurrentRow = grid.Rows.Single(r => (r.Tag as StStockCEx)?.ID == counted.ID);
+                string text = PrintTests.PrintedText(() => Dialogs.While(() => Field<RadButton>(check, "btnPrint").PerformClick(), PrintTests.FromPreview));
+                Assert.Contains("盘点单号:" + counted.StockCkCode, text);
+                Assert.Contains("盘点库房:吧台仓", text);
+                Assert.Contains("经办人:王五", text);
+                Assert.Contains("7.5", text);
+            }
+        }
+
+        [Fact]
         public void TheStockInQueryListsTheBillsOfTheChosenDays()
         {
             string day = RemoterServer.Service.GetBalanceDate();
@@ -123,15 +143,23 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void AStockInBillPrintsItsNumberAndSupplier()
+        public void FrmStockInPrintsTheChosenBillFromItsPreview()
         {
             string day = RemoterServer.Service.GetBalanceDate();
             RemoterServer.Service.StockIn_Add(new[] { StockIn(day, "打印入库") }, AppInfo.ClientInfo);
-            string code = RemoterServer.Service.StockIn_Query(DateTime.Parse(day), DateTime.Parse(day), AppInfo.ClientInfo).Single(s => s.Remarks == "打印入库").StockInCode;
-
-            string text = PrintTests.PrintedText(() => new PrintStockI(RemoterServer.Service.StockIn_QueryByBillNo(code, AppInfo.ClientInfo)).Print());
-            Assert.Contains("入库单号:" + code, text);
-            Assert.Contains("供应商:洋酒批发行", text);
+            using (var home = new FHomeStore())
+            {
+                home.Show();
+                var form = (FrmStockIn)Open(home, "入库单");
+                Dialogs.While(() => Field<RadButton>(form, "btnQuery").PerformClick());
+                var grid = Field<RadGridView>(form, "gr");
+                grid.CurrentRow = grid.Rows.Last(r => ((StStockIEx)r.Tag).Remarks == "打印入库");
+                string code = ((StStockIEx)grid.CurrentRow.Tag).StockInCode;
+                string text = PrintTests.PrintedText(() => Dialogs.While(() => Field<RadButton>(form, "btnPrint").PerformClick(), PrintTests.FromPreview));
+                Assert.Contains("入库单号:" + code, text);
+                Assert.Contains("入库库房:总仓", text);
+                Assert.Contains("520", text);
+            }
         }
     }
 }

@@ -93,7 +93,7 @@ namespace cylerel.ykt.client
                     ctl.Tag = item;
                     ctl.LabelFont = GetFont(item);
                     ctl.LabelText = item.Name == "分割线" ? "" : item.Name;
-                    ctl.LabelWidth = Math.Max(item.Width * Scale, 20);
+                    ctl.LabelWidth = LabelWidth(item);
                     ctl.Location = new Point(item.X * Scale, item.Y * Scale);
                     ctl.LabelValueChangedHandle += new PrintLabel.LabelValueChanged(PrintLabel_ValueChanged);
                     ctl.Enter += new EventHandler(PrintLabel_Enter);
@@ -102,6 +102,14 @@ namespace cylerel.ykt.client
                 panDesign.Controls.Add(pan);
                 top += pan.Height + 10;
             }
+        }
+
+        /// <summary>
+        /// 标签宽度(像素): 打印项的宽度与打印类一样以百分之一英寸计
+        /// </summary>
+        private int LabelWidth(PtItemEx item)
+        {
+            return Math.Max((int)(item.Width * 0.254f * Scale), 20);
         }
 
         private Font GetFont(PtItemEx p)
@@ -141,7 +149,7 @@ namespace cylerel.ykt.client
             item.Edited = true;
             if (item.Name != "分割线")
                 _CurrentLabel.LabelText = item.Name;
-            _CurrentLabel.LabelWidth = Math.Max(item.Width * Scale, 20);
+            _CurrentLabel.LabelWidth = LabelWidth(item);
         }
 
         private void btnFont_Click(object sender, EventArgs e)
@@ -158,7 +166,7 @@ namespace cylerel.ykt.client
             item.FontUnderline = fontDialog.Font.Underline;
             item.Edited = true;
             _CurrentLabel.LabelFont = fontDialog.Font;
-            _CurrentLabel.LabelWidth = Math.Max(item.Width * Scale, 20);
+            _CurrentLabel.LabelWidth = LabelWidth(item);
             labFont.Text = item.FontName + " " + item.FontSize + (item.FontBold ? " 粗体" : "");
         }
 

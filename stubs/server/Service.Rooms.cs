@@ -30,9 +30,10 @@ namespace cylerel.ykt.server
             return string.IsNullOrEmpty(opCode) ? null : Store.All<OpReservationEx>().FirstOrDefault(r => r.OpCode == opCode);
         }
 
-        static string NewOpCode(RmRoomEx room)
+        /// <summary>a room's business number: the business day and the day's next serial, e.g. 201312030001 (receipts print its serial)</summary>
+        static string NewOpCode()
         {
-            return room.RoomCode + DateTime.Now.ToString("yyMMddHHmmssfff");
+            return BillNo("", Store.All<OpReservationEx>().Select(r => r.OpCode).Concat(Store.All<RmRoomEx>().Select(r => r.RoomOpCode)), "0000");
         }
 
         /// <summary>the reservation the room's business goes under: its own, else a walk-in one (自来客) made now</summary>
@@ -107,7 +108,7 @@ namespace cylerel.ykt.server
                 r.RoomName = room.RoomName;
                 if (r.ID == 0)
                 {
-                    r.OpCode = NewOpCode(room);
+                    r.OpCode = NewOpCode();
                     r = (OpReservationEx)Store.Add(r);
                     room.RoomStateID = RoomStateID.订房;
                     room.RoomOpCode = r.OpCode;
@@ -147,7 +148,7 @@ namespace cylerel.ykt.server
                 RmRoomEx room = StoredRoom(request.Body.room.ID);
                 if (room.RoomStateID != RoomStateID.空房 && room.RoomStateID != RoomStateID.订房)
                     return new Room_DaiweiResponse(new Room_DaiweiResponseBody("房台" + room.RoomName + "不能带位!"));
-                if (string.IsNullOrEmpty(room.RoomOpCode)) room.RoomOpCode = NewOpCode(room);
+                if (string.IsNullOrEmpty(room.RoomOpCode)) room.RoomOpCode = NewOpCode();
                 ShowReservation(room, WalkIn(room, room.RoomOpCode, request.Body.user));
                 room.RoomStateID = RoomStateID.带位;
                 Store.Edit(room);
@@ -185,7 +186,7 @@ namespace cylerel.ykt.server
                 RmRoomEx room = StoredRoom(open.RoomID);
                 if (room.RoomStateID != RoomStateID.空房 && room.RoomStateID != RoomStateID.订房 && room.RoomStateID != RoomStateID.带位)
                     return new Room_OpenResponse(new Room_OpenResponseBody("房台" + room.RoomName + "已开房!"));
-                if (string.IsNullOrEmpty(open.OpCode)) open.OpCode = string.IsNullOrEmpty(room.RoomOpCode) ? NewOpCode(room) : room.RoomOpCode;
+                if (string.IsNullOrEmpty(open.OpCode)) open.OpCode = string.IsNullOrEmpty(room.RoomOpCode) ? NewOpCode() : room.RoomOpCode;
                 OpReservationEx r = WalkIn(room, open.OpCode, Employee(e => e.ID == open.CreateUserID));
                 open.IsBalance = false;
                 open.BalanceDate = null;

@@ -10,10 +10,10 @@ namespace cylerel.ykt.server
     {
         #region stock
         /// <summary>a new bill number: the prefix, the business day and the day's next serial, e.g. RK20240101001</summary>
-        static string BillNo(string prefix, IEnumerable<string> codes)
+        static string BillNo(string prefix, IEnumerable<string> codes, string serial = "000")
         {
             string day = prefix + BalanceDate().ToString("yyyyMMdd");
-            return day + (codes.Where(c => c != null && c.StartsWith(day)).Distinct().Count() + 1).ToString("000");
+            return day + (codes.Where(c => c != null && c.StartsWith(day)).Distinct().Count() + 1).ToString(serial);
         }
 
         static bool InDays(string date, DateTime start, DateTime end)

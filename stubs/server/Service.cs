@@ -104,6 +104,9 @@ namespace cylerel.ykt.server
                 room.IsMinConsume = room.IsBaseMin;
                 room.MinConsume = room.BaseMinConsume;
             }
+            OpReservationEx reservation = o as OpReservationEx;
+            if (reservation != null)
+                reservation.ResUserDepartment = DepartmentOf(reservation.ReservationUser);
             return o;
         }
         #endregion

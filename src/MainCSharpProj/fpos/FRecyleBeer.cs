@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using cylerel.ykt.client.print;
 using cylerel.ykt.client.ws;
@@ -87,7 +88,10 @@ namespace cylerel.ykt.client
                 {
                     throw new Exception(error);
                 }
-                new PrintBeerRecyle(list).Print();
+                //打印保存后的回收单(带单号)
+                StStockIEx saved = RemoterServer.Service.StockIn_Query(st.CreateTS.Date, st.CreateTS.Date, AppInfo.ClientInfo)
+                    .Last(item => item.StockInType == st.StockInType && item.CreateUser == st.CreateUser);
+                new PrintBeerRecyle(RemoterServer.Service.StockIn_QueryByBillNo(saved.StockInCode, AppInfo.ClientInfo).ToList()).Print();
                 numNum.Value = 0;
                 LoadData();
             }

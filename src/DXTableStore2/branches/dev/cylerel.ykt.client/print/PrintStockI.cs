@@ -137,11 +137,6 @@ namespace cylerel.ykt.client.print
             }
         }
 
-        public void Print()
-        {
-           Print(true);
-        }
-
         public void Preview()
         {
             Print(false);
