@@ -249,8 +249,11 @@ namespace Ykt.Client.Tests
                 Field<TextBox>(pick, "txtKeepNo").Text = keepNo;
                 Field<NumericUpDown>(pick, "numNum").Value = 1;
                 Field<TextBox>(pick, "txtRoomName").Text = "A01";
-                Dialogs.While(() => Field<Button>(pick, "btnPick").PerformClick());
+                string text = PrintTests.PrintedText(() => Dialogs.While(() => Field<Button>(pick, "btnPick").PerformClick()));
                 Assert.Contains(Field<RadGridView>(pick, "gr").Rows, r => ((OpPickBeerEx)r.DataBoundItem).KeepBeer.KeepNo == keepNo && ((OpPickBeerEx)r.DataBoundItem).RoomName == "A01");
+                Assert.Contains("存酒卡号：" + keepNo, text);
+                Assert.Contains("存酒酒水：芝华士12年", text);
+                Assert.Contains("数量：1瓶", text);
             }
             var keep = AppFun.LoadByConditions(new OpKeepBeerEx(), AppFun.CreateSqlDescribe("KeepNo", CompareOperator.Equal, keepNo)).CastEx<OpKeepBeerEx>().ToArrayEx().Single();
             Assert.Equal(1, keep.RemainNum);

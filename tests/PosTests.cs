@@ -67,31 +67,34 @@ namespace Ykt.Client.Tests
             Assert.True(string.IsNullOrEmpty(RemoterServer.Service.Room_ResetEmpty(room, AppInfo.ClientInfo)));
         }
 
-        static void DoubleClick(RadGridView grid, GridViewRowInfo row)
+        /// <summary>Clicks (or double-clicks) a cell of the grid with the mouse.</summary>
+        static void Click(RadGridView grid, GridViewRowInfo row, int column = 0, int clicks = 1)
         {
-            var bounds = (Rectangle)typeof(RadGridView).GetMethod("CellBounds", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { row, grid.Columns[0] });
-            var e = new MouseEventArgs(MouseButtons.Left, 2, bounds.X + 2, bounds.Y + 2, 0);
-            foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseDoubleClick" })
+            var bounds = (Rectangle)typeof(RadGridView).GetMethod("CellBounds", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { row, grid.Columns[column] });
+            var e = new MouseEventArgs(MouseButtons.Left, clicks, bounds.X + 2, bounds.Y + 2, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp", clicks == 2 ? "OnMouseDoubleClick" : "OnMouseClick" })
                 typeof(RadGridView).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { e });
         }
 
         [Fact]
-        public void PrintingTheBillPutsTheRoomInBilledAndPrintsItsRoom()
+        public void PrintingTheBillFromTheRoomsMenuPutsTheRoomInBilledAndPrintsItsBookerAndOrders()
         {
+            Assert.Equal("", RemoterServer.Service.Room_Reserve(new OpReservationEx { RoomID = 1, GuestName = "孙先生", ReservationUser = "张三", ReservationTime = DateTime.Now }, null, AppInfo.ClientInfo));
             var room = Open(1, "后结", out var order);
-            string text = null;
+            List<string> seen = null;
             using (var home = new HomeScreen(EnumModel.收银模块))
             {
                 home.Menu(room.ID, "打印结账单");
                 Assert.IsType<FRoomPos>(home.Screen);
-                List<string> seen = null;
-                text = PrintTests.PrintedText(() => seen = home.Tap("打单"));
+                string text = PrintTests.PrintedText(() => seen = home.Tap("打单"));
                 Assert.Contains(seen, t => t.Contains("打单成功!"));
+                Assert.Contains("房台：A01(小包)", text);
+                Assert.Contains("订房人：张三(营业部)", text);
+                Assert.Contains("2瓶", text);
                 home.Tap("返回房台");
                 Assert.IsType<DevExpress.XtraTab.XtraTabControl>(home.Screen);
             }
             Assert.Equal((int)cylerel.ykt.client.EnumRoomState.打单, RemoterServer.Service.RmRoom_Load(room.ID).RoomStateID);
-            Assert.Contains("房台：" + room.RoomName, text);
             PutBack(room);
         }
 
@@ -119,20 +122,27 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void TheCashiersDailyReportShowsTodaysTakingsByPayMode()
+        public void TheCashiersDailyReportShowsTodaysTakingsByPayModeAndPrintsTheCashiersOwnFromItsPreview()
         {
             var room = Open(2, "后结", out var order);
             var pos = Pay(room, order, "微信");
             var rows = new List<PosReport>();
+            string text = null;
             using (var home = new HomeScreen(EnumModel.收银模块))
                 home.Tap("收银日报", f =>
                 {
-                    if (!(f is FPosReport)) return false;
-                    rows = Field<RadGridView>(f, "View1").Rows.Select(r => r.DataBoundItem).OfType<PosReport>().ToList();
-                    f.Close();
-                    return true;
+                    if (f is FPosReport) f.BeginInvoke((Action)(() =>
+                    {
+                        rows = Field<RadGridView>(f, "View1").Rows.Select(r => r.DataBoundItem).OfType<PosReport>().ToList();
+                        text = PrintTests.PrintedText(() => Dialogs.While(() => Field<RadButton>(f, "btnPos").PerformClick(), PrintTests.FromPreview));
+                        f.Close();
+                    }));
+                    return true; // its print preview is answered from within
                 });
             Assert.Contains(rows, r => r.PosType == "营业收入" && r.PayModeName == "微信" && r.PosUserName == _User.EmpName && r.Amount >= pos.TruePayAmount);
+            Assert.Contains("收银员：" + _User.EmpName, text);
+            Assert.Contains("微信", text);
+            Assert.Contains(rows.Where(r => r.PosType == "营业收入" && r.PayModeName == "微信" && r.PosUserName == _User.EmpName).Sum(r => r.Amount).ToString(), text);
             PutBack(room);
         }
 
@@ -183,13 +193,16 @@ namespace Ykt.Client.Tests
                 var row = grid.Rows.Single(r => (r.DataBoundItem as RptBillJizhang)?.OpCode == room.RoomOpCode);
                 Assert.Equal("否", ((RptBillJizhang)row.DataBoundItem).是否还款);
 
-                Dialogs.While(() => DoubleClick(grid, row), f =>
+                string text = PrintTests.PrintedText(() => Dialogs.While(() => Click(grid, row, clicks: 2), f =>
                 {
                     if (!(f is FEditPayMode)) return false;
                     Field<ComboBox>(f, "cboxPayMode1").SelectedItem = "现金";
                     Field<RadButton>(f, "btnOk").PerformClick();
                     return true;
-                });
+                }));
+                Assert.Contains("房台流水号:" + room.RoomOpCode.Substring(8), text);
+                Assert.Contains("金额合计:" + credit.TruePayAmount, text);
+                Assert.Contains("收银明细:现金:" + credit.TruePayAmount.ToString("F2"), text);
                 Assert.DoesNotContain(grid.Rows, r => (r.DataBoundItem as RptBillJizhang)?.OpCode == room.RoomOpCode);
             }
             var poses = RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo);
@@ -205,10 +218,20 @@ namespace Ykt.Client.Tests
             using (var home = new HomeScreen(EnumModel.收银模块))
             {
                 home.Tap("即付款");
-                var jfk = Field<RadGridView>((FPosJifukuanView)home.Screen, "grPosing").Rows.Select(r => r.DataBoundItem).OfType<Jifukuan>().Single(j => j.OrderID == order.ID);
+                var grid = Field<RadGridView>((FPosJifukuanView)home.Screen, "grPosing");
+                var row = grid.Rows.Single(r => (r.DataBoundItem as Jifukuan)?.OrderID == order.ID);
+                var jfk = (Jifukuan)row.DataBoundItem;
                 Assert.Equal("B01", jfk.RoomName);
                 Assert.Equal(AppFun.LoadByConditions(new OpOrderDetailEx(), AppFun.CreateSqlDescribe("OrderID", CompareOperator.Equal, order.ID)).CastEx<OpOrderDetailEx>().Sum(d => d.SubTotal), jfk.Amount);
-                Pay(room, order, "现金");
+                string text = PrintTests.PrintedText(() => Dialogs.While(() => Click(grid, row), f =>
+                {
+                    if (!(f is FRoomPosDetail)) return false;
+                    f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
+                    return true;
+                }));
+                Assert.Contains("房台流水号:" + room.RoomOpCode.Substring(8), text);
+                Assert.Contains("金额合计:" + jfk.Amount, text);
+                Assert.Contains("收银员:" + _User.EmpName, text);
                 Assert.Contains(RemoterServer.Service.Jifukuan_Query(AppInfo.ClientInfo), j => j.OrderID == order.ID && j.PosUserName == _User.EmpName);
             }
             PutBack(room);

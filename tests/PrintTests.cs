@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using cylerel.ykt.client;
 using cylerel.ykt.client.print;
 using cylerel.ykt.client.ws;
@@ -19,19 +21,35 @@ namespace Ykt.Client.Tests
         internal static string PrintedText(Action print)
         {
             string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            DateTime start = DateTime.Now.AddSeconds(-1);
+            Dialogs.Until(() => Run("lpstat", "-o").Trim().Length == 0, 30000); // the pages of earlier jobs are written
+            var before = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf") : new string[0];
             print();
             string text = "";
             Dialogs.Until(() =>
             {
-                string pdf = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) >= start) : null;
+                string pdf = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf").Except(before).FirstOrDefault() : null;
                 if (pdf == null) return false;
-                var p = Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-                text = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
+                text = Run("pdftotext", $"\"{pdf}\" -");
                 return text.Trim().Length > 0;
             }, 30000);
             return text;
+        }
+
+        static string Run(string program, string arguments)
+        {
+            var p = Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            string output = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return output;
+        }
+
+        /// <summary>Answers a print preview with its print button, as the user prints from it, then lets it close; a question is answered with Yes.</summary>
+        internal static bool FromPreview(Form f)
+        {
+            var bar = f.Controls.OfType<ToolBar>().FirstOrDefault();
+            if (!(f is PrintPreviewDialog) || bar == null) return Dialogs.Yes(f);
+            typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { new ToolBarButtonClickEventArgs(bar.Buttons[0]) });
+            return false;
         }
 
         [Fact]

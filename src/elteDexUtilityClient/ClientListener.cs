@@ -130,7 +130,14 @@ namespace cylerel.ykt.client
 
                 OnGetData(data);
 
-                stream.BeginRead(state.buffer, 0, StateObject.BufferSize, new AsyncCallback(TCPReadCallBack), state);
+                try
+                {
+                    stream.BeginRead(state.buffer, 0, StateObject.BufferSize, new AsyncCallback(TCPReadCallBack), state);
+                }
+                catch (Exception exp)  //处理消息时连接已关闭
+                {
+                    Log.WriteError("Network IO problem " + exp.Message);
+                }
             }
             else
             {
