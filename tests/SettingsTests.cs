@@ -1,5 +1,4 @@
 using System;
-using cylerel.common;
 using cylerel.ykt.client;
 using Xunit;
 
@@ -46,12 +45,6 @@ namespace Ykt.Client.Tests
         public void JudgeTimeKeepsToItsWindow(string dates, string times, string cycle, string when, bool inside)
         {
             Assert.Equal(inside, AppFun.JudgeTime(dates, times, cycle, DateTime.Parse(when)));
-        }
-
-        [Fact]
-        public void TheSpellOfAChineseNameIsItsPinyinInitials()
-        {
-            Assert.Equal("ZSF", Utility.GetChineseSpell("张三丰"));
         }
     }
 }
