@@ -27,7 +27,7 @@ namespace Ykt.Client.Tests
         });
 
         /// <summary>A card issued to a new member, as FMember's 开卡 does.</summary>
-        static MbCardEx Issued(string cardNo, decimal charge = 0, decimal score = 0)
+        internal static MbCardEx Issued(string cardNo, decimal charge = 0, decimal score = 0)
         {
             var card = NewCard(cardNo, score);
             Assert.Equal("", RemoterServer.Service.Member_Add(new MbMemberEx { MemberName = "会员" + cardNo, Telephone = "139" + cardNo, CreateTime = DateTime.Now }, card, "现金", "管理员", AppInfo.ClientInfo));
@@ -42,6 +42,15 @@ namespace Ykt.Client.Tests
         {
             Dialogs.Find<Button>(home, b => b.Name == button).PerformClick();
             return Dialogs.Find<T>(home, f => true);
+        }
+
+        /// <summary>Opens the form of a UcMB button and enters a card number in it, as typing it and leaving the box does.</summary>
+        static T OpenWithCard<T>(FHomeMe home, string button, string cardNo) where T : Form
+        {
+            var form = Open<T>(home, button);
+            Field<TextBox>(form, "txtCardNo").Text = cardNo;
+            Leave(Field<TextBox>(form, "txtCardNo"));
+            return form;
         }
 
         [Fact]
@@ -64,24 +73,67 @@ namespace Ykt.Client.Tests
             Assert.True(Card("MT101").IsActived);
         }
 
+        /// <summary>Chooses when cards earn points (消费积分 or 充值积分) in FConfigSystem's 会员设置 and saves it.</summary>
+        static void ScoreOn(string radio)
+        {
+            using (var form = new FConfigSystem())
+            {
+                form.Show();
+                Field<RadioButton>(form, radio).Checked = true;
+                Dialogs.While(() => Field<RadButton>(form, "btnSave").PerformClick());
+                Assert.True(Dialogs.Until(() => Field<GroupBox>(form, "groupBox2").Enabled && RemoterServer.Service.SyParamSetEx_LoadByCode(radio).ParaValue == "True"));
+            }
+        }
+
         [Fact]
-        public void FMbChargeTopsUpTheCardAndShowsTheNewBalance()
+        public void FMbChargeTopsUpTheCardAndShowsTheNewBalanceAndTheCardEarnsAPointAYuanWhenChargesEarnPoints()
         {
             Issued("MT102", charge: 100);
+            ScoreOn("rbtnScoreOnCharge");
+            try
+            {
+                using (var home = new FHomeMe())
+                {
+                    home.Show();
+                    var form = OpenWithCard<FMbCharge>(home, "btnMbCharge", "MT102");
+                    Field<TextBox>(form, "txtMoney").Text = "200";
+                    Field<ComboBox>(form, "cbPayMode").SelectedItem = "微信";
+                    var seen = Dialogs.While(() => Field<Button>(form, "btnCharge").PerformClick());
+                    Assert.Contains(seen, t => t.Contains("充值成功"));
+                    Assert.Equal("300", Field<TextBox>(form, "txtCurrentAmount").Text);
+                }
+                using (var home = new FHomeMe())
+                {
+                    home.Show();
+                    var card = Field<RadGridView>(Open<FMemberQuery>(home, "btnMemberQuery"), "gr").Rows.Select(r => (MemberCard)r.DataBoundItem).Single(c => c.CardNo == "MT102");
+                    Assert.Equal(200, card.CurrentScore);
+                }
+            }
+            finally { ScoreOn("rbtnScoreOnConsume"); }
+            Assert.Equal(300, Card("MT102").CurrentAmount);
+            Assert.Equal(300, Card("MT102").TotalChargeAmount);
+        }
+
+        [Fact]
+        public void TheCardsUseRecordOpenedFromFMemberQueryShowsTheBalanceAfterEachEvent()
+        {
+            var card = Issued("MT109", charge: 100);
+            Assert.Equal("", RemoterServer.Service.Card_Charge(card, "现金", 200, null, "管理员", AppInfo.ClientInfo));
+            RptMemberCardUse[] rows = null;
             using (var home = new FHomeMe())
             {
                 home.Show();
-                var form = Open<FMbCharge>(home, "btnMbCharge");
-                Field<TextBox>(form, "txtCardNo").Text = "MT102";
-                Leave(Field<TextBox>(form, "txtCardNo"));
-                Field<TextBox>(form, "txtMoney").Text = "200";
-                Field<ComboBox>(form, "cbPayMode").SelectedItem = "微信";
-                var seen = Dialogs.While(() => Field<Button>(form, "btnCharge").PerformClick());
-                Assert.Contains(seen, t => t.Contains("充值成功"));
-                Assert.Equal("300", Field<TextBox>(form, "txtCurrentAmount").Text);
+                var grid = Field<RadGridView>(Open<FMemberQuery>(home, "btnMemberQuery"), "gr");
+                var row = grid.CurrentRow = grid.Rows.Single(r => ((MemberCard)r.DataBoundItem).CardNo == "MT109");
+                Dialogs.While(() => PosTests.Click(grid, row, 1, 2), f =>
+                {
+                    if (!(f is FCardUseQuery)) return false;
+                    rows = (RptMemberCardUse[])Field<RadGridView>(f, "gr").DataSource;
+                    f.Close();
+                    return true;
+                });
             }
-            Assert.Equal(300, Card("MT102").CurrentAmount);
-            Assert.Equal(300, Card("MT102").TotalChargeAmount);
+            Assert.Equal(new[] { ("开卡", "0"), ("充值", "100"), ("充值", "300") }, rows.Select(r => (r.事件, r.当前余额)));
         }
 
         [Fact]
@@ -91,9 +143,7 @@ namespace Ykt.Client.Tests
             using (var home = new FHomeMe())
             {
                 home.Show();
-                var form = Open<FManualDeduction>(home, "btnManualDeduction");
-                Field<TextBox>(form, "txtCardNo").Text = "MT103";
-                Leave(Field<TextBox>(form, "txtCardNo"));
+                var form = OpenWithCard<FManualDeduction>(home, "btnManualDeduction", "MT103");
                 Field<TextBox>(form, "txtMoney").Text = "30";
                 Field<TextBox>(form, "txtRemarks").Text = "损坏赔偿";
                 Form authorize = null;
@@ -123,9 +173,7 @@ namespace Ykt.Client.Tests
             using (var home = new FHomeMe())
             {
                 home.Show();
-                var form = Open<FStorageDeduction>(home, "btnStorageDeduction");
-                Field<TextBox>(form, "txtCardNo").Text = "MT104";
-                Leave(Field<TextBox>(form, "txtCardNo"));
+                var form = OpenWithCard<FStorageDeduction>(home, "btnStorageDeduction", "MT104");
                 var goods = Field<ComboBox>(form, "cbGoods");
                 goods.SelectedItem = goods.Items.Cast<OpGoodsEx>().Single(g => g.GoodsName == "青岛啤酒");
                 Field<TextBox>(form, "txtCount").Text = "6";

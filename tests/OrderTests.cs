@@ -54,6 +54,24 @@ namespace Ykt.Client.Tests
                 return true;
             });
 
+        /// <summary>Answers FMemberRead with a card number, as a swipe does.</summary>
+        internal static Func<Form, bool> CardRead(string cardNo) => f =>
+        {
+            if (!(f is FMemberRead)) return false;
+            Field<TextBox>(f, "txtCardNo").Text = cardNo;
+            f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
+            return true;
+        };
+
+        /// <summary>Presents a 可乐 on a member card read for the button (储物卡点单, 会员赠送); answers the room's one line.</summary>
+        static RoomOrder PresentColaOnCard(HomeScreen home, UcRoom ucRoom, string button, string cardNo)
+        {
+            home.Tap(button, CardRead(cardNo));
+            Pick(home, "酒水", "可乐");
+            Tap(home, "确认赠送");
+            return Lines(ucRoom).Single();
+        }
+
         /// <summary>The waiter's terminal with the room clicked on its board (an opened room offers the order buttons).</summary>
         static HomeScreen Waiter(UcRoom ucRoom)
         {
@@ -236,21 +254,44 @@ namespace Ykt.Client.Tests
             Assert.Equal("", RemoterServer.Service.Card_Storage(card, (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 4 }), 3, DateTime.Today.AddDays(30), "管理员", AppInfo.ClientInfo));
             var ucRoom = Open(3);
             using var pos = Cashier(ucRoom);
-            pos.Tap("储物卡点单", f =>
-            {
-                if (!(f is FMemberRead)) return false;
-                Field<TextBox>(f, "txtCardNo").Text = "MK201";
-                f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
-                return true;
-            });
-            Pick(pos, "酒水", "可乐");
-            Tap(pos, "确认赠送");
-
-            var present = Lines(ucRoom).Single();
+            var present = PresentColaOnCard(pos, ucRoom, "储物卡点单", "MK201");
             Assert.Equal(("可乐", true, "储物卡点单", "孙先生"), (present.GoodsName, present.IsPresent, present.PresentWay, present.OrderUser));
             var held = AppFun.LoadByConditions(new MbMemberGoodsEx(), AppFun.CreateSqlDescribe("CardID", CompareOperator.Equal, card.ID)).CastEx<MbMemberGoodsEx>().Single();
             Assert.Equal(2, held.Count);
             PutBack(ucRoom);
+        }
+
+        [Fact]
+        public void AMemberIsPresentedTheGoodsThatThePresentSettingsGiveTheCardsLevel()
+        {
+            ServerFixture.Login("001", "123", EnumModel.会员模块);
+            MemberTests.Issued("MK202"); // a 金卡, stored before its level is set
+            var level = (MbCardTypeEx)AppFun.LoadByID(new MbCardTypeEx { ID = 1 });
+            try
+            {
+                using (var member = new FHomeMe())
+                {
+                    member.Show();
+                    Dialogs.Find<Button>(member, b => b.Text == "会员设置").PerformClick();
+                    Dialogs.Find<Button>(member, b => b.Name == "btnMBPresent").PerformClick();
+                    var form = Dialogs.Find<FMBPresent>(member, f => true);
+                    var levels = Field<ComboBox>(form, "cbCardType");
+                    levels.SelectedIndex = levels.Items.Cast<MbCardTypeEx>().ToList().FindIndex(t => t.TypeName == "金卡");
+                    // Mono raises the form's Load again when FHomeMe puts it on its page: the goods are listed twice
+                    var cola = Field<RadGridView>(form, "gr").Rows.First(r => ((OpGoodsEx)r.Tag).GoodsName == "可乐");
+                    cola.Cells[0].Value = true;
+                    cola.Cells[3].Value = 2;
+                    Assert.Contains(Dialogs.While(() => Field<Button>(form, "btnSave").PerformClick()), t => t.Contains("保存成功"));
+                }
+
+                ServerFixture.Login("001", "123", EnumModel.落单模块);
+                var ucRoom = Open(4);
+                using var waiter = Waiter(ucRoom);
+                var present = PresentColaOnCard(waiter, ucRoom, "会员赠送", "MK202");
+                Assert.Equal(("可乐", true, "会员赠送", "会员MK202"), (present.GoodsName, present.IsPresent, present.PresentWay, present.OrderUser));
+                PutBack(ucRoom);
+            }
+            finally { AppFun.EditOne(level); } // the level as it was
         }
 
         [Fact]

@@ -68,12 +68,59 @@ namespace Ykt.Client.Tests
         }
 
         /// <summary>Clicks (or double-clicks) a cell of the grid with the mouse.</summary>
-        static void Click(RadGridView grid, GridViewRowInfo row, int column = 0, int clicks = 1)
+        internal static void Click(RadGridView grid, GridViewRowInfo row, int column = 0, int clicks = 1)
         {
             var bounds = (Rectangle)typeof(RadGridView).GetMethod("CellBounds", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { row, grid.Columns[column] });
             var e = new MouseEventArgs(MouseButtons.Left, clicks, bounds.X + 2, bounds.Y + 2, 0);
             foreach (string name in new[] { "OnMouseDown", "OnMouseUp", clicks == 2 ? "OnMouseDoubleClick" : "OnMouseClick" })
                 typeof(RadGridView).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { e });
+        }
+
+        [Fact]
+        public void PayingByMemberCardTakesTheBillOffTheCardWhichEarnsAPointAYuan()
+        {
+            MemberTests.Issued("MP301", charge: 500);
+            var room = Open(2, "后结", out var order);
+            decimal owed = Owed(room);
+            using (var home = new HomeScreen(EnumModel.收银模块))
+            {
+                home.Menu(room.ID, "买单", f =>
+                {
+                    if (OrderTests.CardRead("MP301")(f)) return true;
+                    if (!(f is FRoomPosDetail)) return false;
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Field<ComboBox>(f, "cboxPayMode1").SelectedItem = "会员卡"; // reads the card
+                        Field<Button>(f, "btnOk").PerformClick();
+                    }));
+                    return true;
+                });
+                Assert.Equal("会员卡:" + owed.ToString("F2"), RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single().SubSummary);
+
+                home.Tap("会员管理");
+                home.Tap("会员查询");
+                var card = Field<RadGridView>((FMemberQuery)home.Screen.Controls[0], "gr").Rows.Select(r => (MemberCard)r.DataBoundItem).Single(c => c.CardNo == "MP301");
+                Assert.Equal((500 - owed, owed), (card.CurrentAmount, card.CurrentScore));
+            }
+            PutBack(room);
+        }
+
+        [Fact]
+        public void TheCancelQueryListsACancelledLineWithWhoCancelledItAndWhen()
+        {
+            var room = Open(3, "后结", out var order);
+            var line = RemoterServer.Service.LoadOrderDetail_ByRoom(room, AppInfo.ClientInfo).Single();
+            DateTime before = DateTime.Now;
+            Assert.Equal("", RemoterServer.Service.Order_Cancel(line, _User, AppInfo.ClientInfo));
+            using (var home = new HomeScreen(EnumModel.收银模块))
+            {
+                home.Tap("取消查询");
+                var row = Field<RadGridView>((FOrderCancelQuery)home.Screen, "View1").Rows.Single(r => ((RoomOrder)r.DataBoundItem).OpOrderDetailID == line.OpOrderDetailID);
+                Assert.Equal(_User.EmpName, row.Cells[5].Value);
+                var at = (DateTime?)row.Cells[6].Value;
+                Assert.True(at >= before.AddSeconds(-1) && at <= DateTime.Now, "取消时间:" + at);
+            }
+            PutBack(room);
         }
 
         [Fact]
@@ -99,7 +146,7 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void CheckingOutInCashStoresThePaymentAndPutsTheRoomInCashier()
+        public void CheckingOutInCashStoresThePaymentAndPutsTheRoomInCashierWithItsTileShowingWhatWasPaid()
         {
             var room = Open(1, "后结", out var order);
             decimal owed = Owed(room);
@@ -112,6 +159,8 @@ namespace Ykt.Client.Tests
                     return true;
                 });
                 Assert.Single(seen);
+                // a room in 收银 paints 实收 from its TruePayAmount
+                Assert.True(Dialogs.Until(() => home.Tile(room.ID).Room.TruePayAmount == owed), "实收：" + home.Tile(room.ID).Room.TruePayAmount);
             }
             var pos = RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single();
             Assert.Equal(owed, pos.TruePayAmount);

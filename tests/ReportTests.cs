@@ -46,13 +46,13 @@ namespace Ykt.Client.Tests
 
         static OpGoodsEx Goods(string name) => (OpGoodsEx)AppFun.AddOne(new OpGoodsEx { GoodsName = name, GoodsTypeID = 3, Unit = "份", Price = 50, CostPrice = 20 });
 
-        static void Order(OpGoodsEx goods, int count, bool present = false, int packNo = 0, bool canceled = false)
+        static void Order(OpGoodsEx goods, int count, bool present = false, int packNo = 0, bool canceled = false, string way = "员工赠送")
         {
             var order = (OpOrdersEx)AppFun.AddOne(new OpOrdersEx { OpCode = "RPT", RoomID = 3, CreateTime = DateTime.Now, CreateUserName = "张三" });
             AppFun.AddOne(new OpOrderDetailEx
             {
                 OrderID = order.ID, GoodsID = goods.ID, GoodsCount = count, Price = goods.Price, SubTotal = goods.Price * count, ProduceSite = "厨房",
-                IsPresent = present, PresentWay = present ? "员工赠送" : null, PackNo = packNo, IsCanceled = canceled, OrderUserName = "张三", OrderTime = DateTime.Now
+                IsPresent = present, PresentWay = present ? way : null, PackNo = packNo, IsCanceled = canceled, OrderUserName = "张三", OrderTime = DateTime.Now
             });
         }
 
@@ -108,7 +108,7 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void OverviewCountsTheDaysOpeningsWalkInsAndTakings()
+        public void OverviewCountsTheDaysOpeningsWalkInsTakingsAndPresentsBeyondTheLimit()
         {
             using (var home = new HomeScreen(EnumModel.经理模块))
             {
@@ -116,16 +116,19 @@ namespace Ykt.Client.Tests
                 var form = (FOverView)home.Screen;
                 var grid = Field<RadGridView>(form, "grAmount");
                 Func<string, decimal> value = item => Convert.ToDecimal(grid.Rows.Single(r => (string)r.Cells[0].Value == item).Cells[1].Value);
-                string[] items = { "订房次数", "开房次数", "自来客开房次数", "营业总额", "实收金额" };
+                string[] items = { "订房次数", "开房次数", "自来客开房次数", "营业总额", "实收金额", "普通赠送", "超额赠送" };
                 var before = items.Select(value).ToArray();
 
                 Reserve("RPT-OV-1", "张三", "吴先生");
                 OpenAndPay("RPT-OV-1", 600, 590);
                 Reserve("RPT-OV-2", "自来客", "");
                 OpenAndPay("RPT-OV-2", 200, 200);
+                var goods = Goods("总览果盘");
+                Order(goods, 1, present: true);
+                Order(goods, 2, present: true, way: "超送"); // as FOrder writes a 超送 giver's present
                 Field<RadButton>(form, "btnQuery").PerformClick();
 
-                Assert.Equal(new decimal[] { 1, 2, 1, 800, 790 }, items.Select((item, i) => value(item) - before[i]));
+                Assert.Equal(new decimal[] { 1, 2, 1, 800, 790, 50, 100 }, items.Select((item, i) => value(item) - before[i]));
             }
         }
 

@@ -21,6 +21,9 @@ namespace cylerel.ykt.server
             return Store.All<MbMemberCardEx>().FirstOrDefault(mc => mc.CardID == cardID);
         }
 
+        /// <summary>each card event's card as the event left it: the balances that 会员卡使用记录 shows on the event's row</summary>
+        static readonly Dictionary<int, MbCardEx> _CardAfter = new Dictionary<int, MbCardEx>();
+
         /// <summary>records an event of the card: what the use, charge and consume reports add up</summary>
         static void Log(MbCardEx card, string eventType, string eventLog, ClientInfo client, MbMemberEventEx e = null)
         {
@@ -30,6 +33,7 @@ namespace cylerel.ykt.server
             e.EventLog = eventLog;
             e.OpUser = client == null ? null : client.User;
             Store.Add(e);
+            _CardAfter[e.ID] = Copy(card);
         }
 
         /// <summary>takes the amount from the card, its charged money first, then the presented; "" or why not</summary>
@@ -45,6 +49,15 @@ namespace cylerel.ykt.server
             Store.Edit(card);
             Log(card, eventType, "扣款:" + amount, client, new MbMemberEventEx { ChargeDeduct = charge, PresentDeduct = amount - charge, DutyUser = dutyUser, Reason = reason });
             return "";
+        }
+
+        /// <summary>the points a card earns, one a yuan, when the 会员设置 parameter (消费积分 or 充值积分) is chosen, as FConfigSystem reads it</summary>
+        static void Earn(MbCardEx card, decimal amount, string paraCode)
+        {
+            SyParamSetEx on = Store.All<SyParamSetEx>().FirstOrDefault(p => p.ParaCode == paraCode);
+            if (on == null || on.ParaValue == "False") return;
+            card.CurrentScore += amount;
+            card.TotalScore += amount;
         }
 
         static string SetStatus(MbCardEx card, string from, string to, string eventType, ClientInfo client)
@@ -200,6 +213,7 @@ namespace cylerel.ykt.server
                 card.CurrentPresentAmount += present;
                 card.TotalChargeAmount += b.actualyMoney;
                 card.TotalPresentAmount += present;
+                Earn(card, b.actualyMoney, "rbtnScoreOnCharge");
                 Store.Edit(card);
                 Log(card, "充值", "充值:" + b.actualyMoney + " 赠送:" + present, b.client, new MbMemberEventEx { ActualAmount = b.actualyMoney, PresentAmount = present, PayMode = b.payMode, DutyUser = b.dutyUser });
                 return new Card_ChargeResponse(new Card_ChargeResponseBody(""));
@@ -384,13 +398,14 @@ namespace cylerel.ykt.server
             lock (Store.Sync)
                 return new RptMemberCardUse_GetAllResponse(new RptMemberCardUse_GetAllResponseBody(Events(b.start, b.end, b.eventType, b.cardNo).Select(e =>
                 {
-                    MbCardEx card = EventCard(e);
+                    MbCardEx card = EventCard(e), after;
+                    if (!_CardAfter.TryGetValue(e.ID, out after)) after = card;
                     return new RptMemberCardUse
                     {
                         ID = e.ID, 卡类型 = TypeName(card), 会员名 = MemberName(card), 卡号 = card.CardNo, 事件 = e.EventType, 实收金额 = e.ActualAmount, 赠送金额 = e.PresentAmount,
-                        充值金额 = e.ActualAmount + e.PresentAmount, 扣款金额 = e.ChargeDeduct + e.PresentDeduct, 操作原因 = e.Reason, 当前余额 = card.CurrentAmount.ToString(),
-                        当前充值余额 = (card.CurrentAmount - card.CurrentPresentAmount).ToString(), 当前赠送余额 = card.CurrentPresentAmount.ToString(), 累计充值额 = card.TotalChargeAmount.ToString(),
-                        累计赠送额 = card.TotalPresentAmount.ToString(), 累计消费额 = card.TotalConsumeAmount.ToString(), 当前积分 = card.CurrentScore.ToString(), 操作时间 = e.TS, 事件日志 = e.EventLog
+                        充值金额 = e.ActualAmount + e.PresentAmount, 扣款金额 = e.ChargeDeduct + e.PresentDeduct, 操作原因 = e.Reason, 当前余额 = after.CurrentAmount.ToString(),
+                        当前充值余额 = (after.CurrentAmount - after.CurrentPresentAmount).ToString(), 当前赠送余额 = after.CurrentPresentAmount.ToString(), 累计充值额 = after.TotalChargeAmount.ToString(),
+                        累计赠送额 = after.TotalPresentAmount.ToString(), 累计消费额 = after.TotalConsumeAmount.ToString(), 当前积分 = after.CurrentScore.ToString(), 操作时间 = e.TS, 事件日志 = e.EventLog
                     };
                 }).ToArray()));
         }

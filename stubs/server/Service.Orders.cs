@@ -191,6 +191,7 @@ namespace cylerel.ykt.server
                 MaxDazhe = goods.MaxDazhe,
                 IsCanceled = d.IsCanceled,
                 CancelUserName = d.CancelUserName,
+                CancelTime = d.IsCanceled ? d.TS : (DateTime?)null,
                 PosID = order.PosID,
                 PosUserName = pos == null ? null : pos.PosUserName,
                 PosSummary = pos == null ? null : pos.SubSummary,

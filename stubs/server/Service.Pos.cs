@@ -112,6 +112,7 @@ namespace cylerel.ykt.server
                 {
                     MbCardEx card = Store.All<MbCardEx>().First(c => c.CardNo == d.MemberCard);
                     card.CurrentAmount -= d.Amount;
+                    Earn(card, d.Amount, "rbtnScoreOnConsume");
                     Store.Edit(card);
                 }
 
@@ -135,9 +136,11 @@ namespace cylerel.ykt.server
 
                 RmRoomEx room = (RmRoomEx)Store.ByID(typeof(RmRoomEx), b.posRoom.ID);
                 OpOpenRoomEx open = Opening(pos.OpCode);
-                if (room != null && (open == null || open.CheckOutMode == "后结"))
+                if (room != null)
                 {
-                    room.RoomStateID = (int)EnumRoomState.收银 + 1;
+                    // the tile of a paid room shows what its opening has paid (实收)
+                    room.TruePayAmount = Poses(pos.OpCode).Sum(p => p.TruePayAmount);
+                    if (open == null || open.CheckOutMode == "后结") room.RoomStateID = (int)EnumRoomState.收银 + 1;
                     Store.Edit(room);
                 }
             }

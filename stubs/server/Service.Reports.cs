@@ -82,10 +82,10 @@ namespace cylerel.ykt.server
             return (RmRoomEx)Fill(Store.ByID(typeof(RmRoomEx), roomID)) ?? new RmRoomEx();
         }
 
-        /// <summary>a present line made beyond the giver's limit (超送)</summary>
+        /// <summary>a present line made beyond the giver's limit (超送): FOrder writes it as the line's PresentWay; FPresentUser reads it there or in the giver's name</summary>
         static bool IsSuper(OpOrderDetailEx d)
         {
-            return d.OrderUserName != null && d.OrderUserName.Contains("超送");
+            return (d.PresentWay != null && d.PresentWay.Contains("超送")) || (d.OrderUserName != null && d.OrderUserName.Contains("超送"));
         }
 
         static IEnumerable<DateTime> Days(DateTime start, DateTime end)

@@ -132,16 +132,18 @@ namespace cylerel.ykt.server
             return key;
         }
 
-        /// <summary>sets each property that holds another stored entity from its ...ID property</summary>
+        /// <summary>sets each property that holds another stored entity from its ...ID property, or from the held entity's own ID</summary>
         static object Link(object o)
         {
             foreach (PropertyInfo p in o.GetType().GetProperties())
             {
                 if (!_Data.ContainsKey(p.PropertyType) || !p.CanWrite) continue;
                 PropertyInfo key = Key(o.GetType(), p.Name);
+                object held = p.GetValue(o, null), target = null;
+                // an entity held without an ...ID property (a card's CardType) follows the stored one of its own ID
+                if (key == null && held != null && Table(p.PropertyType).TryGetValue(GetID(held), out target)) p.SetValue(o, Link(target), null);
                 if (key == null || (Nullable.GetUnderlyingType(key.PropertyType) ?? key.PropertyType) != typeof(int)) continue;
                 object id = key.GetValue(o, null);
-                object target = null;
                 if (id != null) Table(p.PropertyType).TryGetValue((int)id, out target);
                 p.SetValue(o, target == null ? null : Link(target), null);
             }
