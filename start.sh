@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts the stand-in back-office server on 127.0.0.1, then the client: bash start.sh [module]
 cd "$(dirname "$0")"
-[ -e bin/Debug/net48/Ykt.Client.exe ] && [ -e stubs/server/bin/Debug/net48/Server.exe ] || source ./setup.sh
+if [ -e bin/Debug/net48/Ykt.Client.exe ] && [ -e stubs/server/bin/Debug/net48/Server.exe ]; then source ./printer.sh; else source ./setup.sh; fi
 set +e
 mono stubs/server/bin/Debug/net48/Server.exe > /tmp/ykt-server.log 2>&1 &
 server=$!
