@@ -76,6 +76,15 @@ namespace Ykt.Client.Tests
                 typeof(RadGridView).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { e });
         }
 
+        /// <summary>Double-clicks a credit's row and repays it in cash in FEditPayMode; the text of the receipt printed</summary>
+        static string RepayInCash(RadGridView grid, GridViewRowInfo row) => PrintTests.PrintedText(() => Dialogs.While(() => Click(grid, row, clicks: 2), f =>
+        {
+            if (!(f is FEditPayMode)) return false;
+            Field<ComboBox>(f, "cboxPayMode1").SelectedItem = "现金";
+            Field<RadButton>(f, "btnOk").PerformClick();
+            return true;
+        }));
+
         [Fact]
         public void PrintingTheBillFromTheRoomsMenuPutsTheRoomInBilledAndPrintsItsBookerAndOrders()
         {
@@ -193,13 +202,7 @@ namespace Ykt.Client.Tests
                 var row = grid.Rows.Single(r => (r.DataBoundItem as RptBillJizhang)?.OpCode == room.RoomOpCode);
                 Assert.Equal("否", ((RptBillJizhang)row.DataBoundItem).是否还款);
 
-                string text = PrintTests.PrintedText(() => Dialogs.While(() => Click(grid, row, clicks: 2), f =>
-                {
-                    if (!(f is FEditPayMode)) return false;
-                    Field<ComboBox>(f, "cboxPayMode1").SelectedItem = "现金";
-                    Field<RadButton>(f, "btnOk").PerformClick();
-                    return true;
-                }));
+                string text = RepayInCash(grid, row);
                 Assert.Contains("房台流水号:" + room.RoomOpCode.Substring(8), text);
                 Assert.Contains("金额合计:" + credit.TruePayAmount, text);
                 Assert.Contains("收银明细:现金:" + credit.TruePayAmount.ToString("F2"), text);
@@ -208,6 +211,31 @@ namespace Ykt.Client.Tests
             var poses = RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo);
             Assert.True(poses.Single(p => p.ID == credit.ID).IsClear);
             Assert.Contains(poses, p => p.ID != credit.ID && p.SubSummary == "现金:" + credit.TruePayAmount.ToString("F2") && p.PosUserName == _User.EmpName);
+            PutBack(room);
+        }
+
+        [Fact]
+        public void TheFinanceCreditQueryListsACreditWithItsColumnsAndRepaysIt()
+        {
+            var room = Open(5, "后结", out var order);
+            var credit = Pay(room, order, "记账", "李四");
+            ServerFixture.Login("001", "123", EnumModel.财务模块);
+            using (var home = new FHomeFinance())
+            {
+                home.Show();
+                Dialogs.Find<RadButton>(home, b => b.Text == "记账查询").PerformClick();
+                var form = (FBillJizhang)Field<Panel>(home, "panModel").Controls[0];
+                Field<RadDateTimePicker>(form, "StartDate").Value = Field<RadDateTimePicker>(form, "StopDate").Value = DateTime.Parse(RemoterServer.Service.GetBalanceDate());
+                Assert.Empty(Dialogs.While(() => Dialogs.Find<RadButton>(form, b => b.Text == "查询").PerformClick()));
+                var grid = Field<RadGridView>(form, "gr");
+                Assert.Contains(grid.Columns, c => c.HeaderText == "付款摘要");
+                var row = grid.Rows.Single(r => ((RptBillJizhang)r.DataBoundItem).OpCode == room.RoomOpCode && ((RptBillJizhang)r.DataBoundItem).是否还款 == "否");
+
+                string text = RepayInCash(grid, row);
+                Assert.Contains("金额合计:" + credit.TruePayAmount, text);
+                Assert.Contains("收银明细:现金:" + credit.TruePayAmount.ToString("F2"), text);
+            }
+            Assert.True(RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single(p => p.ID == credit.ID).IsClear);
             PutBack(room);
         }
 

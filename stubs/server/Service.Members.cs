@@ -494,6 +494,42 @@ namespace cylerel.ykt.server
             lock (Store.Sync) return new PickBeer_GetAllResponse(new PickBeer_GetAllResponseBody(Store.All<OpPickBeerEx>().Where(p => p.PickDate >= b.start && p.PickDate < b.end).ToArray()));
         }
 
+        /// <summary>what a keep held when it was stored: what remains and what was picked from it</summary>
+        static decimal KeptNum(OpKeepBeerEx keep)
+        {
+            return keep.RemainNum + Store.All<OpPickBeerEx>().Where(p => p.KeepBeer != null && p.KeepBeer.ID == keep.ID).Sum(p => p.PickNum);
+        }
+
+        /// <summary>存酒: the keeps stored in the dates</summary>
+        public RptKeep_GetAllResponse RptKeep_GetAll(RptKeep_GetAllRequest request)
+        {
+            RptKeep_GetAllRequestBody b = request.Body;
+            lock (Store.Sync)
+                return new RptKeep_GetAllResponse(new RptKeep_GetAllResponseBody(Store.All<OpKeepBeerEx>().Where(k => k.KeepDate >= b.start && k.KeepDate < b.end).Select(k => new RptKeep
+                {
+                    ID = k.ID, 存酒编号 = k.KeepNo, 客人 = k.Customer, 联系电话 = k.Telphone, 存酒日期 = k.KeepDate, 到期日期 = k.ExpireDate, 品名 = k.GoodsName, 单位 = k.Unit,
+                    存酒数量 = KeptNum(k), 现有数量 = k.RemainNum, 存酒人 = k.DutyUser, 存酒出品点 = k.ProduceSite, 操作人 = k.DutyUser, 操作时间 = k.KeepDate
+                }).ToArray()));
+        }
+
+        /// <summary>取酒: the picks of the dates, each with its keep as it is now</summary>
+        public RptPick_GetAllResponse RptPick_GetAll(RptPick_GetAllRequest request)
+        {
+            RptPick_GetAllRequestBody b = request.Body;
+            lock (Store.Sync)
+            {
+                var rows = from p in Store.All<OpPickBeerEx>()
+                           where p.PickDate >= b.start && p.PickDate < b.end
+                           let k = (OpKeepBeerEx)Store.ByID(typeof(OpKeepBeerEx), p.KeepBeer.ID)
+                           select new RptPick
+                           {
+                               ID = p.ID, 存酒编号 = k.KeepNo, 客人 = k.Customer, 联系电话 = k.Telphone, 存酒日期 = k.KeepDate, 到期日期 = k.ExpireDate, 品名 = p.GoodsName, 单位 = p.Unit,
+                               存酒数量 = KeptNum(k), 现有数量 = k.RemainNum, 存酒人 = k.DutyUser, 存酒出品点 = k.ProduceSite, 取酒人 = p.DutyUser, 取酒数量 = p.PickNum, 取酒日期 = p.PickDate, 房台 = p.RoomName
+                           };
+                return new RptPick_GetAllResponse(new RptPick_GetAllResponseBody(rows.ToArray()));
+            }
+        }
+
         /// <summary>回收酒: the recycle stock-in bills of the dates</summary>
         public RptRecyle_GetAllResponse RptRecyle_GetAll(RptRecyle_GetAllRequest request)
         {

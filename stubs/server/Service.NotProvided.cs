@@ -5,8 +5,6 @@ namespace cylerel.ykt.server
 {
     public partial class Service
     {
-        public RptKeep_GetAllResponse RptKeep_GetAll(RptKeep_GetAllRequest request) { throw NotProvided("RptKeep_GetAll"); }
-        public RptPick_GetAllResponse RptPick_GetAll(RptPick_GetAllRequest request) { throw NotProvided("RptPick_GetAll"); }
         public PrintersOnServer_LoadAllResponse PrintersOnServer_LoadAll(PrintersOnServer_LoadAllRequest request) { throw NotProvided("PrintersOnServer_LoadAll"); }
         public PrintersOnServer_LoadAllTestResponse PrintersOnServer_LoadAllTest(PrintersOnServer_LoadAllTestRequest request) { throw NotProvided("PrintersOnServer_LoadAllTest"); }
         public Sms_LoadAllResponse Sms_LoadAll(Sms_LoadAllRequest request) { throw NotProvided("Sms_LoadAll"); }

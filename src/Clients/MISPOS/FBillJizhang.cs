@@ -110,6 +110,11 @@ namespace cylerel.ykt.client
         {
             gr.Rows.Clear();
             gr.Columns.Clear();
+            _ReportStyle = ClientParameter.ReportColumn_LoadByName("账单记账签单报表") ?? InitReportStyle("账单记账签单报表");
+            foreach (ClientParameter.ReportColumn column in _ReportStyle)
+            {
+                AppFun.InitRptGridColumn(gr, column);
+            }
         }
 
 
@@ -174,6 +179,7 @@ namespace cylerel.ykt.client
                     ClientParameter.ReportColumn report = new ClientParameter.ReportColumn();
                     report.ReportName = reportType;
                     report.FieldName = info.Name;
+                    report.HeaderText = info.Name;
                     report.FieldType = info.PropertyType.ToString();
 
                     if (report.FieldName.Contains("单位") || report.FieldName.Contains("时间"))

@@ -528,7 +528,8 @@ namespace cylerel.ykt.client
         /// </summary>
         private void LoadBeerView()
         {
-
+            FBeerRpt v = new FBeerRpt() { ReportType = "酒水报表", Dock = DockStyle.Fill, TopLevel = false, Parent = this.panModel };
+            v.Show();
         }
         //页面关闭
         private void FHomeModel_FormClosing(object sender, FormClosingEventArgs e)

@@ -5,20 +5,30 @@ using cylerel.ykt.client.ws;
 namespace cylerel.ykt.client
 {
     /// <summary>
-    /// 修改当前用户的密码
+    /// 修改当前用户的密码;无人登录时(集团管理)修改所输工号的密码
     /// </summary>
     public partial class EditPassword : Form
     {
         public EditPassword()
         {
             InitializeComponent();
+            if (AppInfo.CurrentUser != null)
+            {
+                txtUserNo.Text = AppInfo.CurrentUser.UserNo;
+                txtUserNo.ReadOnly = true;
+            }
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
             try
             {
-                SyEmployeeEx user = AppInfo.CurrentUser;
+                SyEmployeeEx user = AppInfo.CurrentUser ?? RemoterServer.Service.SyEmployeeEx_ByUserNo(txtUserNo.Text.Trim());
+                if (user == null)
+                {
+                    txtUserNo.Focus();
+                    throw new Exception("工号不存在!");
+                }
                 if (txtOldPassword.Text != (user.Password ?? ""))
                 {
                     txtOldPassword.Focus();
@@ -31,7 +41,10 @@ namespace cylerel.ykt.client
                 }
                 user.Password = txtNewPassword.Text;
                 AppFun.EditOne(user);
-                AppInfo.ClientInfo.Password = user.Password;
+                if (user == AppInfo.CurrentUser)
+                {
+                    AppInfo.ClientInfo.Password = user.Password;
+                }
                 Msg.Show("密码修改成功!");
                 this.DialogResult = DialogResult.OK;
             }
