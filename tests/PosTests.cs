@@ -147,6 +147,10 @@ namespace Ykt.Client.Tests
                 Assert.Contains("房台：A01(小包)", text);
                 Assert.Contains("订房人：张三(营业部)", text);
                 Assert.Contains("2瓶", text);
+                Assert.True(Dialogs.Until(() => home.Tile(room.ID).Room.RoomStateID == (int)cylerel.ykt.client.EnumRoomState.打单)); // pushed
+                var shown = new List<Form>();
+                home.Tap("买单", f => { shown.Add(f); return false; });
+                Assert.IsType<FRoomPosDetail>(Assert.Single(shown));
                 home.Tap("返回房台");
                 Assert.IsType<DevExpress.XtraTab.XtraTabControl>(home.Screen);
             }
