@@ -21,15 +21,15 @@ namespace Ykt.Client.Tests
         static void Leave(Control c) => typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
 
         /// <summary>A card made as FCard makes it (卡制作), not yet issued.</summary>
-        static MbCardEx NewCard(string cardNo, decimal score = 0) => (MbCardEx)AppFun.SaveOne(new MbCardEx
+        static MbCardEx NewCard(string cardNo, decimal score = 0, MbCardTypeEx type = null) => (MbCardEx)AppFun.SaveOne(new MbCardEx
         {
-            CardNo = cardNo, CardType = (MbCardTypeEx)AppFun.LoadByID(new MbCardTypeEx { ID = 1 }), Status = "正常", CurrentScore = score
+            CardNo = cardNo, CardType = type ?? (MbCardTypeEx)AppFun.LoadByID(new MbCardTypeEx { ID = 1 }), Status = "正常", CurrentScore = score
         });
 
         /// <summary>A card issued to a new member, as FMember's 开卡 does.</summary>
-        static MbCardEx Issued(string cardNo, decimal charge = 0, decimal score = 0)
+        static MbCardEx Issued(string cardNo, decimal charge = 0, decimal score = 0, MbCardTypeEx type = null)
         {
-            var card = NewCard(cardNo, score);
+            var card = NewCard(cardNo, score, type);
             Assert.Equal("", RemoterServer.Service.Member_Add(new MbMemberEx { MemberName = "会员" + cardNo, Telephone = "139" + cardNo, CreateTime = DateTime.Now }, card, "现金", "管理员", AppInfo.ClientInfo));
             if (charge > 0) Assert.Equal("", RemoterServer.Service.Card_Charge(card, "现金", charge, null, "管理员", AppInfo.ClientInfo));
             return Card(cardNo);
@@ -56,6 +56,7 @@ namespace Ykt.Client.Tests
                 Field<TextBox>(form, "txtMemberName").Text = "周先生";
                 Field<TextBox>(form, "txtTelephone").Text = "13911110101";
                 Field<ComboBox>(form, "cbPayMode").SelectedItem = "现金";
+                Assert.Equal(AppFun.LoadAll(new BaPayModeEx()).CastEx<BaPayModeEx>().Select(m => m.PayModeName), Field<ComboBox>(form, "cbPayMode").Items.Cast<string>());
                 var seen = Dialogs.While(() => Field<Button>(form, "btnSave").PerformClick());
                 Assert.Contains(seen, t => t.Contains("开卡成功"));
             }
@@ -117,16 +118,20 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void FStorageDeductionStoresGoodsOnTheCardAndDeductsThem()
+        public void FStorageDeductionOffersTheGoodsOfTheCardsLevelStoresGoodsOnTheCardAndDeductsThem()
         {
+            Issued("MT114", type: (MbCardTypeEx)AppFun.SaveOne(new MbCardTypeEx { TypeName = "存酒卡", StoreGoodsID = "4" }));
             Issued("MT104");
             using (var home = new FHomeMe())
             {
                 home.Show();
                 var form = Open<FStorageDeduction>(home, "btnStorageDeduction");
-                Field<TextBox>(form, "txtCardNo").Text = "MT104";
-                Leave(Field<TextBox>(form, "txtCardNo"));
                 var goods = Field<ComboBox>(form, "cbGoods");
+                Field<TextBox>(form, "txtCardNo").Text = "MT114";
+                Leave(Field<TextBox>(form, "txtCardNo"));
+                Assert.Equal(new[] { "可乐" }, goods.Items.Cast<OpGoodsEx>().Select(g => g.GoodsName));
+                Field<TextBox>(form, "txtCardNo").Text = "MT104"; // a level that sets no goods: all of them
+                Leave(Field<TextBox>(form, "txtCardNo"));
                 goods.SelectedItem = goods.Items.Cast<OpGoodsEx>().Single(g => g.GoodsName == "青岛啤酒");
                 Field<TextBox>(form, "txtCount").Text = "6";
                 Assert.Contains(Dialogs.While(() => Field<Button>(form, "btnStorage").PerformClick()), t => t.Contains("存入成功"));
@@ -139,6 +144,26 @@ namespace Ykt.Client.Tests
             }
             var held = AppFun.LoadByConditions(new MbMemberGoodsEx(), AppFun.CreateSqlDescribe("CardID", CompareOperator.Equal, Card("MT104").ID)).CastEx<MbMemberGoodsEx>().ToArrayEx().Single();
             Assert.Equal(4, held.Count);
+        }
+
+        [Fact]
+        public void FMBPresentReplacesTheGoodsThatACardLevelIsPresented()
+        {
+            var level = (MbCardTypeEx)AppFun.SaveOne(new MbCardTypeEx { TypeName = "赠送卡", SetGoodsID = "1:3" });
+            using (var home = new FHomeMe())
+            {
+                home.Show();
+                Dialogs.Find<Button>(home, b => b.Text == "会员设置").PerformClick();
+                var form = Open<FMBPresent>(home, "btnMBPresent");
+                Field<ComboBox>(form, "cbCardType").SelectedIndex = Field<ComboBox>(form, "cbCardType").Items.Cast<MbCardTypeEx>().ToList().FindIndex(t => t.ID == level.ID);
+                var rows = Field<RadGridView>(form, "gr").Rows;
+                rows.First(r => (string)r.Cells[1].Value == "青岛啤酒").Cells[0].Value = false;
+                var cola = rows.First(r => (string)r.Cells[1].Value == "可乐");
+                cola.Cells[0].Value = true;
+                cola.Cells[3].Value = 2;
+                Assert.Contains(Dialogs.While(() => Field<Button>(form, "btnSave").PerformClick()), t => t.Contains("保存成功"));
+            }
+            Assert.Equal("4:2", ((MbCardTypeEx)AppFun.LoadByID(level)).SetGoodsID);
         }
 
         [Fact]

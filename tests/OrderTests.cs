@@ -54,6 +54,16 @@ namespace Ykt.Client.Tests
                 return true;
             });
 
+        /// <summary>Clicks a right button and answers the dialog of type T that it opens: fills it, then presses its OK button.</summary>
+        static void Answer<T>(HomeScreen home, string button, Action<Form> fill) where T : Form =>
+            home.Tap(button, f =>
+            {
+                if (!(f is T)) return false;
+                fill(f);
+                f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
+                return true;
+            });
+
         /// <summary>The waiter's terminal with the room clicked on its board (an opened room offers the order buttons).</summary>
         static HomeScreen Waiter(UcRoom ucRoom)
         {
@@ -71,21 +81,27 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void OrderedGoodsAreStoredForTheRoomWhichIsThenConsuming()
+        public void OrderedGoodsAreStoredAsTheCashiersEvenAfterAPresentAndTheRoomConsumes()
         {
             ServerFixture.Login("001", "123", EnumModel.收银模块);
+            var rule = (BaSysPresentEx)AppFun.SaveOne(new BaSysPresentEx { SysPresentWay = "老板赠送", GoodsId = 4, GoodsCount = 2, Goods = (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 4 }) });
             var ucRoom = Open(1);
             using var pos = Cashier(ucRoom);
+            Answer<FPresentSys>(pos, "系统赠送", f => Field<ListBox>(f, "lboxPresentWay").SelectedItem = "老板赠送");
+            Pick(pos, "酒水", "可乐");
+            Tap(pos, "确认赠送");
             Tap(pos, "落单");
             Pick(pos, "酒水", "青岛啤酒");
             Tap(pos, "确认落单");
 
-            var line = Lines(ucRoom).Single();
-            Assert.Equal(("青岛啤酒", 1, 15m, false), (line.GoodsName, line.GoodsCount, line.SubTotal, line.IsPresent));
+            Assert.Equal("老板赠送", Lines(ucRoom).Single(l => l.IsPresent).OrderUser);
+            var line = Lines(ucRoom).Single(l => !l.IsPresent);
+            Assert.Equal(("青岛啤酒", 1, 15m, "管理员"), (line.GoodsName, line.GoodsCount, line.SubTotal, line.OrderUser));
             Assert.Equal("吧台", line.ProduceSite);
             Assert.Equal((int)cylerel.ykt.client.EnumRoomState.消费, RemoterServer.Service.RmRoom_Load(1).RoomStateID);
             Assert.Contains(Field<ListView>(OrderForm(pos), "lvwOrder").Items.Cast<ListViewItem>(), i => i.SubItems[2].Text == "青岛啤酒");
             PutBack(ucRoom);
+            AppFun.DeleteOne(rule);
         }
 
         [Fact]
@@ -236,13 +252,7 @@ namespace Ykt.Client.Tests
             Assert.Equal("", RemoterServer.Service.Card_Storage(card, (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 4 }), 3, DateTime.Today.AddDays(30), "管理员", AppInfo.ClientInfo));
             var ucRoom = Open(3);
             using var pos = Cashier(ucRoom);
-            pos.Tap("储物卡点单", f =>
-            {
-                if (!(f is FMemberRead)) return false;
-                Field<TextBox>(f, "txtCardNo").Text = "MK201";
-                f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
-                return true;
-            });
+            Answer<FMemberRead>(pos, "储物卡点单", f => Field<TextBox>(f, "txtCardNo").Text = "MK201");
             Pick(pos, "酒水", "可乐");
             Tap(pos, "确认赠送");
 

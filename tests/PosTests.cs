@@ -32,19 +32,25 @@ namespace Ykt.Client.Tests
             }, AppInfo.ClientInfo, false);
             Assert.True(string.IsNullOrEmpty(err), err);
             room = RemoterServer.Service.RmRoom_Load(roomID);
+            order = Order(room, 2);
+            return room;
+        }
+
+        /// <summary>Orders a count of a goods for the room, as the ordering screen does, and totals the opening.</summary>
+        OpOrdersEx Order(RmRoomEx room, int count)
+        {
             var goods = (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 2 });
-            err = RemoterServer.Service.Room_Order(_User, new OpOrdersEx
+            string err = RemoterServer.Service.Room_Order(_User, new OpOrdersEx
             {
-                RoomID = roomID, OpCode = room.RoomOpCode, OrderType = "点单", CreateUserID = _User.ID, CreateUserName = _User.EmpName, CreateTime = DateTime.Now
+                RoomID = room.ID, OpCode = room.RoomOpCode, OrderType = "点单", CreateUserID = _User.ID, CreateUserName = _User.EmpName, CreateTime = DateTime.Now
             }, new[] { new OpOrderDetailEx
             {
-                Goods = goods, GoodsID = goods.ID, OrderSerialNumber = "1", Price = goods.Price, GoodsCount = 2, SubTotal = goods.Price * 2,
+                Goods = goods, GoodsID = goods.ID, OrderSerialNumber = "1", Price = goods.Price, GoodsCount = count, SubTotal = goods.Price * count,
                 Status = "", IsBusiness = true, OrderUserName = _User.EmpName
             } }, null, AppInfo.ClientInfo);
             Assert.True(string.IsNullOrEmpty(err), err);
             Assert.True(string.IsNullOrEmpty(RemoterServer.Service.OpenRoom_Calc(room, null, AppInfo.ClientInfo)));
-            order = AppFun.LoadByConditions(new OpOrdersEx(), AppFun.CreateSqlDescribe("OpCode", CompareOperator.Equal, room.RoomOpCode)).CastEx<OpOrdersEx>().Single();
-            return room;
+            return AppFun.LoadByConditions(new OpOrdersEx(), AppFun.CreateSqlDescribe("OpCode", CompareOperator.Equal, room.RoomOpCode)).CastEx<OpOrdersEx>().Last();
         }
 
         static decimal Owed(RmRoomEx room) => RemoterServer.Service.Room_GetOpenRoom(room, AppInfo.ClientInfo).TotalAmount;
@@ -118,6 +124,35 @@ namespace Ykt.Client.Tests
             Assert.Equal("现金:" + owed.ToString("F2"), pos.SubSummary);
             Assert.Equal(pos.ID, ((OpOrdersEx)AppFun.LoadByID(order)).PosID);
             Assert.Equal((int)cylerel.ykt.client.EnumRoomState.收银, RemoterServer.Service.RmRoom_Load(room.ID).RoomStateID);
+            PutBack(room);
+        }
+
+        [Fact]
+        public void ARoomPaidEmptiedAndRestoredIsAskedAtCheckOutOnlyForWhatItOrderedSince()
+        {
+            var room = Open(3, "后结", out var order);
+            var paid = Pay(room, order, "现金");
+            PutBack(room);
+            using (var home = new HomeScreen(EnumModel.收银模块))
+                home.Menu(room.ID, "恢复房台", f =>
+                {
+                    var radio = Dialogs.Find<RadioButton>(f, r => r.Text.StartsWith(room.RoomOpCode));
+                    if (radio == null) return false;
+                    radio.Checked = true;
+                    f.BeginInvoke((Action)Dialogs.Find<Button>(f, b => b.Text == "确 定").PerformClick);
+                    return true;
+                });
+            Order(RemoterServer.Service.RmRoom_Load(room.ID), 1);
+            decimal owed = Owed(room) - paid.TruePayAmount;
+            using (var home = new HomeScreen(EnumModel.收银模块))
+                home.Menu(room.ID, "买单", f =>
+                {
+                    if (!(f is FRoomPosDetail)) return false;
+                    f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
+                    return true;
+                });
+            var again = RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single(p => p.ID != paid.ID);
+            Assert.Equal((owed, owed), (again.TotalAmount, again.TruePayAmount));
             PutBack(room);
         }
 

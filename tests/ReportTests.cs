@@ -28,7 +28,7 @@ namespace Ykt.Client.Tests
         static SyEmployeeEx Booker(string userNo, string name)
         {
             var dpt = (SyDepartmentEx)AppFun.AddOne(new SyDepartmentEx { DeparmentName = name + "部", DeductRate = 10 });
-            return (SyEmployeeEx)AppFun.AddOne(new SyEmployeeEx { UserNo = userNo, EmpName = name, Password = "1", DepartmentID = dpt.ID });
+            return (SyEmployeeEx)AppFun.AddOne(new SyEmployeeEx { UserNo = userNo, EmpName = name, Py = "DF" + userNo, Password = "1", DepartmentID = dpt.ID });
         }
 
         static OpReservationEx Reserve(string opCode, string booker, string guest) => (OpReservationEx)AppFun.AddOne(new OpReservationEx

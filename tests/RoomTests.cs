@@ -85,6 +85,26 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
+        public void TheReceptionOpensAnEmptyRoomForTheGuestAndBookerItTyped()
+        {
+            ServerFixture.Login("001", "123", EnumModel.咨客模块);
+            using (var home = new HomeScreen(EnumModel.咨客模块))
+                NoMessage(home.Click(A02, Press("开 房", f =>
+                {
+                    if (!(f is FReservationAdd)) return;
+                    Field<TextBox>(f, "txtCustomerName").Text = "吴先生";
+                    var booker = Field<ComboBox>(f, "cbResUser");
+                    booker.SelectedItem = booker.Items.Cast<UserListItem>().Single(u => u.User.EmpName == "张三");
+                })));
+            var opened = Room(A02);
+            Assert.Equal((int)EnumRoomState.开房, opened.RoomStateID);
+            var booked = AppFun.LoadByConditions(new OpReservationEx(), AppFun.CreateSqlDescribe("OpCode", CompareOperator.Equal, opened.RoomOpCode)).CastEx<OpReservationEx>().Single();
+            Assert.Equal(("吴先生", "张三"), (booked.GuestName, booked.ReservationUser));
+            Assert.Equal("吴先生", opened.Customer);
+            PutBack(A02);
+        }
+
+        [Fact]
         public void ChangingRoomsMovesTheBusinessAndIsListedInTheChangeQuery()
         {
             string opCode = Open(A02).RoomOpCode;

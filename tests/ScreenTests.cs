@@ -33,7 +33,7 @@ namespace Ykt.Client.Tests
         });
 
         [Fact]
-        public void ReservationQueryListsOpenReservationsAndItsQueryButtonReloads()
+        public void ReservationQueryListsOpenReservationsAndItsQueryButtonReloadsThoseOfTheChosenDepartment()
         {
             var first = Reserve("王先生");
             ServerFixture.Login("001", "123", EnumModel.咨客模块);
@@ -46,8 +46,11 @@ namespace Ykt.Client.Tests
                 Assert.Contains(grid.Rows, r => (string)r.Cells[guest].Value == "王先生" && (string)r.Cells[user].Value == "张三");
 
                 var second = Reserve("李小姐");
+                Field<ComboBox>(form, "cboxDpt").Text = "营业部"; // 张三's department
                 Field<RadButton>(form, "btnCX").PerformClick();
+                int department = grid.Columns.IndexOf(grid.Columns["部门"]);
                 Assert.Contains(grid.Rows, r => (string)r.Cells[guest].Value == "李小姐");
+                Assert.All(grid.Rows, r => Assert.Equal("营业部", r.Cells[department].Value));
                 AppFun.DeleteMore(new object[] { first, second });
             }
         }

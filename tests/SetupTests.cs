@@ -19,7 +19,7 @@ namespace Ykt.Client.Tests
         /// <summary>A control field of the form or of one of its base forms.</summary>
         static T Field<T>(object owner, string name) => ScreenTests.Field<T>(owner, name);
 
-        static SyEmployeeEx Employee(string userNo) => (SyEmployeeEx)AppFun.AddOne(new SyEmployeeEx { UserNo = userNo, EmpName = "员工" + userNo, Password = "111", DepartmentID = 4 });
+        static SyEmployeeEx Employee(string userNo) => (SyEmployeeEx)AppFun.AddOne(new SyEmployeeEx { UserNo = userNo, EmpName = "员工" + userNo, Py = "YG" + userNo, Password = "111", DepartmentID = 4 });
 
         /// <summary>Opens a set-up tab of FHomeNew once its lists are loaded and enters the row of the grid (type, area, department) with that ID.</summary>
         static T Enter<T>(FHomeNew home, string tab, int id) where T : FBaseForm
@@ -227,6 +227,8 @@ namespace Ykt.Client.Tests
 
                 SameAttributes(form, "统一属性");
                 Assert.Equal(new[] { 2, 3, 1007 }, RemoterServer.Service.SyEmployeeEx_LoadRights(user).Select(r => r.RightsID).OrderBy(r => r));
+                var boxes = new[] { "panRightsModel", "panRightsSpecial" }.SelectMany(p => Field<FlowLayoutPanel>(form, p).Controls.Cast<Control>()).Select(c => c.Text).ToList();
+                Assert.Equal(boxes.Distinct(), boxes); // the rights that 统一属性 loads again are listed once
             }
         }
 

@@ -300,7 +300,7 @@ namespace cylerel.ykt.client
             {
                 _Orders = AppFun.LoadByConditions(new OpOrdersEx(), AppFun.CreateSqlDescribe("OpCode", CompareOperator.Equal, this.Room.RoomOpCode))
                     .CastEx<OpOrdersEx>().Where(item => item.PosID == null).ToArrayEx();
-                _Amount = _OpenRoom.TotalAmount;
+                _Amount = _OpenRoom.TotalAmount - (RemoterServer.Service.Pos_LoadAll(this.Room, AppInfo.ClientInfo) ?? new OpPosEx[0]).Sum(item => item.TruePayAmount);
             }
             _DutyUser = RemoterServer.Service.SyEmployeeEx_LoadByRights((int)EnumRights.记账和签单);
             cbDutyUser.Items.Clear();

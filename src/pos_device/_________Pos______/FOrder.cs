@@ -399,6 +399,7 @@ namespace cylerel.ykt.client
             _MemberCard = null;
             if (AppInfo.CurModel == EnumModel.收银模块)
             { _Goods = RemoterServer.Service.RoomGoods_PosLoad(Room, AppInfo.ClientInfo);
+                _OpUser = null;
              
             }
             else 

@@ -113,6 +113,7 @@ namespace cylerel.ykt.client
             {
                 _ListEmployee.AddRange(ds2);
             }
+            this.Invoke(new MethodInvoker(() => { panRightsModel.Controls.Clear(); panRightsSpecial.Controls.Clear(); }));
             foreach (var right in AppFun.LoadAll(new cylerel.ykt.client.ws.SyRightsEx()).CastEx<cylerel.ykt.client.ws.SyRightsEx>().OrderBy(item => item.ID))
             {
                 CheckBox cb = new[] { cbIsPresent, cbDiscount, cbFullDiscount }.FirstOrDefault(item => item.Text == right.RightsName);

@@ -64,6 +64,12 @@ namespace cylerel.ykt.client
         {
             try
             {
+                //开房前存下订房信息(客人、订房人)
+                string resErr = _Reservation == null ? "" : RemoterServer.Service.Room_Reserve(_Reservation, "", AppInfo.ClientInfo);
+                if (!StringExtend.IsEmptyOrNull(resErr))
+                {
+                    throw new Exception(resErr);
+                }
                 OpOpenRoomEx openroom = new OpOpenRoomEx();
                 if (_Reservation != null)
                     openroom.OpCode = _Reservation.OpCode;

@@ -34,6 +34,7 @@ namespace cylerel.ykt.client
         {
             try
             {
+                gr.Rows.Clear();
                 OpGoodsEx[] goods = AppFun.LoadAll(new OpGoodsEx()).CastEx<OpGoodsEx>().ToArrayEx();
                 if (goods != null)
                 {

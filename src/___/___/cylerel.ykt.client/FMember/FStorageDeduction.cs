@@ -77,10 +77,7 @@ namespace cylerel.ykt.client
             //卡级别设置了可储物品时只列这些物品
             MbCardTypeEx cardType = _MemberCard.Card.CardType;
             string[] storeGoods = cardType == null || cardType.StoreGoodsID.IsEmptyOrNull() ? null : cardType.StoreGoodsID.Split(',');
-            if (storeGoods != null)
-            {
-                cbGoods.DataSource = AppFun.LoadAll(new OpGoodsEx()).CastEx<OpGoodsEx>().Where(item => storeGoods.Contains(item.ID.ToString())).ToArrayEx();
-            }
+            cbGoods.DataSource = AppFun.LoadAll(new OpGoodsEx()).CastEx<OpGoodsEx>().Where(item => storeGoods == null || storeGoods.Contains(item.ID.ToString())).ToArrayEx();
             LoadMemberGoods();
         }
 
