@@ -128,6 +128,7 @@ namespace Telerik.WinControls.UI
         private readonly RadPageViewStripElement stripElement = new RadPageViewStripElement();
         private readonly RadPageViewPageCollection pages;
         private RadPageViewPage selectedPage;
+        private bool initializing;
 
         public RadPageView()
         {
@@ -169,7 +170,7 @@ namespace Telerik.WinControls.UI
                 selectedPage = value;
                 LayoutPages();
                 Invalidate();
-                if (SelectedPageChanged != null)
+                if (SelectedPageChanged != null && !initializing)
                 {
                     SelectedPageChanged(this, EventArgs.Empty);
                 }
@@ -321,12 +322,15 @@ namespace Telerik.WinControls.UI
             }
         }
 
+        /// <summary>Pages that the designer adds between BeginInit and EndInit are selected without SelectedPageChanged.</summary>
         public void BeginInit()
         {
+            initializing = true;
         }
 
         public void EndInit()
         {
+            initializing = false;
         }
     }
 }

@@ -145,9 +145,9 @@ namespace cylerel.ykt.client
         private void radPageView1_SelectedPageChanged(object sender, EventArgs e)
         {
             RadPageViewPage page = radPageView1.SelectedPage;
+            chart.Parent.Controls.Remove(chart);
             page.Controls.Add(chart);
             chart.BringToFront();
-            if (!Created) return;
             foreach (Control item in panel1.Controls)
             {
                 if (item is RadRadioButton && (item as RadRadioButton).ToggleState == Telerik.WinControls.Enumerations.ToggleState.On)
