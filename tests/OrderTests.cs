@@ -54,14 +54,17 @@ namespace Ykt.Client.Tests
                 return true;
             });
 
-        /// <summary>Answers FMemberRead with a card number, as a swipe does.</summary>
-        internal static Func<Form, bool> CardRead(string cardNo) => f =>
+        /// <summary>Answers a dialog of type T: fills it, then presses its OK button.</summary>
+        internal static Func<Form, bool> Ok<T>(Action<Form> fill) where T : Form => f =>
         {
-            if (!(f is FMemberRead)) return false;
-            Field<TextBox>(f, "txtCardNo").Text = cardNo;
+            if (!(f is T)) return false;
+            fill(f);
             f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
             return true;
         };
+
+        /// <summary>Answers FMemberRead with a card number, as a swipe does.</summary>
+        internal static Func<Form, bool> CardRead(string cardNo) => Ok<FMemberRead>(f => Field<TextBox>(f, "txtCardNo").Text = cardNo);
 
         /// <summary>Presents a 可乐 on a member card read for the button (储物卡点单, 会员赠送); answers the room's one line.</summary>
         static RoomOrder PresentColaOnCard(HomeScreen home, UcRoom ucRoom, string button, string cardNo)
@@ -89,21 +92,27 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void OrderedGoodsAreStoredForTheRoomWhichIsThenConsuming()
+        public void OrderedGoodsAreStoredAsTheCashiersEvenAfterAPresentAndTheRoomConsumes()
         {
             ServerFixture.Login("001", "123", EnumModel.收银模块);
+            var rule = (BaSysPresentEx)AppFun.SaveOne(new BaSysPresentEx { SysPresentWay = "老板赠送", GoodsId = 4, GoodsCount = 2, Goods = (OpGoodsEx)AppFun.LoadByID(new OpGoodsEx { ID = 4 }) });
             var ucRoom = Open(1);
             using var pos = Cashier(ucRoom);
+            pos.Tap("系统赠送", Ok<FPresentSys>(f => Field<ListBox>(f, "lboxPresentWay").SelectedItem = "老板赠送"));
+            Pick(pos, "酒水", "可乐");
+            Tap(pos, "确认赠送");
             Tap(pos, "落单");
             Pick(pos, "酒水", "青岛啤酒");
             Tap(pos, "确认落单");
 
-            var line = Lines(ucRoom).Single();
-            Assert.Equal(("青岛啤酒", 1, 15m, false), (line.GoodsName, line.GoodsCount, line.SubTotal, line.IsPresent));
+            Assert.Equal("老板赠送", Lines(ucRoom).Single(l => l.IsPresent).OrderUser);
+            var line = Lines(ucRoom).Single(l => !l.IsPresent);
+            Assert.Equal(("青岛啤酒", 1, 15m, "管理员"), (line.GoodsName, line.GoodsCount, line.SubTotal, line.OrderUser));
             Assert.Equal("吧台", line.ProduceSite);
             Assert.Equal((int)cylerel.ykt.client.EnumRoomState.消费, RemoterServer.Service.RmRoom_Load(1).RoomStateID);
             Assert.Contains(Field<ListView>(OrderForm(pos), "lvwOrder").Items.Cast<ListViewItem>(), i => i.SubItems[2].Text == "青岛啤酒");
             PutBack(ucRoom);
+            AppFun.DeleteOne(rule);
         }
 
         [Fact]

@@ -28,7 +28,7 @@ namespace Ykt.Client.Tests
         static SyEmployeeEx Booker(string userNo, string name)
         {
             var dpt = (SyDepartmentEx)AppFun.AddOne(new SyDepartmentEx { DeparmentName = name + "部", DeductRate = 10 });
-            return (SyEmployeeEx)AppFun.AddOne(new SyEmployeeEx { UserNo = userNo, EmpName = name, Password = "1", DepartmentID = dpt.ID });
+            return (SyEmployeeEx)AppFun.AddOne(new SyEmployeeEx { UserNo = userNo, EmpName = name, Py = "DF" + userNo, Password = "1", DepartmentID = dpt.ID });
         }
 
         static OpReservationEx Reserve(string opCode, string booker, string guest) => (OpReservationEx)AppFun.AddOne(new OpReservationEx
@@ -146,6 +146,11 @@ namespace Ykt.Client.Tests
                 var rows = ((IEnumerable)Field<RadGridView>(form, "grAmt").DataSource).Cast<MngOrderAmtView>().ToList();
                 Assert.Equal(150m, rows.Single(r => r.GoodsName == "分析果盘").Amount);
                 Assert.Equal(rows.OrderByDescending(r => r.Amount).Select(r => r.GoodsName), rows.Select(r => r.GoodsName));
+
+                var count = Field<RadPageViewPage>(form, "pageNum"); // the other tab takes the chart and shows the counts
+                Assert.Empty(Dialogs.While(() => form.radPageView1.SelectedPage = count));
+                Assert.Same(count, form.chart.Parent);
+                Assert.Contains(((IEnumerable)Field<RadGridView>(form, "grNum").DataSource).Cast<MngOrderNumView>(), r => r.GoodsName == "分析果盘");
             }
         }
 

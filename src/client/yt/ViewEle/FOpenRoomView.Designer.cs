@@ -45,6 +45,7 @@ namespace cylerel.ykt.client
             // 
             // pageOpen
             // 
+            this.pageOpen.Controls.Add(this.chart);
             this.pageOpen.Controls.Add(this.grOpen);
             this.pageOpen.Location = new System.Drawing.Point(10, 37);
             this.pageOpen.Name = "pageOpen";

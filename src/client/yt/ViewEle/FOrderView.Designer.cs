@@ -51,6 +51,7 @@ namespace cylerel.ykt.client
             // 
             // pageAmt
             // 
+            this.pageAmt.Controls.Add(this.chart);
             this.pageAmt.Controls.Add(this.grAmt);
             this.pageAmt.Location = new System.Drawing.Point(10, 37);
             this.pageAmt.Name = "pageAmt";

@@ -50,6 +50,7 @@ namespace cylerel.ykt.client
             // 
             // pagePos
             // 
+            this.pagePos.Controls.Add(this.chart);
             this.pagePos.Controls.Add(this.grPos);
             this.pagePos.Location = new System.Drawing.Point(10, 37);
             this.pagePos.Name = "pagePos";

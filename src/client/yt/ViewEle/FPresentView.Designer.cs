@@ -59,6 +59,7 @@ namespace cylerel.ykt.client
             // 
             // pageEmp
             // 
+            this.pageEmp.Controls.Add(this.chart);
             this.pageEmp.Controls.Add(this.grEmp);
             this.pageEmp.Location = new System.Drawing.Point(10, 37);
             this.pageEmp.Name = "pageEmp";

@@ -61,6 +61,7 @@ namespace cylerel.ykt.client
             // 
             // pageTime
             // 
+            this.pageTime.Controls.Add(this.chart);
             this.pageTime.Controls.Add(this.grTime);
             this.pageTime.Location = new System.Drawing.Point(10, 37);
             this.pageTime.Name = "pageTime";
