@@ -68,6 +68,9 @@ namespace Ykt.Client.Tests
             return RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single();
         }
 
+        /// <summary>Takes FRoomPosDetail's payment as it proposes it.</summary>
+        static readonly Func<Form, bool> Paid = OrderTests.Ok<FRoomPosDetail>(f => { });
+
         static void PutBack(RmRoomEx room)
         {
             Assert.True(string.IsNullOrEmpty(RemoterServer.Service.Room_ResetEmpty(room, AppInfo.ClientInfo)));
@@ -171,12 +174,7 @@ namespace Ykt.Client.Tests
             decimal owed = Owed(room);
             using (var home = new HomeScreen(EnumModel.收银模块))
             {
-                var seen = home.Menu(room.ID, "买单", f =>
-                {
-                    if (!(f is FRoomPosDetail)) return false;
-                    f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
-                    return true;
-                });
+                var seen = home.Menu(room.ID, "买单", Paid);
                 Assert.Single(seen);
                 // a room in 收银 paints 实收 from its TruePayAmount
                 Assert.True(Dialogs.Until(() => home.Tile(room.ID).Room.TruePayAmount == owed), "实收：" + home.Tile(room.ID).Room.TruePayAmount);
@@ -207,12 +205,7 @@ namespace Ykt.Client.Tests
             Order(RemoterServer.Service.RmRoom_Load(room.ID), 1);
             decimal owed = Owed(room) - paid.TruePayAmount;
             using (var home = new HomeScreen(EnumModel.收银模块))
-                home.Menu(room.ID, "买单", f =>
-                {
-                    if (!(f is FRoomPosDetail)) return false;
-                    f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
-                    return true;
-                });
+                home.Menu(room.ID, "买单", Paid);
             var again = RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single(p => p.ID != paid.ID);
             Assert.Equal((owed, owed), (again.TotalAmount, again.TruePayAmount));
             PutBack(room);
@@ -339,12 +332,7 @@ namespace Ykt.Client.Tests
                 var jfk = (Jifukuan)row.DataBoundItem;
                 Assert.Equal("B01", jfk.RoomName);
                 Assert.Equal(AppFun.LoadByConditions(new OpOrderDetailEx(), AppFun.CreateSqlDescribe("OrderID", CompareOperator.Equal, order.ID)).CastEx<OpOrderDetailEx>().Sum(d => d.SubTotal), jfk.Amount);
-                string text = PrintTests.PrintedText(() => Dialogs.While(() => Click(grid, row), f =>
-                {
-                    if (!(f is FRoomPosDetail)) return false;
-                    f.BeginInvoke((Action)(() => Field<Button>(f, "btnOk").PerformClick()));
-                    return true;
-                }));
+                string text = PrintTests.PrintedText(() => Dialogs.While(() => Click(grid, row), Paid));
                 Assert.Contains("房台流水号:" + room.RoomOpCode.Substring(8), text);
                 Assert.Contains("金额合计:" + jfk.Amount, text);
                 Assert.Contains("收银员:" + _User.EmpName, text);

@@ -110,15 +110,12 @@ namespace Ykt.Client.Tests
             {
                 pos.Menu(3, "点单");
                 string[] offered = null;
-                pos.Tap("系统赠送", f =>
+                pos.Tap("系统赠送", OrderTests.Ok<FPresentSys>(f =>
                 {
-                    if (!(f is FPresentSys)) return false;
                     var ways = Field<ListBox>(f, "lboxPresentWay");
                     offered = ways.Items.Cast<string>().ToArray();
                     ways.SelectedItem = "员工902";
-                    f.BeginInvoke(new Action(() => Field<Button>(f, "btnOk").PerformClick()));
-                    return true;
-                });
+                }));
                 Assert.Contains("员工902", offered);
                 var order = (FOrder)pos.Screen;
                 Dialogs.Find<Button>(order, b => b.Text == "酒水").PerformClick();
