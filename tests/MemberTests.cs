@@ -97,6 +97,7 @@ namespace Ykt.Client.Tests
                 {
                     home.Show();
                     var form = OpenWithCard<FMbCharge>(home, "btnMbCharge", "MT102");
+                    Assert.Equal(AppFun.LoadAll(new BaPayModeEx()).CastEx<BaPayModeEx>().Select(m => m.PayModeName), Field<ComboBox>(form, "cbPayMode").Items.Cast<string>());
                     Field<TextBox>(form, "txtMoney").Text = "200";
                     Field<ComboBox>(form, "cbPayMode").SelectedItem = "微信";
                     var seen = Dialogs.While(() => Field<Button>(form, "btnCharge").PerformClick());

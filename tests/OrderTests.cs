@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using cylerel.ykt.client;
 using cylerel.ykt.client.ws;
 using Telerik.WinControls.UI;
@@ -231,7 +234,7 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void TheKitchenQueueMarksASlipDispatchedWhenARunnerSwipesAndScansIt()
+        public void TheQueueOfAllSitesTakesASlipAsCollectedWhenARunnerSwipesAndScansItAndReprintsIt()
         {
             ServerFixture.Login("001", "123", EnumModel.收银模块);
             var ucRoom = Open(5);
@@ -241,16 +244,39 @@ namespace Ykt.Client.Tests
             Tap(pos, "确认落单");
             var serial = Lines(ucRoom).Single().ProduceSerialNumber;
 
-            var kitchen = AppFun.LoadByConditions(new BaProduceSiteEx(), AppFun.CreateSqlDescribe("ProduceSiteName", CompareOperator.Equal, "厨房")).CastEx<BaProduceSiteEx>().Single();
-            using (var list = new FProduceOrderList(kitchen))
+            string config = Path.GetTempFileName(); // the client's settings without a ProduceSite: 出品列表 lists all sites
+            var settings = XDocument.Load(ServerFixture.ClientConfig);
+            settings.Descendants("add").Single(a => (string)a.Attribute("key") == "ProduceSite").Remove();
+            settings.Save(config);
+            ServerFixture.UseConfig(config);
+            List<string> reprint = null;
+            try
             {
-                list.Show();
-                Assert.Contains(Field<ListView>(list, "lstCashing").Items.Cast<ListViewItem>(), i => i.SubItems[5].Text == serial);
-                Dialogs.While(() => { foreach (char c in "10002\rF" + serial + "\r") Raise(list, "OnKeyPress", new KeyPressEventArgs(c)); });
-                Assert.Contains(Field<ListView>(list, "lstCashed").Items.Cast<ListViewItem>(), i => i.SubItems[5].Text == serial && i.SubItems[12].Text == "张三");
+                using (var home = new HomeScreen(EnumModel.出品模块))
+                    home.Tap("出品列表", f =>
+                    {
+                        if (!(f is FProduceOrderList)) return Dialogs.Yes(f);
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            Assert.Contains(Field<ListView>(f, "lstCashing").Items.Cast<ListViewItem>(), i => i.SubItems[5].Text == serial);
+                            Dialogs.While(() => { foreach (char c in "10002\rF" + serial + "\r") Raise(f, "OnKeyPress", new KeyPressEventArgs(c)); });
+                            var cashed = Field<ListView>(f, "lstCashed").Items.Cast<ListViewItem>().Single(i => i.SubItems[5].Text == serial);
+                            Assert.Equal("张三", cashed.SubItems[0].Text); // 收款人
+                            cashed.Selected = true;
+                            reprint = Dialogs.Choose(Field<ContextMenuStrip>(f, "lstContextCashed"), "重印出品单", Dialogs.Yes);
+                            f.Close();
+                        }));
+                        return true;
+                    });
             }
+            finally
+            {
+                ServerFixture.UseConfig(ServerFixture.ClientConfig);
+                File.Delete(config);
+            }
+            Assert.Equal(new[] { "询问 是否重新打印序号为 " + serial + " 的出品单? Yes No" }, reprint); // and no fault
             var line = Lines(ucRoom).Single();
-            Assert.Equal(("张三", true), (line.SendUser, line.SendTime.HasValue));
+            Assert.Equal(("张三", true), (line.CashUserName, line.CashTime.HasValue));
             PutBack(ucRoom);
         }
 
@@ -286,7 +312,6 @@ namespace Ykt.Client.Tests
                     var form = Dialogs.Find<FMBPresent>(member, f => true);
                     var levels = Field<ComboBox>(form, "cbCardType");
                     levels.SelectedIndex = levels.Items.Cast<MbCardTypeEx>().ToList().FindIndex(t => t.TypeName == "金卡");
-                    // Mono raises the form's Load again when FHomeMe puts it on its page: the goods are listed twice
                     var cola = Field<RadGridView>(form, "gr").Rows.First(r => ((OpGoodsEx)r.Tag).GoodsName == "可乐");
                     cola.Cells[0].Value = true;
                     cola.Cells[3].Value = 2;

@@ -95,7 +95,7 @@ namespace Ykt.Client.Tests
         }));
 
         [Fact]
-        public void PayingByMemberCardTakesTheBillOffTheCardWhichEarnsAPointAYuan()
+        public void PayingByMemberCardTakesTheBillOffTheCardAsAConsumptionWhichEarnsAPointAYuan()
         {
             MemberTests.Issued("MP301", charge: 500);
             var room = Open(2, "后结", out var order);
@@ -118,7 +118,11 @@ namespace Ykt.Client.Tests
                 home.Tap("会员管理");
                 home.Tap("会员查询");
                 var card = Field<RadGridView>((FMemberQuery)home.Screen.Controls[0], "gr").Rows.Select(r => (MemberCard)r.DataBoundItem).Single(c => c.CardNo == "MP301");
-                Assert.Equal((500 - owed, owed), (card.CurrentAmount, card.CurrentScore));
+                Assert.Equal((500 - owed, owed, owed), (card.CurrentAmount, card.CurrentScore, card.TotalConsumeAmount));
+
+                home.Tap("消费查询");
+                var use = Field<RadGridView>((FConsumeQuery)home.Screen.Controls[0], "gr").Rows.Select(r => (RptMemberCardConsume)r.DataBoundItem).Single(c => c.卡号 == "MP301");
+                Assert.Equal((owed, room.RoomName), (use.扣款金额, use.扣款原因));
             }
             PutBack(room);
         }
@@ -142,7 +146,7 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
-        public void PrintingTheBillFromTheRoomsMenuPutsTheRoomInBilledAndPrintsItsBookerAndOrders()
+        public void TheBillFromTheRoomsMenuIsPreviewedWithItsRowsNumberedFromOneAndPrintingItPutsTheRoomInBilledAndPrintsItsBooker()
         {
             Assert.Equal("", RemoterServer.Service.Room_Reserve(new OpReservationEx { RoomID = 1, GuestName = "孙先生", ReservationUser = "张三", ReservationTime = DateTime.Now }, null, AppInfo.ClientInfo));
             var room = Open(1, "后结", out var order);
@@ -151,11 +155,12 @@ namespace Ykt.Client.Tests
             {
                 home.Menu(room.ID, "打印结账单");
                 Assert.IsType<FRoomPos>(home.Screen);
+                string preview = PrintTests.PrintedText(() => home.Tap("打单预览", PrintTests.FromPreview));
+                Assert.Matches(@"(?m)^1\s+20\s+2瓶", preview); // 序号 单价 数量 of the first row
                 string text = PrintTests.PrintedText(() => seen = home.Tap("打单"));
                 Assert.Contains(seen, t => t.Contains("打单成功!"));
                 Assert.Contains("房台：A01(小包)", text);
                 Assert.Contains("订房人：张三(营业部)", text);
-                Assert.Contains("2瓶", text);
                 Assert.True(Dialogs.Until(() => home.Tile(room.ID).Room.RoomStateID == (int)cylerel.ykt.client.EnumRoomState.打单)); // pushed
                 var shown = new List<Form>();
                 home.Tap("买单", f => { shown.Add(f); return false; });

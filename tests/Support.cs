@@ -129,19 +129,27 @@ namespace Ykt.Client.Tests
     /// <summary>Runs code that opens modal dialogs; each dialog is handed to <c>answer</c> (or closed) and its texts are kept.</summary>
     public static class Dialogs
     {
+        /// <summary>The dialogs that a running While has answered: the Whiles that run inside it leave them to it.</summary>
+        static readonly HashSet<Form> Claimed = new HashSet<Form>();
+
+        /// <summary>How many Whiles run, one inside the other: only the innermost answers the dialogs that come up.</summary>
+        static int Depth;
+
         public static List<string> While(Action action, Func<Form, bool> answer = null)
         {
+            int depth = ++Depth;
             var seen = new List<string>();
             var handled = new HashSet<Form>();
             var shown = new HashSet<Form>();
             var timer = new Timer { Interval = 150 };
             timer.Tick += (s, e) =>
             {
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !handled.Contains(f)).ToList())
+                if (depth != Depth) return;
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !Claimed.Contains(f)).ToList())
                 {
                     shown.Add(form);
                     seen.Add(TextOf(form));
-                    if (answer != null && answer(form)) { handled.Add(form); continue; }
+                    if (answer != null && answer(form)) { handled.Add(form); Claimed.Add(form); continue; }
                     form.DialogResult = DialogResult.Cancel;
                     form.Close();
                 }
@@ -152,6 +160,8 @@ namespace Ykt.Client.Tests
             {
                 timer.Stop();
                 timer.Dispose();
+                Depth--;
+                Claimed.ExceptWith(handled);
                 // a closed dialog left to the finalizer removes itself from its (maybe disposed) owner on Mono's finalizer thread
                 foreach (var form in shown.Where(f => !f.IsDisposed && !f.Visible)) form.Dispose();
             }

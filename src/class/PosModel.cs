@@ -908,6 +908,7 @@ namespace cylerel.ykt.client
                     this.DelRightButton(this.ButtonPanel, item);
                 }
                 this.AddRightButton(this.ButtonPanel, "买单");
+                this.AddRightButton(this.ButtonPanel, "打单预览");
                 this.AddRightButton(this.ButtonPanel, "打单");
                 this.AddRightButton(this.ButtonPanel, "返回房台");
                 FRoomPos frm = new FRoomPos();
@@ -923,6 +924,7 @@ namespace cylerel.ykt.client
                         this.AddRightButton(this.ButtonPanel, item);
                     }
                     this.DelRightButton(this.ButtonPanel, "买单");
+                    this.DelRightButton(this.ButtonPanel, "打单预览");
                     this.DelRightButton(this.ButtonPanel, "打单");
                     this.DelRightButton(this.ButtonPanel, "返回房台");
                 });

@@ -530,11 +530,10 @@ namespace cylerel.ykt.server
             return new SendGoods_SendPosResponse(new SendGoods_SendPosResponseBody(""));
         }
 
-        /// <summary>a production slip goes to the site's printer</summary>
+        /// <summary>a production slip goes to the site's printer; without a site (the list of all sites), to its lines' sites</summary>
         public Produce_PrintOrderResponse Produce_PrintOrder(Produce_PrintOrderRequest request)
         {
             Produce_PrintOrderRequestBody b = request.Body;
-            if (b.produceSite == null) return new Produce_PrintOrderResponse(new Produce_PrintOrderResponseBody("出品点不存在!"));
             lock (Store.Sync)
                 if (b.details == null || !b.details.Any(d => d.ProduceSerialNumber == b.produceSerialNumber))
                     return new Produce_PrintOrderResponse(new Produce_PrintOrderResponseBody("流水号 " + b.produceSerialNumber + " 没有出品单!"));

@@ -111,9 +111,8 @@ namespace cylerel.ykt.server
                 foreach (OpPosDetailEx d in details.Where(d => !string.IsNullOrEmpty(d.MemberCard)))
                 {
                     MbCardEx card = Store.All<MbCardEx>().First(c => c.CardNo == d.MemberCard);
-                    card.CurrentAmount -= d.Amount;
                     Earn(card, d.Amount, "rbtnScoreOnConsume");
-                    Store.Edit(card);
+                    Deduct(card, d.Amount, "消费", null, b.posRoom.RoomName, b.client);
                 }
 
                 OpPosEx pos = b.posMain;

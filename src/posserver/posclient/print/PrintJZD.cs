@@ -125,7 +125,7 @@ namespace cylerel.ykt.client.print
             _ReserRoom = AppFun.LoadByConditions(new OpReservationEx(), AppFun.CreateSqlDescribe("OpCode", CompareOperator.Equal, _Room.RoomOpCode)).CastEx<OpReservationEx>().FirstOrDefault();
             _PrintDatas = RemoterServer.Service.LoadOrderDetail_ByRoom(_Room, AppInfo.ClientInfo).Where(item => !item.IsCanceled).ToArrayEx();
             _PrintDataQueue = new Queue<RoomOrder>(_PrintDatas);
-            _DataRowIndex = 0;
+            _DataRowIndex = 1;
 
             PtItemEx[] items = RemoterServer.Service.PrintDetail_Load("JZD", AppInfo.ClientInfo);
             _ListTitles.Clear();

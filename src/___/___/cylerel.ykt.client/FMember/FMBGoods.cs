@@ -32,6 +32,7 @@ namespace cylerel.ykt.client
         {
             try
             {
+                gr.Rows.Clear();
                 OpGoodsEx[] goods = AppFun.LoadAll(new OpGoodsEx()).CastEx<OpGoodsEx>().ToArrayEx();
                 if (goods != null)
                 {

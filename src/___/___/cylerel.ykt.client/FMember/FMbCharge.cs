@@ -46,6 +46,7 @@ namespace cylerel.ykt.client
             try
             {
                 BaPayModeEx[] payModes = AppFun.LoadAll(new BaPayModeEx()).CastEx<BaPayModeEx>().ToArrayEx();
+                cbPayMode.Items.Clear();
                 if (payModes != null)
                 {
                     foreach (BaPayModeEx item in payModes)
