@@ -32,7 +32,7 @@ namespace Ykt.Client.Tests
             using (var home = new HomeScreen(EnumModel.出品模块))
                 home.Tap("出品列表", f =>
                 {
-                    if (!(f is FProduceOrderEach)) return Dialogs.Yes(f);
+                    if (!(f is FProduceOrderEach)) return false;
                     f.BeginInvoke((Action)(() =>
                     {
                         Field<ListView>(f, "lstCashed").Items.Cast<ListViewItem>().Single(i => i.SubItems[5].Text == serial).Selected = true;

@@ -255,7 +255,7 @@ namespace Ykt.Client.Tests
                 using (var home = new HomeScreen(EnumModel.出品模块))
                     home.Tap("出品列表", f =>
                     {
-                        if (!(f is FProduceOrderList)) return Dialogs.Yes(f);
+                        if (!(f is FProduceOrderList)) return false;
                         f.BeginInvoke((Action)(() =>
                         {
                             Assert.Contains(Field<ListView>(f, "lstCashing").Items.Cast<ListViewItem>(), i => i.SubItems[5].Text == serial);
