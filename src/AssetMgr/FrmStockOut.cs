@@ -415,6 +415,7 @@ namespace cylerel.ykt.client
             row.Cells[(int)EnumColQuery.Price].Value = stockOut.Price;
             row.Cells[(int)EnumColQuery.SubTotal].Value = stockOut.SubTotal;
             row.Cells[(int)EnumColQuery.DutyUser].Value = stockOut.DutyUser;
+            row.Cells[(int)EnumColQuery.Remarks].Value = stockOut.Remarks;
             row.Cells[(int)EnumColQuery.OpUser].Value = stockOut.CreateUser;
             row.Cells[(int)EnumColQuery.OpTime].Value = stockOut.CreateTS;
             row.Tag = stockOut;
@@ -567,7 +568,14 @@ namespace cylerel.ykt.client
                             cell.Value = goods.GoodsName;
                             return;
                         }
-                        SetGridGoods((int)EnumColAdd.Goods, (int)EnumColAdd.Unit, (int)EnumColAdd.GoodsCount, goods.GoodsName);
+                        if (_AddMode)
+                        {
+                            SetGridGoods((int)EnumColAdd.Goods, (int)EnumColAdd.Unit, (int)EnumColAdd.GoodsCount, goods.GoodsName);
+                        }
+                        else
+                        {
+                            SetGridGoods((int)EnumColQuery.Goods, (int)EnumColQuery.Unit, (int)EnumColQuery.GoodsCount, goods.GoodsName);
+                        }
                     };
                     frm.RefreshData += delegate
                     {
