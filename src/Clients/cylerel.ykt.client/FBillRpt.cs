@@ -197,7 +197,7 @@ namespace cylerel.ykt.client
             if (!rbMain.Checked) return;
             var dr = e.RowElement.Data;
             if (dr.Cells[0] == null) return;
-            string value = dr.Cells[0].Value.ToString();
+            string value = Convert.ToString(dr.Cells[0].Value);
             if (value.Contains("合计"))
             {
                 e.RowElement.DrawFill = true;
