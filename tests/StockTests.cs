@@ -146,7 +146,7 @@ namespace Ykt.Client.Tests
         public void FrmStockInPrintsTheChosenBillFromItsPreview()
         {
             string day = RemoterServer.Service.GetBalanceDate();
-            RemoterServer.Service.StockIn_Add(new[] { StockIn(day, "打印入库") }, AppInfo.ClientInfo);
+            RemoterServer.Service.StockIn_Add(Enumerable.Range(0, 20).Select(i => StockIn(day, "打印入库")).ToArray(), AppInfo.ClientInfo); // more lines than one page holds
             using (var home = new FHomeStore())
             {
                 home.Show();
@@ -159,6 +159,7 @@ namespace Ykt.Client.Tests
                 Assert.Contains("入库单号:" + code, text);
                 Assert.Contains("入库库房:总仓", text);
                 Assert.Contains("520", text);
+                Assert.Matches(@"(?m)^20\s+瓶", text); // the last line, on the second page
             }
         }
     }
