@@ -115,6 +115,8 @@ namespace cylerel.ykt.client.print
 
             printDoc.DocumentName = "出库单";
 
+            printDoc.PrintPage -= new PrintPageEventHandler(this.OnPrintPage);
+            printDoc.BeginPrint -= new PrintEventHandler(printDoc_BeginPrint);
             printDoc.PrintPage += new PrintPageEventHandler(this.OnPrintPage);
 
             printDoc.BeginPrint += new PrintEventHandler(printDoc_BeginPrint);
@@ -303,6 +305,7 @@ namespace cylerel.ykt.client.print
                     if (this._YPoint + _RowHeight > MM2Atom((_Paper.PaperHeight) - (_Paper.SpaceBottom)))
                     {
                         DrawFooter(grfx);
+                        this._PrintEnded = false;
                         this.PageNo++;
                         return;
                     }
