@@ -39,6 +39,10 @@ namespace cylerel.ykt.client
             {
                 this.radPageView1.Pages.Add(this.pageHome);
             }
+            foreach (Control old in this.pageHome.Controls.Cast<Control>().ToArray())
+            {
+                old.Dispose();
+            }
             this.pageHome.Controls.Clear();
             this.radPageView1.SelectedPage = this.pageHome;
             string menuitemName = e.Link.ItemName.Replace("navBar", "");
@@ -90,12 +94,16 @@ namespace cylerel.ykt.client
 
         private void radPageView1_PageRemoving(object sender, RadPageViewCancelEventArgs e)
         {
-            foreach (Control c in e.Page.Controls)
+            foreach (Control c in e.Page.Controls.Cast<Control>().ToArray())
             {
                 if (c is Panel)
                 {
                     Panel pan = c as Panel;
                     pan.Controls[0].Dispose();
+                }
+                else if (c is Form)
+                {
+                    c.Dispose();
                 }
             }
             e.Page.Controls.Clear();
