@@ -218,6 +218,9 @@ namespace cylerel.ykt.client
                     _Orders = _Orders.Where(item => item.PosID == null).ToArrayEx();
                 }
 
+                _Posed = RemoterServer.Service.Pos_LoadAll(Room, AppInfo.ClientInfo);
+                _PosedAmount = _Posed != null ? _Posed.Sum(item => item.TruePayAmount) : 0;
+
                 CalcOpenRoom();
                 ShowData();
                 PrintJZD jzd = new PrintJZD(Room);
