@@ -131,6 +131,7 @@ namespace cylerel.ykt.client
                 {
                     
                     case "退   出":
+                    case "退   卡":
                         if (Msg.ShowQuest("确定退出系统？"))
                         {
                             Application.Exit();
