@@ -41,6 +41,8 @@ namespace cylerel.ykt.client.print
         List<PtItemEx> _ListTitles = new List<PtItemEx>();
         List<PtItemEx> _ListContexts = new List<PtItemEx>();
         List<PtItemEx> _ListBottoms = new List<PtItemEx>();
+        PtItemEx[] _Titles = new PtItemEx[0];
+        PtItemEx[] _Bottoms = new PtItemEx[0];
 
         List<RoomOrder> _ListDatas = new List<RoomOrder>();
 
@@ -67,6 +69,8 @@ namespace cylerel.ykt.client.print
             // 初始化底端
             PtItemEx[] bottoms = items.Where(item => item.Position == "底部").ToArrayEx();
 
+            this._Titles = titles;
+            this._Bottoms = bottoms;
             this._ListTitles.AddRange(titles);
             this._ListContexts.AddRange(contextes);
             this._ListBottoms.AddRange(bottoms);
@@ -113,6 +117,8 @@ namespace cylerel.ykt.client.print
             printDoc.DefaultPageSettings.Margins = m;
 
             printDoc.DocumentName = "结账单";
+            printDoc.PrintPage -= new PrintPageEventHandler(this.OnPrintPage);
+            printDoc.BeginPrint -= new PrintEventHandler(this.printDoc_BeginPrint);
             printDoc.PrintPage += new PrintPageEventHandler(this.OnPrintPage);
             printDoc.BeginPrint += new PrintEventHandler(this.printDoc_BeginPrint);
 
@@ -147,6 +153,10 @@ namespace cylerel.ykt.client.print
         {
             this._ListDatas.Clear();
             this._ListDatas.AddRange(_PrintDatas);
+            this._ListTitles.Clear();
+            this._ListTitles.AddRange(_Titles);
+            this._ListBottoms.Clear();
+            this._ListBottoms.AddRange(_Bottoms);
         }
 
         private void OnPrintPage(object obj, PrintPageEventArgs ppea)
@@ -321,7 +331,7 @@ namespace cylerel.ykt.client.print
         private void DrawBottom(Graphics grfx)
         {
             if (this._ListBottoms.Count == 0) {
-                _PrintEnded = true;
+                _PrintEnded = _ListDatas.Count == 0;
                 return;
             }
 
