@@ -253,7 +253,7 @@ namespace cylerel.ykt.client
         protected override void gv_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
             base.gv_UserDeletingRow(sender, e);
-            DataGridViewRow dr = gv.SelectedRows[0];
+            DataGridViewRow dr = e.Row;
             cylerel.ykt.client.ws.SyDepartmentEx pArea = dr.Tag as cylerel.ykt.client.ws.SyDepartmentEx;
             if (pArea == null) return;
             if (_ListEmployee.Count(item => item.DepartmentID == pArea.ID) > 0)
@@ -381,8 +381,9 @@ namespace cylerel.ykt.client
 
                 if (ds != null && ds.Length > 0)
                 {
+                    var saved = AppFun.SaveMore(ds).CastEx<cylerel.ykt.client.ws.SyDepartmentEx>();
                     _ListDepartment.RemoveAll(item => item.Added || item.Edited || item.Deleted);
-                    _ListDepartment.AddRange(AppFun.SaveMore(ds).CastEx<cylerel.ykt.client.ws.SyDepartmentEx>());
+                    _ListDepartment.AddRange(saved);
                     LoadGridData();
                 }
                 
@@ -460,7 +461,7 @@ namespace cylerel.ykt.client
                     {
                         dep2 = new cylerel.ykt.client.ws.SyDepartmentEx();
                         dep2.Added = true;
-                        dep2.DepartmentCode = (e.RowIndex + 1).ToString("00");
+                        dep2.DepartmentCode = GetDepartmentCode();
                         gv.Rows[e.RowIndex].Tag = dep2;
                         _ListDepartment.Add(dep2);
                     }
@@ -531,6 +532,7 @@ namespace cylerel.ykt.client
             {
                 _CurrentUser.UserNo = dep.DepartmentCode + userNo;
                 _CurrentUser.DepartmentID = dep.ID;
+                _CurrentUser.Department = dep;
             }
         }
 
