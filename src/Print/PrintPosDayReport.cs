@@ -82,6 +82,9 @@ namespace cylerel.ykt.client.print
             printDoc.DefaultPageSettings.Margins = ml;
 
             printDoc.DocumentName = "收银日报";
+            printDoc.PrintPage -= OnPrintPage;
+            printDoc.BeginPrint -= new PrintEventHandler(printDoc_BeginPrint);
+            printDoc.EndPrint -= new PrintEventHandler(printDoc_EndPrint);
             printDoc.PrintPage += OnPrintPage;
             printDoc.BeginPrint += new PrintEventHandler(printDoc_BeginPrint);
             printDoc.EndPrint += new PrintEventHandler(printDoc_EndPrint);
@@ -275,7 +278,7 @@ namespace cylerel.ykt.client.print
 
             if (_ListBottoms.Count == 0)
             {
-                _PrintEnded = true;
+                _PrintEnded = _ListDatas.Count == 0 || _PrintContext == null || _PrintContext.Length == 0;
                 return;
             }
             var datas = _ListBottoms.ToArrayEx();//倒序打印,为了保证空间不够没打印出底部
