@@ -161,7 +161,7 @@ namespace cylerel.ykt.client
 
         private void SelectGoods()
         {
-            if (gv.CurrentRow == null || !(gv.CurrentRow.Tag is StGoodsEx)) throw new Exception("请选择已保存的货品");
+            if (gv.CurrentRow == null || !(gv.CurrentRow.Tag is StGoodsEx) || ((StGoodsEx)gv.CurrentRow.Tag).Added) throw new Exception("请选择已保存的货品");
 
             StGoodsEx goods = gv.CurrentRow.Tag as StGoodsEx;
 
