@@ -143,7 +143,7 @@ namespace cylerel.ykt.client
 
         private void SelectSupplier()
         {
-            if (gv.CurrentRow == null || !(gv.CurrentRow.Tag is StProviderEx)) throw new Exception("请选择已保存的供应商");
+            if (gv.CurrentRow == null || !(gv.CurrentRow.Tag is StProviderEx) || ((StProviderEx)gv.CurrentRow.Tag).Added) throw new Exception("请选择已保存的供应商");
 
             if (SelectedRow != null) SelectedRow(gv.CurrentRow.Tag as StProviderEx);
 
