@@ -448,7 +448,7 @@ namespace cylerel.ykt.client
                 //用户可能会选择商品
                 StGoodsEx goods = gr.CurrentCell.Tag as StGoodsEx;
 
-                if (goods == null)
+                if (goods == null || !string.Equals(goods.GoodsName, txt, StringComparison.OrdinalIgnoreCase))
                 {
                     goods = _Goods.FirstOrDefault(item => item.GoodsName.Contains(txt) || item.GoodsPY.Contains(txt) || item.BarCode.Contains(txt));
                 }
@@ -502,7 +502,13 @@ namespace cylerel.ykt.client
         /// <param name="txt"></param>
         private void SetGridDate(int colIndex, string txt)
         {
-            DateTime value = DateTime.Parse(txt);
+            DateTime value;
+
+            if (!DateTime.TryParse(txt, out value))
+            {
+                return;
+            }
+
             _CurStockIn.StockInDate = value.ToString("yyyy-MM-dd");
             gr.CurrentRow.Cells[colIndex].Value = _CurStockIn.StockInDate;
         }
@@ -854,6 +860,7 @@ namespace cylerel.ykt.client
                     FSupplier frm = new FSupplier();
                     frm.SelectedRow += (supplier) =>
                     {
+                        _CurStockIn = cell.RowInfo.Tag as StStockIEx;
                         SetGridProvider((int)EnumColAdd.Provider, supplier.ProviderName);
                     };
                     frm.RefreshData += () =>
