@@ -40,6 +40,8 @@ namespace Ykt.Client.Tests
         [InlineData("星期四", "18:00-23:00", "周", "2026-12-10 19:00", true)]
         [InlineData("星期五", "18:00-23:00", "周", "2026-12-10 19:00", false)]
         [InlineData("星期三", "22:00-02:00", "周", "2026-12-10 01:30", true)]
+        [InlineData("星期六", "22:00-02:00", "周", "2026-12-13 01:30", true)]
+        [InlineData("15", "10:00-12:00", "月", "2026-11-15 11:00", true)]
         [InlineData("12-10", "09:00-12:00", "年", "2026-12-10 11:00", true)]
         [InlineData("12-11", "09:00-12:00", "年", "2026-12-10 11:00", false)]
         public void JudgeTimeKeepsToItsWindow(string dates, string times, string cycle, string when, bool inside)

@@ -163,7 +163,7 @@ namespace cylerel.ykt.client
                 {
                     if (cycle == "年" || cycle == "月")
                     {
-                        if (cycle == "月") monthStr = DateTime.Now.Month.ToString("00") + "-";
+                        if (cycle == "月") monthStr = judgeTime.Month.ToString("00") + "-";
                         //格式化时间格式 否则比较错误
                         DateTime dt1 = DateTime.ParseExact(monthStr + d + " " + times[0], DF + " HH:mm", System.Globalization.CultureInfo.CurrentCulture);
                         DateTime dt2 = DateTime.ParseExact(monthStr + d + " " + times[1], DF + " HH:mm", System.Globalization.CultureInfo.CurrentCulture);
@@ -218,7 +218,7 @@ namespace cylerel.ykt.client
                                 rst = true;
                                 break;
                             }
-                            if ((int)judgeTime.DayOfWeek == (int)wd + 1 && time1.CompareTo(times[1]) <= 0)
+                            if ((int)judgeTime.DayOfWeek == ((int)wd + 1) % 7 && time1.CompareTo(times[1]) <= 0)
                             {
                                 rst = true;
                                 break;
@@ -648,7 +648,7 @@ namespace cylerel.ykt.client
                             {
                                 obj.GetType().GetProperty(info.Name).SetValue(obj, Convert.ToDecimal(text), null);
                             }
-                            if (strValueType == typeof(int).Name || strValueType == typeof(int?).Name)
+                            if (strValueType == typeof(int).Name || info.PropertyType == typeof(int?))
                             {
                                 obj.GetType().GetProperty(info.Name).SetValue(obj, Convert.ToInt32(text), null);
                             }
