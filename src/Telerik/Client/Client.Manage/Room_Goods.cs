@@ -213,7 +213,7 @@ namespace cylerel.ykt.client
                     {
                         var goods = item.Tag as OpGoodsEx;
                         //判断赠送菜名重复
-                        psg = _LstUserGoods.FirstOrDefault(item2 => item2.GoodsName.Contains(goods.GoodsName));
+                        psg = _LstUserGoods.FirstOrDefault(item2 => item2.GoodsName.Split(',').Contains(goods.GoodsName));
                         if (isAdd && psg != null)
                         {
                             throw new Exception("(" + psg.GoodsName + ")" + "中已经存在 " + goods.GoodsName + "!");
