@@ -114,6 +114,7 @@ namespace cylerel.ykt.client
         public FHomeModel()
         {
             InitializeComponent();
+            xtraTabControl1.SelectedPageChanged += new TabPageChangedEventHandler(xtraTabControl1_SelectedPageChanged);
         }
         public string LabUser
         {
@@ -535,7 +536,7 @@ namespace cylerel.ykt.client
         private void UpDateUcRoom(string msg)
         {
             string[] d = msg.Split(new char[]{'|'}, 2);
-            if (d == null)
+            if (d == null || d.Length < 2)
             {
                 return;
             }
