@@ -21,7 +21,11 @@ namespace cylerel.ui
             }
             else
             {
-                int.TryParse(str, out  val11);
+                if (!int.TryParse(str, out  val11))
+                {
+                    txtbox.Focus();
+                    throw new System.Exception(str + "不是有效的整数");
+                }
             }
             if (maxLimit != null && val11 > maxLimit && maxLimit!=null)
             {
