@@ -132,7 +132,7 @@ namespace cylerel.ykt.client
                         find.BottomSummaryType = item.Cells[11].Value.ToString();
                         find.BottomSummaryFormatString = item.Cells[12].Value == null ? "" : item.Cells[12].Value.ToString();
                         find.ColumnWidth = item.Cells[13].Value.ToInt32();
-                        find.ColumnIndex = item.Cells[14].Value.ToInt32();
+                        find.ColumnIndex = gr.Rows.Select(r => r.Cells[14].Value.ToInt32()).OrderBy(v => v).ElementAt(item.Index);
                         find.GroupLevel = item.Cells[15].Value.ToInt32();
                         find.IsVisible = bool.Parse(item.Cells[16].Value.ToString());
                         ValidateCell(find);
