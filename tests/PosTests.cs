@@ -275,6 +275,29 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
+        public void ABillPaidPartlyOnCreditAndPartlyInCashKeepsTheCreditsDutyUser()
+        {
+            var room = Open(1, "后结", out var order);
+            decimal owed = Owed(room);
+            using (var home = new HomeScreen(EnumModel.收银模块))
+            {
+                home.Menu(room.ID, "买单", OrderTests.Ok<FRoomPosDetail>(f =>
+                {
+                    Field<ComboBox>(f, "cboxPayMode1").SelectedItem = "记账";
+                    Field<NumericUpDown>(f, "txtAmount1").Value = owed / 2;
+                    var mode2 = Field<ComboBox>(f, "cboxPayMode2");
+                    mode2.Focus(); // lists the other pay modes
+                    mode2.SelectedItem = "现金";
+                    Field<NumericUpDown>(f, "txtAmount2").Value = owed / 2;
+                    Field<Control>(f, "cbDutyUser").Text = "张三";
+                }));
+            }
+            var pos = RemoterServer.Service.Pos_LoadAll(room, AppInfo.ClientInfo).Single();
+            Assert.Equal(("张三", $"记账:{owed / 2:F2},现金:{owed / 2:F2}"), (pos.DutyUserName, pos.SubSummary));
+            PutBack(room);
+        }
+
+        [Fact]
         public void ACreditListedInTheBillReportIsRepaidAndLeavesTheList()
         {
             var room = Open(5, "后结", out var order);

@@ -192,7 +192,7 @@ namespace cylerel.ykt.client
                 }
             }
 
-            if (cb.Text == "记账" || cb.Text == "签单")
+            if (new[] { cboxPayMode1.Text, cboxPayMode2.Text, cboxPayMode3.Text }.Any(s => s == "记账" || s == "签单"))
             {
                 cbDutyUser.Visible = true;
                 labDutyUser.Visible = true;
@@ -566,20 +566,20 @@ namespace cylerel.ykt.client
             {
                 if (this.cboxPayMode1.Focused)
                 {
-                    this.cboxPayMode1.SelectedIndex = t;
+                    if (t < this.cboxPayMode1.Items.Count) this.cboxPayMode1.SelectedIndex = t;
                     return;
                 }
                 if (this.cboxPayMode2.Focused)
                 {
-                    this.cboxPayMode2.SelectedIndex = t;
+                    if (t < this.cboxPayMode2.Items.Count) this.cboxPayMode2.SelectedIndex = t;
                     return;
                 }
                 if (this.cboxPayMode3.Focused)
                 {
-                    this.cboxPayMode3.SelectedIndex = t;
+                    if (t < this.cboxPayMode3.Items.Count) this.cboxPayMode3.SelectedIndex = t;
                     return;
                 }
-                this.cboxPayMode1.SelectedIndex = t;
+                if (t < this.cboxPayMode1.Items.Count) this.cboxPayMode1.SelectedIndex = t;
             }
         }
 
