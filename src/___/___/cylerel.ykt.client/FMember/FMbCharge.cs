@@ -147,16 +147,23 @@ namespace cylerel.ykt.client
         {
             if (!this.IsMemberPrintBill)
                 return;
-            MbCardEx card = AppFun.LoadByID(_MemberCard.Card) as MbCardEx;
-            PrintMember pm = new PrintMember(title, "会员卡号:" + card.CardNo, "会员姓名:" + _MemberCard.Member.MemberName,
-                amt1, amt2, "卡内余额:" + card.CurrentAmount);
-            if (this.IsMemberPreview)
+            try
             {
-                pm.Preview();
+                MbCardEx card = AppFun.LoadByID(_MemberCard.Card) as MbCardEx;
+                PrintMember pm = new PrintMember(title, "会员卡号:" + card.CardNo, "会员姓名:" + _MemberCard.Member.MemberName,
+                    amt1, amt2, "卡内余额:" + card.CurrentAmount);
+                if (this.IsMemberPreview)
+                {
+                    pm.Preview();
+                }
+                else
+                {
+                    pm.Print();
+                }
             }
-            else
+            catch (Exception ex)
             {
-                pm.Print();
+                Msg.Show(ex.Message);
             }
         }
     }
