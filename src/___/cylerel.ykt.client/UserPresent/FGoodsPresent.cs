@@ -152,7 +152,7 @@ namespace cylerel.ykt.client
                 foreach (ListViewItem item in listView.Items)
                 {
                     var goods = item.Tag as OpGoodsEx;
-                    var psg = _LstUserGoods.FirstOrDefault(item2 => item2 != _CurrentUserGoods && item2.GoodsName.Contains(goods.GoodsName));
+                    var psg = _LstUserGoods.FirstOrDefault(item2 => item2 != _CurrentUserGoods && item2.GoodsName.Split(',').Contains(goods.GoodsName));
                     if (psg != null)
                     {
                         throw new Exception("(" + psg.GoodsName + ")" + "中已经存在 " + goods.GoodsName + "!");
