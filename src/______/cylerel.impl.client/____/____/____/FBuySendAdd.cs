@@ -108,7 +108,10 @@ namespace cylerel.ykt.client
                     AppFun.SaveOne(_BuySend);
                     OnBuysendSaved();
                     if (ifAdd)
+                    {
                         Msg.Show("增加成功!");
+                        _BuySend = null;
+                    }
                     else
                     {
                         this.Close();
