@@ -278,6 +278,10 @@ namespace cylerel.ykt.client
             if (ret == 0)
             {
                 ret = WriteTrack(0x31, 0x02, ref status, 5 * 1000);
+                if (ret > 0x9000)
+                {
+                    throw new Exception(ret.ToString("x"));
+                }
             }
             else
             {
