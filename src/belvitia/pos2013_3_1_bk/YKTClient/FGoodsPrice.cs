@@ -227,18 +227,15 @@ namespace cylerel.ykt.client
         {
             ValidateDateStr();
             string memStr = cbIsMember.Checked ? "是" : "否";
-            foreach (ListViewItem item in lvwGoodPrice.Items)
-            {
-                if (item.SubItems[4].Text == cboxCycle.Text && item.SubItems[5].Text == memStr)
-                {
-                    item.Text = cbEnabled.Checked ? "是" : "否";
-                    item.SubItems[1].Text = txtPrice.Text;
-                    item.SubItems[2].Text = txtDate.Text;
-                    item.SubItems[3].Text = dtp1.Text + "-" + dtp2.Text;
-                    item.SubItems[4].Text = cboxCycle.Text;
-                    item.SubItems[5].Text =cbIsMember.Checked ? "是" : "否";
-                }
-            }
+            if (lvwGoodPrice.SelectedItems == null || lvwGoodPrice.SelectedItems.Count == 0) throw new Exception("请选中要修改的项");
+
+            ListViewItem item = lvwGoodPrice.SelectedItems[0];
+            item.Text = cbEnabled.Checked ? "是" : "否";
+            item.SubItems[1].Text = txtPrice.Text;
+            item.SubItems[2].Text = txtDate.Text;
+            item.SubItems[3].Text = dtp1.Text + "-" + dtp2.Text;
+            item.SubItems[4].Text = cboxCycle.Text;
+            item.SubItems[5].Text = memStr;
         }
 
         private void Delete()
