@@ -54,7 +54,18 @@ namespace cylerel.ykt.client
                 }
                 if (changed.Count > 0)
                 {
-                    AppFun.EditMore(changed.ToArray());
+                    try
+                    {
+                        AppFun.EditMore(changed.ToArray());
+                    }
+                    catch
+                    {
+                        foreach (OpGoodsEx c in changed)
+                        {
+                            c.IsClear = !c.IsClear;
+                        }
+                        throw;
+                    }
                 }
                 Msg.Show("估清保存成功!");
                 this.DialogResult = DialogResult.OK;
