@@ -173,7 +173,14 @@ namespace cylerel.ykt.client
                     this.MergeRoom();
                     break;
                 case "取消并房":
-                    this.UnMergeRoom();
+                    try
+                    {
+                        this.UnMergeRoom();
+                    }
+                    catch (Exception ex)
+                    {
+                        Msg.Show(ex.Message);
+                    }
                     break;
                 case "点单":
                     this.QueryConsume();
@@ -707,6 +714,8 @@ namespace cylerel.ykt.client
             {
                 if (!Msg.ShowQuest("确定将 " + _CurrentUcRoom.Room.RoomName + " 换到 " + room.RoomName + "?")) return;
                 string tempInfo = RemoterServer.Service.Room_ExChange(_CurrentUcRoom.Room, room, AppInfo.CurrentUser, AppInfo.ClientInfo);
+                if (!tempInfo.IsEmptyOrNull())
+                    throw new Exception(tempInfo);
             }
             catch (Exception ex)
             {
