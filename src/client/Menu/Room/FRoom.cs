@@ -196,6 +196,11 @@ namespace cylerel.ykt.client
                 Msg.Show("请选择一个分类.");
                 return; 
             }
+            if (this.lstView.Items.Count == 0)
+            {
+                Msg.Show("没有要统一属性的元素.");
+                return;
+            }
             RmRoomEx pRoom = this.lstView.Items[0].Tag as RmRoomEx;
             if(!Msg.ShowQuest("统一属性会将该类下其它房台属性设置成第一个房台一样，继续吗？")) return;
             RemoterServer.Service.RmRoom_SetSameAttri(pArea,pRoom,AppInfo.ClientInfo);
@@ -229,8 +234,9 @@ namespace cylerel.ykt.client
                 RmRoomAreaEx[] areas = _LstRoomArea.Where(item => item.Added || item.Edited || item.Deleted).ToArrayEx<RmRoomAreaEx>();
                 if (areas != null && areas.Length > 0)
                 {
+                    var saved = AppFun.SaveMore(areas).CastEx<RmRoomAreaEx>();
                     _LstRoomArea.RemoveAll(item => item.Added || item.Edited || item.Deleted);
-                    _LstRoomArea.AddRange(AppFun.SaveMore(areas).CastEx<RmRoomAreaEx>());
+                    _LstRoomArea.AddRange(saved);
                     LoadGridData();
                 }
             }
@@ -306,7 +312,7 @@ namespace cylerel.ykt.client
                         pRoomArea = new RmRoomAreaEx();
                         pRoomArea.Added = true;
                         pRoomArea.IsEnabled = true;
-                        pRoomArea.AreaCode = (e.RowIndex + 1).ToString("00");
+                        pRoomArea.AreaCode = (_LstRoomArea.Select(item => item.AreaCode.ToInt32()).DefaultIfEmpty(0).Max() + 1).ToString("00");
                         gv.Rows[e.RowIndex].Tag = pRoomArea;
                         _LstRoomArea.Add(pRoomArea);
                     }
@@ -494,8 +500,9 @@ namespace cylerel.ykt.client
                 BaProductSiteRoomEx[] sites = _lstSiteRooms.Where(item => item.Added || item.Edited || item.Deleted).ToArrayEx<BaProductSiteRoomEx>();
                 if (sites != null && sites.Length > 0)
                 {
+                    var saved = AppFun.SaveMore(sites).CastEx<BaProductSiteRoomEx>();
                     this._lstSiteRooms.RemoveAll(item => item.Added || item.Edited || item.Deleted);
-                    this._lstSiteRooms.AddRange(AppFun.SaveMore(sites).CastEx<BaProductSiteRoomEx>());
+                    this._lstSiteRooms.AddRange(saved);
                 }
                 if (isadd)
                 {
