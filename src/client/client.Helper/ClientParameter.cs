@@ -3,6 +3,7 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 
 namespace cylerel.ykt.client
 {
@@ -272,9 +273,9 @@ namespace cylerel.ykt.client
             cmd.CommandText = "update ReportStyle set "
                 + "ReportCode =?"
                 + ",RowHeight =" + report.RowHeight
-                + ",FontSize =" + report.FontSize
+                + ",FontSize =" + report.FontSize.ToString(CultureInfo.InvariantCulture)
                 + ",PrintTitleHeight =" + report.PrintTitleHeight
-                + ",PrintTitleFontSize =" + report.PrintTitleFontSize
+                + ",PrintTitleFontSize =" + report.PrintTitleFontSize.ToString(CultureInfo.InvariantCulture)
                 + " where ReportName =?";
             AddParameter(cmd, report.ReportCode);
             AddParameter(cmd, report.ReportName);
@@ -288,9 +289,9 @@ namespace cylerel.ykt.client
             cmd.CommandText = "insert into ReportStyle ([ReportName],[ReportCode],[RowHeight],[FontSize],[PrintTitleHeight],[PrintTitleFontSize]) "
                 + " values (?,?"
                 + "," + report.RowHeight
-                + "," + report.FontSize
+                + "," + report.FontSize.ToString(CultureInfo.InvariantCulture)
                 + "," + report.PrintTitleHeight
-                + "," + report.PrintTitleFontSize + ")";
+                + "," + report.PrintTitleFontSize.ToString(CultureInfo.InvariantCulture) + ")";
             AddParameter(cmd, report.ReportName);
             AddParameter(cmd, report.ReportCode);
             cmd.ExecuteNonQuery();
