@@ -151,6 +151,10 @@ namespace cylerel.ykt.client
         /// </summary>
         private void lstView_Click(object sender, EventArgs e)
         {
+            if (lstView.SelectedItems.Count == 0)
+            {
+                return;
+            }
             ListViewItem listViewItem = lstView.SelectedItems[0];
             if (listViewItem == null)
             {
