@@ -65,6 +65,7 @@ namespace cylerel.ykt.client
             }
             catch (Exception ex)
             {
+                ResetPanTop();
                 ExceptionHandle.Catch(ex);
             }
         }
