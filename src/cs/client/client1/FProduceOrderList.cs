@@ -62,6 +62,7 @@ namespace cylerel.ykt.client
             }
             catch (Exception ext)
             {
+                ResetPanTop();
                 excep.ExceptionHandle.Catch(ext);
             }
         }
@@ -438,7 +439,7 @@ namespace cylerel.ykt.client
                         RePrintMainOrder(lstCashed.SelectedItems[0]);
                         break;
                     case "收款":
-                        if (lstCashing.SelectedItems.Count > 0)
+                        if (lstCashed.SelectedItems.Count > 0)
                         {
                             ListViewItem lvi = lstCashed.SelectedItems[0];
                             RoomOrder detail = lvi.Tag as RoomOrder;
