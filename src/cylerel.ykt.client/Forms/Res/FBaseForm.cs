@@ -103,9 +103,12 @@ namespace cylerel.ykt.client
             LockControl(true);
             BackgroundWorker loadWork = new BackgroundWorker();
             loadWork.DoWork += delegate { LoadData(); };
-            loadWork.RunWorkerCompleted += delegate
+            loadWork.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
             {
-                ShowData();
+                if (args.Error != null)
+                    Msg.Show(args.Error.Message);
+                else
+                    ShowData();
                 _IsLoad = false;
                 LockControl(false);
             };
