@@ -292,7 +292,7 @@ namespace cylerel.ykt.client
         );
         public static RadProperty MinConsumeProperty = RadProperty.Register(
             "MinConsume",
-            typeof(int),
+            typeof(string),
             typeof(RoomCardElement),
             new RadElementPropertyMetadata(
                 "", ElementPropertyOptions.None
