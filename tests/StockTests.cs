@@ -79,7 +79,14 @@ namespace Ykt.Client.Tests
                 Field<ComboBox>(add, "cbStore").SelectedValue = 1;
                 Field<ComboBox>(add, "cbDesStore").SelectedValue = 2;
                 Field<Control>(add, "cbDutyUser").Text = "管理员";
-                Field<RadGridView>(add, "gr").Rows.Add("百威啤酒", "瓶", Stock(1, 2), 20m);
+                var grid = Field<RadGridView>(add, "gr");
+                grid.Rows.Add("百威啤酒", "瓶", Stock(1, 2), bar + 1);
+                Field<ComboBox>(add, "cbStore").SelectedValue = 2; // the count beside the goods is still the first store's
+                Field<ComboBox>(add, "cbDesStore").SelectedValue = 1;
+                Assert.Contains(Dialogs.While(() => Field<RadButton>(add, "btnOk").PerformClick()), t => t.Contains("大于现有数量:" + bar));
+                Field<ComboBox>(add, "cbStore").SelectedValue = 1;
+                Field<ComboBox>(add, "cbDesStore").SelectedValue = 2;
+                grid.Rows[0].Cells[3].Value = 20m;
                 Assert.Empty(Dialogs.While(() => Field<RadButton>(add, "btnOk").PerformClick()));
             }
 

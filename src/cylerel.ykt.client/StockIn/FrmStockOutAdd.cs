@@ -118,14 +118,14 @@ namespace cylerel.ykt.client
 
                     foreach (Telerik.WinControls.UI.GridViewRowInfo row in this.gr.Rows)
                     {
-                        string goodsName = row.Cells[0].Value.ToString();
+                        string goodsName = Convert.ToString(row.Cells[0].Value);
 
                         var goods = this._Goods.FirstOrDefault(d => d.GoodsName == goodsName);
                         var no = row.Cells[3].Value;
                         if (goods != null && no != null)
                         {
                             decimal num = decimal.Parse(no.ToString());
-                            decimal ston = decimal.Parse(row.Cells[2].Value.ToString());
+                            decimal ston = Convert.ToDecimal(RemoterServer.Service.Stock_Load(ObjectExtend.ToInt32(cbStore.SelectedValue), goods.ID, AppInfo.ClientInfo).StockQuantity);
 
                             if (num != 0)
                             {
