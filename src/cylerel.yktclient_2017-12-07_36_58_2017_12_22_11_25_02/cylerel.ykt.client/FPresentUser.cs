@@ -279,7 +279,7 @@ namespace cylerel.ykt.client
                 decimal presented = _Orders.Where(item => item.PresentWay == "员工赠送" && item.OrderUser.Contains("超送") == false && item.IsPresent == true && item.IsCanceled == false).Sum(item => item.SubTotal);
                 empCanPresent -= presented;
 
-                canPresentAmount = Math.Min(_RoomCanPresent, empCanPresent);
+                canPresentAmount = Math.Min(user.PresentWay.Contains("金额") ? canPresentAmount : _RoomCanPresent, empCanPresent);
             }
 
             if (user.PresentWay.Contains("物品"))
@@ -468,6 +468,7 @@ namespace cylerel.ykt.client
                     return;
                 }
             }
+            CardId = "";
         }
 
         private void View1_RowFormatting(object sender, RowFormattingEventArgs e)
