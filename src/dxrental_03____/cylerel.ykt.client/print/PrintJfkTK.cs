@@ -122,6 +122,8 @@ namespace cylerel.ykt.client.print
             printDoc.DefaultPageSettings.Margins = ms;
             printDoc.DocumentName = "即付款小票";
 
+            printDoc.PrintPage -= new PrintPageEventHandler(OnPrintPage);
+            printDoc.BeginPrint -= new PrintEventHandler(printDoc_BeginPrint);
             printDoc.PrintPage += new PrintPageEventHandler(OnPrintPage);
             printDoc.BeginPrint += new PrintEventHandler(printDoc_BeginPrint);
 
