@@ -118,6 +118,8 @@ namespace cylerel.ykt.client.print
             printDoc.DefaultPageSettings.Margins = ms;
             printDoc.DocumentName = "盘点单";
 
+            printDoc.PrintPage -= new PrintPageEventHandler(OnPrintPage);
+            printDoc.BeginPrint -= new PrintEventHandler(printDoc_BeginPrint);
             printDoc.PrintPage += new PrintPageEventHandler(OnPrintPage);
             printDoc.BeginPrint += new PrintEventHandler(printDoc_BeginPrint);
 
@@ -288,6 +290,7 @@ namespace cylerel.ykt.client.print
                     if (_YPoint + _RowHeight > MM2Atom(_Paper.PaperHeight - _Paper.SpaceBottom))
                     {
                         DrawFooter(grfx);
+                        _PrintEnded = false;
                         PageNo++;
                         return;
                     }
