@@ -291,15 +291,18 @@ namespace cylerel.ykt.client
             }
             
 
-            _Card = cards[0];
-            if (_Card.Status != "正常")
+            MbCardEx card = cards[0];
+            _Card = null;
+            gr.Rows.Clear();
+            if (card.Status != "正常")
             {
-                throw new Exception("卡已经" + _Card.Status);
+                throw new Exception("卡已经" + card.Status);
             }
-            if (!_Card.IsActived)
+            if (!card.IsActived)
             {
                 throw new Exception("卡号未激活!");
             }
+            _Card = card;
 
             MbMemberCardEx memberCard = AppFun.LoadByConditions(new MbMemberCardEx(), AppFun.CreateSqlDescribe("CardID", CompareOperator.Equal, _Card.ID)).CastEx<MbMemberCardEx>().ToArrayEx<MbMemberCardEx>()[0];
             txtMemberName.Text = memberCard.Member.MemberName;
@@ -410,6 +413,12 @@ namespace cylerel.ykt.client
 
                 int count = ele_cur.Value.ToString().ToInt32();
                 MbScoreExchangeSetEx ex = gr.CurrentRow.Tag as MbScoreExchangeSetEx;
+                if (count <= 0)
+                {
+                    gr.CurrentRow.Cells[(int)EnumCol.数量].Value = ex.GoodsCount + "";
+                    Msg.Show("请输入数量!");
+                    return;
+                }
                 ex.Score=ex.Score /ex.GoodsCount* count;//积分变动数
                 //新数量  积分变动 积分变动=数量*积分消耗值         每个品名的积分消耗值=总积分消耗/总数量*本次数量;
                                 
