@@ -26,13 +26,14 @@ namespace cylerel.ykt.client
          private void CT_ReWrite_Wait_Load(object sender, EventArgs e)
          {
              thread  = new Thread(WaitingCard);
+             thread.IsBackground = true;
              thread.Start();
          }
 
         private void WaitingCard()
         {
             long retcode = CT_ReWrite.ReWriteWaitForCard(CT_ReWrite.CardHandle);
-            if (retcode == 0)
+            if (retcode == 0 && !this.IsDisposed && !this.Disposing)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -41,7 +42,7 @@ namespace cylerel.ykt.client
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (thread.ThreadState == ThreadState.Running)
+            if (thread != null && thread.IsAlive)
                 thread.Abort();
             OnCancel();
             this.Close();
