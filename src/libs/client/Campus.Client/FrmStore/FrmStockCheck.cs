@@ -244,6 +244,7 @@ namespace cylerel.ykt.client
                 _AddMode = true;
                 InitGridview();
             }
+            gr.DataSource = null;
             gr.Rows.Clear();
 
             ws.RptStore[] stocks = RemoterServer.Service.RptStore_GetAll(dtpStart.Value, dtpEnd.Value,null);
