@@ -87,13 +87,17 @@ namespace cylerel.ykt.client
                                             if (arr == null || arr.Length == 0) //如果没有新的数据，则不作任任何操作
                                                 return;
 
+                                            var saved = AppFun.SaveMore(arr).CastEx<SyParamSetEx>();
+
                                             _LstParams.RemoveAll(item => item.Added || item.Edited);
                                             
-                                            _LstParams.AddRange(AppFun.SaveMore(arr).CastEx<SyParamSetEx>());
+                                            _LstParams.AddRange(saved);
                                        };
-                bgWorker.RunWorkerCompleted += delegate
+                bgWorker.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
                                                    {
                                                         LockControl(false);
+                                                        if (args.Error != null)
+                                                            Msg.Show(args.Error.Message);
                                                    };
 
                 bgWorker.RunWorkerAsync();
