@@ -256,8 +256,9 @@ namespace cylerel.ykt.client
                 OpGoodsTypeEx[] types = _ListGoodsType.Where(item => item.Added || item.Edited || item.Deleted).ToArrayEx();
                 if (types != null && types.Length > 0)
                 {
+                    List<OpGoodsTypeEx> saved = AppFun.SaveMore(types).CastEx<OpGoodsTypeEx>().ToList();
                     _ListGoodsType.RemoveAll(item => item.Added || item.Edited || item.Deleted);
-                    _ListGoodsType.AddRange(AppFun.SaveMore(types).CastEx<OpGoodsTypeEx>());
+                    _ListGoodsType.AddRange(saved);
 
                     LoadGridData();
                 }
@@ -337,7 +338,7 @@ namespace cylerel.ykt.client
                     type = new OpGoodsTypeEx();
                     type.Added = true;
                     type.IsEnabled = true;
-                    type.TypeCode = (e.RowIndex + 1).ToString("00");
+                    type.TypeCode = (_ListGoodsType.Select(item => item.TypeCode.ToInt32()).DefaultIfEmpty(0).Max() + 1).ToString("00");
                     gv.Rows[e.RowIndex].Tag = type;
                     _ListGoodsType.Add(type);
                 }
