@@ -96,8 +96,9 @@ namespace cylerel.ykt.client
             BaUnitEx[] units = _ListUnits.Where(item => item.Added || item.Deleted).ToArrayEx();
             if (units != null && units.Length > 0)
             {
+                List<BaUnitEx> saved = AppFun.SaveMore(units).CastEx<BaUnitEx>().Where(item => !item.Deleted).ToList();
                 _ListUnits.RemoveAll(item => item.Added || item.Deleted);
-                _ListUnits.AddRange(AppFun.SaveMore(units).CastEx<BaUnitEx>().Where(item => !item.Deleted));
+                _ListUnits.AddRange(saved);
             }
 
             if (UpdateEvent != null)
