@@ -90,6 +90,8 @@ namespace cylerel.ykt.client.print
 
             printDoc.DocumentName = "结账单";
 
+            printDoc.PrintPage -= new PrintPageEventHandler(OnPrintPage);
+            printDoc.BeginPrint -= new PrintEventHandler(printDoc_BeginPrint);
             printDoc.PrintPage += new PrintPageEventHandler(OnPrintPage);
             printDoc.BeginPrint += new PrintEventHandler(printDoc_BeginPrint);
             try
@@ -218,11 +220,11 @@ namespace cylerel.ykt.client.print
                     text = t.Name + "：" + _OpenRoom.MinConsume;
                     break;
                 case "客人"://客人        
-                    text = t.Name + "：" + _ReserRoom.GuestName;
+                    text = t.Name + "：" + (_ReserRoom == null ? "" : _ReserRoom.GuestName);
                     break;
                 case "订房人"://订房人
-                    string depName = _ReserRoom.ResUserDepartment == null ? "" : _ReserRoom.ResUserDepartment.DeparmentName;
-                    text = t.Name + "：" + _ReserRoom.ReservationUser + "(" + depName + ")";
+                    string depName = _ReserRoom == null || _ReserRoom.ResUserDepartment == null ? "" : _ReserRoom.ResUserDepartment.DeparmentName;
+                    text = t.Name + "：" + (_ReserRoom == null ? "" : _ReserRoom.ReservationUser) + "(" + depName + ")";
                     break;
                 default:
                     text = t.Name;
