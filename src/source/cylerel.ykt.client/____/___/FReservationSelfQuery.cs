@@ -274,7 +274,15 @@ namespace cylerel.ykt.client
         }
         private void btnCX_Click(object sender, EventArgs e)
         {
-            ShowData(dtpStart.Value, dtpEnd.Value);  
+            try
+            {
+                LoadData();
+                ShowData(dtpStart.Value, dtpEnd.Value);
+            }
+            catch (Exception ex)
+            {
+                Msg.Show(ex.Message);
+            }
         }
 
     }
