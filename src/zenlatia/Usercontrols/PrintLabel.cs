@@ -194,6 +194,12 @@ namespace cylerel.ykt.client.uccontrols
                     this.label1.Size = new Size(this.label1.Width, 3);
                     this.label1.BorderStyle = BorderStyle.FixedSingle;
                 }
+                else if (this.label1.BorderStyle == BorderStyle.FixedSingle)
+                {
+                    this.label1.BorderStyle = BorderStyle.None;
+                    base.Height = this.label1.PreferredHeight;
+                    this.label1.Size = new Size(this.label1.Width, this.label1.PreferredHeight);
+                }
                 base.Size = this.label1.Size;
             }
         }
