@@ -127,6 +127,9 @@ namespace cylerel.ykt.client.print
             printDoc.DefaultPageSettings.Margins = marginDef;
 
             printDoc.DocumentName = "酒单打印";
+            printDoc.PrintPage -= new PrintPageEventHandler(OnPrintPage);
+            printDoc.BeginPrint -= printDoc_BeginPrint;
+            printDoc.EndPrint -= printDoc_EndPrint;
             printDoc.PrintPage += new PrintPageEventHandler(OnPrintPage);
 
             printDoc.BeginPrint += printDoc_BeginPrint;

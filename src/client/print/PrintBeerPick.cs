@@ -87,6 +87,9 @@ namespace cylerel.ykt.client.print
 
             printDoc.DefaultPageSettings.Margins = margins;
             printDoc.DocumentName = "酒单打印";
+            printDoc.PrintPage -= new PrintPageEventHandler(OnPrintPage);
+            printDoc.BeginPrint -= new PrintEventHandler(printDoc_BeginPrint);
+            printDoc.EndPrint -= new PrintEventHandler(printDoc_EndPrint);
             printDoc.PrintPage += new PrintPageEventHandler(OnPrintPage);
             printDoc.BeginPrint += new PrintEventHandler(printDoc_BeginPrint);
             printDoc.EndPrint += new PrintEventHandler(printDoc_EndPrint);

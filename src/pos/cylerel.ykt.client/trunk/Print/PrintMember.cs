@@ -89,6 +89,9 @@ namespace cylerel.ykt.client.print
             }
             this.printDoc.DefaultPageSettings.Margins = margins;
             this.printDoc.DocumentName = "会员单打印";
+            this.printDoc.PrintPage -= new PrintPageEventHandler(this.OnPrintPage);
+            this.printDoc.BeginPrint -= new PrintEventHandler(printDoc_BeginPrint);
+            this.printDoc.EndPrint -= new PrintEventHandler(printDoc_EndPrint);
             this.printDoc.PrintPage += new PrintPageEventHandler(this.OnPrintPage);
             this.printDoc.BeginPrint += new PrintEventHandler(printDoc_BeginPrint);
             this.printDoc.EndPrint += new PrintEventHandler(printDoc_EndPrint);

@@ -148,6 +148,8 @@ namespace cylerel.ykt.client.print
 
             this.printDoc.DocumentName = "传送单"+_OrderDetail.ProduceSerialNumber;
 
+            this.printDoc.PrintPage -= new PrintPageEventHandler(this.OnPrintPage);
+            printDoc.BeginPrint -= new PrintEventHandler(printDoc_BeginPrint);
             this.printDoc.PrintPage += new PrintPageEventHandler(this.OnPrintPage);
 
             printDoc.BeginPrint += new PrintEventHandler(printDoc_BeginPrint);
