@@ -232,7 +232,7 @@ namespace cylerel.ykt.client
                 _CurrentRoomGoods.RoomID = _RoomID;
                 _CurrentRoomGoods.GoodsID = goodids;
                 _CurrentRoomGoods.GoodsName = goodnames;
-                _CurrentRoomGoods.Num = ((decimal)txtDayNum.Value).ToInt32();
+                _CurrentRoomGoods.Num = txtDayNum.Value.ToInt32();
                 if (isAdd)
                 {
                     _CurrentRoomGoods.Added = true;
