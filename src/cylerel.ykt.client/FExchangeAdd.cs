@@ -133,7 +133,7 @@ namespace cylerel.ykt.client
             RmRoomEx[] rooms = AppFun.LoadAll(new RmRoomEx()).CastEx<RmRoomEx>().ToArrayEx<RmRoomEx>();
             if (rooms != null)
             {
-                rooms = rooms.Where<RmRoomEx>(item => item.RoomStateID == 4 || item.RoomStateID == 5).ToArrayEx<RmRoomEx>();
+                rooms = rooms.Where<RmRoomEx>(item => item.RoomStateID == (int)EnumRoomState.开房 || item.RoomStateID == (int)EnumRoomState.消费).ToArrayEx<RmRoomEx>();
                 cbRoom.DisplayMember = "RoomName";
                 cbRoom.ValueMember = "ID";
                 cbRoom.DataSource = rooms;

@@ -64,7 +64,7 @@ namespace cylerel.ykt.client
         {
             var isHostessMergeRoom = AppInfo.GetParaByCode("IsHostessMergeRoom");
 
-            if (Room.RoomStateID == 1)
+            if (Room.RoomStateID == (int)EnumRoomState.空房)
             {
                 this.btnOk.Visible = true;
                 this.btnDaiwei.Visible = true;
@@ -78,7 +78,7 @@ namespace cylerel.ykt.client
 
                 }
             }
-            if (Room.RoomStateID == 2)
+            if (Room.RoomStateID == (int)EnumRoomState.订房)
             {
                 this.btnEditRoom.Visible = true;
                 this.btnDaiwei.Visible = true;
@@ -93,7 +93,7 @@ namespace cylerel.ykt.client
 
                 }
             }
-            if (Room.RoomStateID == 3)
+            if (Room.RoomStateID == (int)EnumRoomState.带位)
             {
                 this.btnEditRoom.Visible = true;
                 this.btnOrderCancel.Visible = true;
@@ -105,7 +105,7 @@ namespace cylerel.ykt.client
                 }
             }
 
-            if (Room.RoomStateID == 4 || Room.RoomStateID == 5)
+            if (Room.RoomStateID == (int)EnumRoomState.开房 || Room.RoomStateID == (int)EnumRoomState.消费)
             {
                 this.btnEditRoom.Visible = true;
                 this.btnChangeRoom.Visible = true;
@@ -117,13 +117,13 @@ namespace cylerel.ykt.client
                 }
             }
 
-            if (Room.RoomStateID == 6 || Room.RoomStateID == 7)
+            if (Room.RoomStateID == (int)EnumRoomState.打单 || Room.RoomStateID == (int)EnumRoomState.收银)
             {
                 this.btnCloseRoom.Visible = true;
 
             }
 
-            if (Room.RoomStateID == 8)
+            if (Room.RoomStateID == (int)EnumRoomState.坏房)
             {
                 this.btnCancelBroken.Visible = true;
             }
@@ -149,7 +149,7 @@ namespace cylerel.ykt.client
 
             LockControl(false);
 
-            if (Room.RoomStateID == 4 || Room.RoomStateID == 5)
+            if (Room.RoomStateID == (int)EnumRoomState.开房 || Room.RoomStateID == (int)EnumRoomState.消费)
             {
                 this.dtRtime.Enabled = false;
                 this.cboxIsNotice.Enabled = false;
@@ -166,7 +166,7 @@ namespace cylerel.ykt.client
 
         private void LoadData()
         {
-            if (Room.RoomStateID == 2 || Room.RoomStateID == 3 || Room.RoomStateID == 4 || Room.RoomStateID == 5)
+            if (Room.RoomStateID == (int)EnumRoomState.订房 || Room.RoomStateID == (int)EnumRoomState.带位 || Room.RoomStateID == (int)EnumRoomState.开房 || Room.RoomStateID == (int)EnumRoomState.消费)
             {
                 _ReservationEx = AppFun.LoadByConditions(new OpReservationEx(), 
                     AppFun.CreateSqlDescribe("RoomID", CompareOperator.Equal,Room.ID),
@@ -379,7 +379,7 @@ namespace cylerel.ykt.client
         {
             try
             {
-                if (Room.RoomStateID != 2 && Room.RoomStateID != 3)
+                if (Room.RoomStateID != (int)EnumRoomState.订房 && Room.RoomStateID != (int)EnumRoomState.带位)
                     return;
 
                 FReservationCancel frmCancel = new FReservationCancel();
@@ -423,7 +423,7 @@ namespace cylerel.ykt.client
                 {
                     FRoomConsult frm = new FRoomConsult();
                     var varLstRoom = AppFun.LoadAll(new RmRoomEx()).CastEx<RmRoomEx>()
-                                .Where(item => item.RoomStateID == 4 || item.RoomStateID == 5).ToArrayEx();
+                                .Where(item => item.RoomStateID == (int)EnumRoomState.开房 || item.RoomStateID == (int)EnumRoomState.消费).ToArrayEx();
                     if (varLstRoom != null)
                         frm._LstRoom.AddRange(varLstRoom);
                     frm.Saved += (desRoom) =>
@@ -479,7 +479,7 @@ namespace cylerel.ykt.client
             {
                 FRoomConsult frm = new FRoomConsult();
                 var varLstRoom = AppFun.LoadAll(new RmRoomEx()).CastEx<RmRoomEx>()
-                                .Where(item => item.RoomStateID == 1).ToArrayEx();
+                                .Where(item => item.RoomStateID == (int)EnumRoomState.空房).ToArrayEx();
                 if (varLstRoom != null)
                     frm._LstRoom.AddRange(varLstRoom);
                 frm.Saved += (desRoom) =>
@@ -506,7 +506,7 @@ namespace cylerel.ykt.client
         private void btnOpenRoom_Click(object sender, EventArgs e)
         {
             RmRoomEx room = Room;
-            if (room.RoomStateID ==1 || room.RoomStateID ==2 || room.RoomStateID ==3)
+            if (room.RoomStateID ==(int)EnumRoomState.空房 || room.RoomStateID ==(int)EnumRoomState.订房 || room.RoomStateID ==(int)EnumRoomState.带位)
             {
                 FRoomOpen frm = new FRoomOpen();
                 GetReservation();
@@ -550,11 +550,11 @@ namespace cylerel.ykt.client
 
         private void btnBroken_Click(object sender, EventArgs e)
         {
-            if (Room.RoomStateID != 1)
+            if (Room.RoomStateID != (int)EnumRoomState.空房)
                 return;
             try
             {
-                Room.RoomStateID = 8;
+                Room.RoomStateID = (int)EnumRoomState.坏房;
                 RemoterServer.Service.Room_Broken(Room,AppInfo.ClientInfo);
                 Close();
             }
@@ -566,11 +566,11 @@ namespace cylerel.ykt.client
 
         private void btnCancelBroken_Click(object sender, EventArgs e)
         {
-            if (Room.RoomStateID!=8)
+            if (Room.RoomStateID!=(int)EnumRoomState.坏房)
                 return;
             try
             {
-                Room.RoomStateID = 1;
+                Room.RoomStateID = (int)EnumRoomState.空房;
                 RemoterServer.Service.Room_Broken(Room,AppInfo.ClientInfo);
                 Close();
             }

@@ -201,7 +201,7 @@ namespace cylerel.ykt.client
             {
                 Room = RemoterServer.Service.RmRoom_Load(Room.ID);
 
-                if (Room.RoomStateID == 7)
+                if (Room.RoomStateID == (int)EnumRoomState.收银)
                 {
                     throw new Exception("该房台已收银，请到收款查询中重新打单.");
                 }

@@ -196,7 +196,7 @@ namespace cylerel.ykt.client
                 }
             }
             this.RealConsume = "实消：" + this._Room.ConsumeAmount;
-            if (Room.RoomStateID == 7)
+            if (Room.RoomStateID == (int)EnumRoomState.收银)
             {
                 this.RealConsume = "实收：" + this._Room.TruePayAmount;
             }

@@ -385,7 +385,7 @@ namespace cylerel.ykt.client
             else
             {
                 this.labConsume.Text = "实消：" + this._Room.ConsumeAmount;
-                if (this.Room.RoomStateID == 7)
+                if (this.Room.RoomStateID == (int)EnumRoomState.收银)
                 {
                     this.labConsume.Text = "实收：" + this._Room.TruePayAmount;
                 }

@@ -441,7 +441,7 @@ namespace cylerel.ykt.client
             _CurrentRoom.BaseMinConsume = (int)txtBaseConsume.Value.ToInt32();
             _CurrentRoom.OtherMinConsume = _OtherMinConsume;
             if (_CurrentRoom.RoomStateID == 0)
-                _CurrentRoom.RoomStateID = 1;
+                _CurrentRoom.RoomStateID = (int)EnumRoomState.空房;
         }
         private void ClearPageData()
         {

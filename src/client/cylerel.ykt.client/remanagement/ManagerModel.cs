@@ -66,11 +66,11 @@ namespace cylerel.ykt.client
         {
             _CurrentUcRoom = ucRoom;
             var ro = _CurrentUcRoom.Room;
-            if (ro.RoomStateID==4 || ro.RoomStateID == 5)
+            if (ro.RoomStateID==(int)EnumRoomState.开房 || ro.RoomStateID == (int)EnumRoomState.消费)
             {
                 this.EnterOrder(AppInfo.CurrentUser); 
             }
-            if (ro.RoomStateID == 6 || ro.RoomStateID == 7)
+            if (ro.RoomStateID == (int)EnumRoomState.打单 || ro.RoomStateID == (int)EnumRoomState.收银)
             {
                 this.EnterOrder(new string[]{},AppInfo.CurrentUser);
                 
