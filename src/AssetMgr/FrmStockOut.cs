@@ -388,18 +388,18 @@ namespace cylerel.ykt.client
             }
         }
 
-        private void AddGridViewRow(StStockOEx[] stockIns)
+        private void AddGridViewRow(StStockOEx[] stockOuts)
         {
-            foreach (var stockIn in stockIns)
+            foreach (var stockOut in stockOuts)
             {
-                AddGridViewRow(stockIn);
+                AddGridViewRow(stockOut);
             }
         }
 
-        private void AddGridViewRow(StStockOEx stockIn)
+        private void AddGridViewRow(StStockOEx stockOut)
         {
             GridViewDataRowInfo row = new GridViewDataRowInfo(gr.MasterView);
-            SetGridViewRowValue(row, stockIn);
+            SetGridViewRowValue(row, stockOut);
             gr.Rows.Add(row);
         }
         private void SetGridViewRowValue(GridViewRowInfo row, StStockOEx stockOut)
@@ -463,7 +463,7 @@ namespace cylerel.ykt.client
             try
             {
 
-                List<StStockOEx> stockInList = new List<StStockOEx>();
+                List<StStockOEx> stockOutList = new List<StStockOEx>();
                 foreach (var row in gr.Rows)
                 {
                     var stockO = row.Tag as StStockOEx;
@@ -475,29 +475,29 @@ namespace cylerel.ykt.client
                         {
                             throw new Exception(stockO.GoodsName + "：出库数量" + stockO.Qty + "大于现有数量");
                         }
-                        stockInList.Add(stockO);
+                        stockOutList.Add(stockO);
                     }
                     else
                     {
                         if (stockO.Edited)
                         { 
-                            stockInList.Add(stockO);
+                            stockOutList.Add(stockO);
                         }
                     }
                 }
-                if (stockInList.Count == 0)
+                if (stockOutList.Count == 0)
                 {
                     return;
                 }
 
                 if (_AddMode)
                 {
-                    msg = RemoterServer.Service.StockOut_Add(stockInList.ToArrayEx(), AppInfo.ClientInfo);
+                    msg = RemoterServer.Service.StockOut_Add(stockOutList.ToArrayEx(), AppInfo.ClientInfo);
                     if (!msg.IsEmptyOrNull()) { throw new Exception(msg); }
                 }
                 else
                 {
-                    msg = RemoterServer.Service.StockOut_Edit(stockInList.ToArrayEx(), AppInfo.ClientInfo);
+                    msg = RemoterServer.Service.StockOut_Edit(stockOutList.ToArrayEx(), AppInfo.ClientInfo);
                     if (!msg.IsEmptyOrNull()) { throw new Exception(msg); }
                 }
                 Msg.Show("保存成功.");

@@ -264,7 +264,7 @@ namespace cylerel.ykt.client
             this.Text = "入库登记";
             this.ThemeName = "ControlDefault";
             this.Load += new System.EventHandler(this.FrmStockInAdd_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FKeepBeerAdd_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmStockInAdd_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.KeepNumber)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel6)).EndInit();

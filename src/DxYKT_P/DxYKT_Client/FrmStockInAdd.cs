@@ -318,7 +318,7 @@ namespace cylerel.ykt.client
 
         }
 
-        private void FKeepBeerAdd_KeyPress(object sender, KeyPressEventArgs e)
+        private void FrmStockInAdd_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
 

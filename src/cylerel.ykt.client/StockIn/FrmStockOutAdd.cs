@@ -112,7 +112,7 @@ namespace cylerel.ykt.client
                 if (CheckControl())
                 {
 
-                    string stockInDate = dtpStockInDate.Value.ToString("yyyy-MM-dd");
+                    string stockOutDate = dtpStockInDate.Value.ToString("yyyy-MM-dd");
 
                     var item = new List<ws.StStockOEx>();
 
@@ -136,7 +136,7 @@ namespace cylerel.ykt.client
 
                                 var model = new ws.StStockOEx();
                                 model.StockOutType = "领料出库";
-                                model.StockOutDate = stockInDate;
+                                model.StockOutDate = stockOutDate;
                                 model.DutyUser = cbDutyUser.Text;
                                 model.SrcStockID = ObjectExtend.ToInt32(cbStore.SelectedValue);
                                 model.SrcStockName = cbStore.Text;
@@ -276,7 +276,7 @@ namespace cylerel.ykt.client
             }
         }
 
-        private void FKeepBeerAdd_KeyPress(object sender, KeyPressEventArgs e)
+        private void FrmStockOutAdd_KeyPress(object sender, KeyPressEventArgs e)
         {
 
         }
@@ -610,7 +610,7 @@ namespace cylerel.ykt.client
             this.Text = "出库登记";
             this.ThemeName = "ControlDefault";
             this.Load += new System.EventHandler(this.FrmStockInAdd_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FKeepBeerAdd_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmStockOutAdd_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.KeepNumber)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel6)).EndInit();
