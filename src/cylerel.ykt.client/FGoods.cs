@@ -338,7 +338,7 @@ namespace cylerel.ykt.client
                     type = new OpGoodsTypeEx();
                     type.Added = true;
                     type.IsEnabled = true;
-                    type.TypeCode = (_ListGoodsType.Select(item => item.TypeCode.ToInt32()).DefaultIfEmpty(0).Max() + 1).ToString("00");
+                    type.TypeCode = GetGoodsTypeCode();
                     gv.Rows[e.RowIndex].Tag = type;
                     _ListGoodsType.Add(type);
                 }
@@ -358,7 +358,7 @@ namespace cylerel.ykt.client
             if (_ListGoodsType == null || _ListGoodsType.Count == 0)
                 return "01";
 
-            return (_ListGoodsType.Count + 1).ToString("00");
+            return (_ListGoodsType.Max(item => item.TypeCode.ToInt32()) + 1).ToString("00");
         }
 
         private void SetGoodsCode(int typeRowIndex)

@@ -312,7 +312,7 @@ namespace cylerel.ykt.client
                         pRoomArea = new RmRoomAreaEx();
                         pRoomArea.Added = true;
                         pRoomArea.IsEnabled = true;
-                        pRoomArea.AreaCode = (_LstRoomArea.Select(item => item.AreaCode.ToInt32()).DefaultIfEmpty(0).Max() + 1).ToString("00");
+                        pRoomArea.AreaCode = GetRoomAreaCode();
                         gv.Rows[e.RowIndex].Tag = pRoomArea;
                         _LstRoomArea.Add(pRoomArea);
                     }
@@ -330,7 +330,7 @@ namespace cylerel.ykt.client
         {
             if (_LstRoomArea == null || _LstRoomArea.Count == 0)
                 return "01";
-            return (_LstRoomArea.Count + 1).ToString("00");
+            return (_LstRoomArea.Max(item => item.AreaCode.ToInt32()) + 1).ToString("00");
         }
         private void SetRoomCode(DataGridViewRow row)
         {
