@@ -113,6 +113,7 @@ namespace cylerel.ykt.client
                 _ReportStyle.PrintTitleHeight = txtPrintTitleHeight.Text.ToInt32();
                 _ReportStyle.PrintTitleFontSize = float.Parse(txtPrintTitleFontSize.Text);
                 ClientParameter.ReportStyle_Update(_ReportStyle);
+                var columnIndexes = gr.Rows.Select(r => r.Cells[14].Value.ToInt32()).OrderBy(v => v).ToList();
                 foreach (GridViewDataRowInfo item in gr.Rows)
                 {
                     ClientParameter.ReportColumn t = item.Tag as ClientParameter.ReportColumn;
@@ -132,7 +133,7 @@ namespace cylerel.ykt.client
                         find.BottomSummaryType = item.Cells[11].Value.ToString();
                         find.BottomSummaryFormatString = item.Cells[12].Value == null ? "" : item.Cells[12].Value.ToString();
                         find.ColumnWidth = item.Cells[13].Value.ToInt32();
-                        find.ColumnIndex = gr.Rows.Select(r => r.Cells[14].Value.ToInt32()).OrderBy(v => v).ElementAt(item.Index);
+                        find.ColumnIndex = columnIndexes[item.Index];
                         find.GroupLevel = item.Cells[15].Value.ToInt32();
                         find.IsVisible = bool.Parse(item.Cells[16].Value.ToString());
                         ValidateCell(find);
