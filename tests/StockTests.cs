@@ -116,7 +116,7 @@ namespace Ykt.Client.Tests
         public void FrmStockCheckPrintsTheChosenCountFromItsPreview()
         {
             decimal before = Stock(2, 1);
-            var counted = RemoterServer.Service.StockCk_Add(new[] { new StStockCEx { StoreID = 2, GoodsID = 1, OldQty = before, ActualQty = before + 7.5m, Difference = 7.5m, DutyUser = "王五" } }, AppInfo.ClientInfo).Single();
+            var counted = RemoterServer.Service.StockCk_Add(Enumerable.Range(0, 20).Select(i => new StStockCEx { StoreID = 2, GoodsID = 1, OldQty = before, ActualQty = before + 7.5m, Difference = 7.5m, DutyUser = "王五" }).ToArray(), AppInfo.ClientInfo).Last(); // more lines than one page holds
             using (var home = new FHomeStore())
             {
                 home.Show();
@@ -129,6 +129,30 @@ namespace Ykt.Client.Tests
                 Assert.Contains("盘点库房:吧台仓", text);
                 Assert.Contains("经办人:王五", text);
                 Assert.Contains("7.5", text);
+                Assert.Matches(@"(?m)^20\s+瓶", text); // the last line, on the second page
+            }
+        }
+
+        [Fact]
+        public void FrmStockOutPrintsTheChosenBillFromItsPreview()
+        {
+            var beer = (StGoodsEx)AppFun.LoadByID(new StGoodsEx { ID = 2 });
+            RemoterServer.Service.StockOut_Add(Enumerable.Range(0, 20).Select(i => new StStockOEx
+            {
+                StockOutType = "领料出库", SrcStockID = 1, SrcStockName = "总仓", DesStockID = 2, DesStockName = "吧台仓", StGoods = beer,
+                GoodsID = 2, GoodsName = "百威啤酒", Unit = "听", Qty = 1, Price = 5, SubTotal = 5, DutyUser = "管理员", Remarks = "打印出库"
+            }).ToArray(), AppInfo.ClientInfo); // more lines than one page holds
+            using (var home = new FHomeStore())
+            {
+                home.Show();
+                var form = (FrmStockOut)Open(home, "出库单");
+                Dialogs.While(() => Field<RadButton>(form, "btnQuery").PerformClick());
+                var grid = Field<RadGridView>(form, "gr");
+                grid.CurrentRow = grid.Rows.Last(r => ((StStockOEx)r.Tag).Remarks == "打印出库");
+                string code = ((StStockOEx)grid.CurrentRow.Tag).StockOutCode;
+                string text = PrintTests.PrintedText(() => Dialogs.While(() => Field<RadButton>(form, "btnPrint").PerformClick(), PrintTests.FromPreview));
+                Assert.Contains("出库单号:" + code, text);
+                Assert.Matches(@"(?m)^20\s+听", text); // the last line, on the second page
             }
         }
 

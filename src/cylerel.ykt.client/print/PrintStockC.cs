@@ -176,7 +176,7 @@ namespace cylerel.ykt.client.print
                     _ListBottoms.Add(item);
             }
             _PrintDataQueue = new Queue<StStockCEx>(_PrintDatas);
-            _DataRowIndex = 0;
+            _DataRowIndex = 1;
             PageNo = 1;
             RowsPerPage = 0;
         }

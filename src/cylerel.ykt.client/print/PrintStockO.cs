@@ -167,7 +167,7 @@ namespace cylerel.ykt.client.print
             }
 
             this._PrintDataQueue = new Queue<StStockOEx>(_PrintDatas);
-            this._DataRowIndex = 0;
+            this._DataRowIndex = 1;
             this.PageNo = 1;
             this.RowsPerPage = 0;
         }
