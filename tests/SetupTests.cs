@@ -337,19 +337,23 @@ namespace Ykt.Client.Tests
                     dialog = f;
                     f.BeginInvoke(new Action(() =>
                     {
-                        Field<RadTextBox>(f, "BuyGoodsId").Text = beer.GoodsName; Field<RadTextBox>(f, "BuyGoodsId").Tag = beer;
-                        Field<RadTextBox>(f, "SendGoodsId").Text = cola.GoodsName; Field<RadTextBox>(f, "SendGoodsId").Tag = cola;
-                        Field<RadTextBox>(f, "BuyCount").Text = "6";
-                        Field<RadTextBox>(f, "SendCount").Text = "1";
-                        Field<RadButton>(f, "btnOk").PerformClick();
+                        foreach (string count in new[] { "6", "12" }) // a second rule entered in the same dialog is added beside the first
+                        {
+                            Field<RadTextBox>(f, "BuyGoodsId").Text = beer.GoodsName; Field<RadTextBox>(f, "BuyGoodsId").Tag = beer;
+                            Field<RadTextBox>(f, "SendGoodsId").Text = cola.GoodsName; Field<RadTextBox>(f, "SendGoodsId").Tag = cola;
+                            Field<RadTextBox>(f, "BuyCount").Text = count;
+                            Field<RadTextBox>(f, "SendCount").Text = "1";
+                            Field<RadButton>(f, "btnOk").PerformClick();
+                        }
                         f.Close();
                     }));
                     return true;
                 });
                 dialog.Dispose();
-                Assert.Contains(seen, t => t.Contains("增加成功"));
-                Assert.Contains(Field<ListView>(form, "lvw").Items.Cast<ListViewItem>(), i =>
-                    i.Text == "青岛啤酒" && i.SubItems[1].Text == "6" && i.SubItems[2].Text == "可乐" && i.SubItems[3].Text == "1");
+                Assert.Equal(2, seen.Count(t => t.Contains("增加成功")));
+                foreach (string count in new[] { "6", "12" })
+                    Assert.Contains(Field<ListView>(form, "lvw").Items.Cast<ListViewItem>(), i =>
+                        i.Text == "青岛啤酒" && i.SubItems[1].Text == count && i.SubItems[2].Text == "可乐" && i.SubItems[3].Text == "1");
             }
         }
     }
