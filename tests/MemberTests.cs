@@ -244,10 +244,14 @@ namespace Ykt.Client.Tests
                         var grid = Field<RadGridView>(f, "gr");
                         grid.CurrentRow = grid.Rows.Single(r => ((MbScoreExchangeSetEx)r.Tag).ID == set.ID);
                         var click = (Delegate)typeof(RadGridView).GetField("CommandCellClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
-                        f.BeginInvoke(new Action(() => { click.DynamicInvoke(grid, EventArgs.Empty); f.Close(); }));
+                        var endEdit = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+                        grid.CurrentColumn = grid.Columns[2];
+                        grid.CurrentRow.Cells[2].Value = "-1"; // refused: the count of the set stays
+                        f.BeginInvoke(new Action(() => { endEdit(grid, new GridViewCellEventArgs(grid.CurrentRow, grid.Columns[2])); click.DynamicInvoke(grid, EventArgs.Empty); f.Close(); }));
                         return true;
                     });
                     add.Dispose();
+                    Assert.Contains(seen, t => t.Contains("请输入数量!"));
                     Assert.Contains(seen, t => t.Contains("兑换成功"));
                 }
                 Assert.Equal(60, Card("MT105").CurrentScore);
