@@ -84,6 +84,11 @@ namespace Ykt.Client.Tests
                 var textFor = summary.GetType().GetMethod("TextFor", BindingFlags.Instance | BindingFlags.NonPublic);
                 Assert.Equal("合计:48.0", textFor.Invoke(summary, new[] { grid.Columns["订房提成"], rows, grid.MasterTemplate }));
                 Assert.Equal("合计:480.0", textFor.Invoke(summary, new[] { grid.Columns["实收金额"], rows, grid.MasterTemplate }));
+
+                Reserve("RPT-SELF-4", "业绩员", "吴先生");
+                OpenAndPay("RPT-SELF-4", 200, 200);
+                Field<RadButton>(form, "btnCX").PerformClick(); // 查询 reads the days anew
+                Assert.Equal(2, grid.Rows.Count);
             }
         }
 
