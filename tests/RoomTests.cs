@@ -108,6 +108,17 @@ namespace Ykt.Client.Tests
         public void ChangingRoomsMovesTheBusinessAndIsListedInTheChangeQuery()
         {
             string opCode = Open(A02).RoomOpCode;
+            var taken = Choose("A03");
+            void SetA03(EnumRoomState state)
+            {
+                var a03 = Room(A03);
+                a03.RoomStateID = (int)state;
+                a03.Edited = true;
+                AppFun.SaveOne(a03);
+            }
+            Assert.Contains(Menu("转房", A02, f => { SetA03(EnumRoomState.带位); return taken(f); }), t => t.Contains("不是空房")); // another terminal seats guests in A03 while the list is open
+            SetA03(EnumRoomState.空房);
+            Assert.Equal(opCode, Room(A02).RoomOpCode);
             NoMessage(Menu("转房", A02, Choose("A03")));
             Assert.Equal((int)EnumRoomState.空房, Room(A02).RoomStateID);
             Assert.Equal(opCode, Room(A03).RoomOpCode);
