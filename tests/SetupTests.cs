@@ -199,6 +199,7 @@ namespace Ykt.Client.Tests
         {
             using (var home = new FHomeNew())
             {
+                var empty = (RmRoomAreaEx)AppFun.AddOne(new RmRoomAreaEx { AreaCode = "09", AreaName = "露台", DisplayOrder = 9, IsEnabled = true });
                 var form = Enter<FRoom>(home, "房台", 1);
                 Field<TextBox>(form, "txtName").Text = "A04";
                 Save(form);
@@ -206,6 +207,11 @@ namespace Ykt.Client.Tests
                 Assert.Equal((1, "01004"), (room.RoomAreaID, room.RoomCode));
                 Assert.Equal((int)cylerel.ykt.client.EnumRoomState.空房, room.RoomStateID);
                 AppFun.DeleteOne(room);
+
+                var gv = Field<DataGridView>(form, "gv");
+                gv.CurrentCell = gv.Rows.Cast<DataGridViewRow>().First(r => (r.Tag as RmRoomAreaEx)?.ID == empty.ID).Cells[0];
+                Assert.Contains(MenuItem(form, "gvContextMenu", "统一属性"), t => t.Contains("没有要统一属性的元素")); // an area without rooms
+                AppFun.DeleteOne(empty);
             }
         }
 
