@@ -119,6 +119,32 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
+        public void ACashierPresentsInTheNameOfTheEmployeeWhoseCardIsSwiped()
+        {
+            ServerFixture.Login("001", "123", EnumModel.收银模块);
+            var ucRoom = Open(3);
+            using var pos = Cashier(ucRoom);
+            Tap(pos, "落单");
+            Pick(pos, "酒水", "芝华士12年");
+            Tap(pos, "确认落单");
+            string chosen = null;
+            pos.Tap("赠送", f =>
+            {
+                if (!(f is FPresentUser)) return false;
+                foreach (char c in "99999\r10002\r") // a card of nobody, then 张三's
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { new KeyPressEventArgs(c) });
+                chosen = Field<ComboBox>(f, "cbPresentUser").Text;
+                f.BeginInvoke((Action)(() => { Field<RadButton>(f, "btnOk").PerformClickOn(); f.Close(); }));
+                return true;
+            });
+            Assert.Equal("张三", chosen);
+            Pick(pos, "酒水", "可乐");
+            Tap(pos, "确认赠送");
+            Assert.Equal("张三", Lines(ucRoom).Single(l => l.IsPresent).OrderUser);
+            PutBack(ucRoom);
+        }
+
+        [Fact]
         public void AWaiterPresentsGoodsWithinTheQuotaOfTheRoomsConsumption()
         {
             ServerFixture.Login("002", "123", EnumModel.落单模块);
