@@ -129,6 +129,7 @@ namespace Ykt.Client.Tests
         public void APrintItemMovedAndRenamedInFPrintSetIsSavedAndReadByThePrintClass()
         {
             var stored = RemoterServer.Service.PrintDetail_LoadAll("SYRB", AppInfo.ClientInfo).Single(i => i.Name == "收银日报");
+            int height = 0;
             using (var home = new FHomeNew())
             {
                 var form = Tab<FConfigPrint>(home, "打印参数");
@@ -141,13 +142,18 @@ namespace Ykt.Client.Tests
                         typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(label, new object[] { EventArgs.Empty });
                         var key = typeof(Control).GetMethod("OnPreviewKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
                         for (int i = 0; i < 4; i++) key.Invoke(label, new object[] { new PreviewKeyDownEventArgs(Keys.Right) });
-                        Field<TextBox>(f, "txtName").Text = "收银日报表";
-                        Field<Button>(f, "btnApply").PerformClick();
+                        foreach (string name in new[] { "", "收银日报表" }) // a name cleared first, then typed again
+                        {
+                            Field<TextBox>(f, "txtName").Text = name;
+                            Field<Button>(f, "btnApply").PerformClick();
+                        }
+                        height = label.Height;
                         Field<Button>(f, "btnSave").PerformClick();
                     }));
                     return true;
                 });
             }
+            Assert.True(height > 3, "the renamed label is tall enough to read");
             var print = new cylerel.ykt.client.print.PrintPosDayReport(new PosReport[0], "管理员");
             var title = Field<PtItemEx[]>(print, "_PrintTitle").Single(i => i.ID == stored.ID);
             Assert.Equal(("收银日报表", stored.X + 1), (title.Name, title.X));
