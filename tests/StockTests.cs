@@ -157,6 +157,38 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
+        public void APendingStockOutBillTakesTheGoodsBrowsedForItInFrmStockOut()
+        {
+            RemoterServer.Service.StockOut_Add(new[] { new StStockOEx
+            {
+                StockOutType = "领料出库", SrcStockID = 1, SrcStockName = "总仓", DesStockID = 2, DesStockName = "吧台仓",
+                GoodsID = 2, GoodsName = "百威啤酒", Unit = "瓶", Qty = 5, Price = 8, SubTotal = 40, DutyUser = "管理员", Remarks = "改货出库"
+            } }, AppInfo.ClientInfo);
+            using (var home = new FHomeStore())
+            {
+                home.Show();
+                var form = (FrmStockOut)Open(home, "出库单");
+                Dialogs.While(() => Field<RadButton>(form, "btnQuery").PerformClick());
+                var grid = Field<RadGridView>(form, "gr");
+                var row = grid.Rows.Last(r => ((StStockOEx)r.Tag).Remarks == "改货出库");
+                PosTests.Click(grid, row, 5);
+                PosTests.Click(grid, row, 5); // the goods cell's editor with its browse button
+                Dialogs.While(() => Dialogs.Find<Button>(grid, b => b.Text == "...").PerformClick(), f =>
+                {
+                    if (!(f is FStGoods)) return false;
+                    var gv = Field<DataGridView>(f, "gv");
+                    gv.CurrentCell = gv.Rows.Cast<DataGridViewRow>().First(r => (r.Tag as StGoodsEx)?.GoodsName == "可乐").Cells[0];
+                    f.BeginInvoke(new Action(() => Dialogs.Choose(Field<ToolStrip>(f, "toolStripConsult"), "选择")));
+                    return true;
+                });
+                Assert.Equal(("可乐", "罐", "1", "吧台仓"), (row.Cells[5].Value?.ToString(), row.Cells[6].Value?.ToString(), row.Cells[7].Value?.ToString(), row.Cells[3].Value?.ToString()));
+                var bill = (StStockOEx)row.Tag;
+                Assert.Contains(Dialogs.While(() => Field<RadButton>(form, "btnSave").PerformClick()), t => t.Contains("保存成功."));
+                Assert.Equal(4, RemoterServer.Service.StockOut_QueryByBillNo(bill.StockOutCode, AppInfo.ClientInfo).Single().GoodsID);
+            }
+        }
+
+        [Fact]
         public void TheStockInQueryListsTheBillsOfTheChosenDays()
         {
             string day = RemoterServer.Service.GetBalanceDate();

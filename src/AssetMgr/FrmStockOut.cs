@@ -568,6 +568,7 @@ namespace cylerel.ykt.client
                             cell.Value = goods.GoodsName;
                             return;
                         }
+                        _CurStockOut = cell.RowInfo.Tag as StStockOEx;
                         if (_AddMode)
                         {
                             SetGridGoods((int)EnumColAdd.Goods, (int)EnumColAdd.Unit, (int)EnumColAdd.GoodsCount, goods.GoodsName);
