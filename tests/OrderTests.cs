@@ -145,6 +145,49 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
+        public void ASetMealOrderedByAWaiterTakesTheSideItemsChosenInFOrderSet()
+        {
+            ServerFixture.Login("002", "123", EnumModel.落单模块);
+            var meal = (OpGoodsEx)AppFun.AddOne(new OpGoodsEx
+            {
+                GoodsName = "啤酒套餐", GoodsCode = "01009", Unit = "套", GoodsTypeID = 1, ProduceTypeID = 1, Price = 100, HallPrice = 100, RoomPrice = 100,
+                EnableHallPrice = true, EnableRoomPrice = true, IsPosVisible = true, IsHallVisible = true, IsRoomVisible = true, IsBusiness = true, AtchSetID1 = "1,4", AtchSetCount1 = 2
+            });
+            var ucRoom = Open(2);
+            using var waiter = Waiter(ucRoom);
+            Tap(waiter, "落单");
+            Exception error = null;
+            Dialogs.While(() => Pick(waiter, "酒水", "啤酒套餐"), f =>
+            {
+                if (!(f is FOrderSet)) return false;
+                f.BeginInvoke(new Action(() =>
+                {
+                    var cola = Dialogs.Find<Button>(f, b => b.Text == "可乐");
+                    cola.PerformClick();
+                    cola.PerformClick();
+                    var list = Field<ListView>(f, "lstView");
+                    var click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                    try
+                    {
+                        list.Items[0].Selected = true; // a click on the line takes one back
+                        click.Invoke(list, new object[] { EventArgs.Empty });
+                        list.Items[0].Selected = false; // a ctrl-click that leaves nothing selected
+                        click.Invoke(list, new object[] { EventArgs.Empty });
+                    }
+                    catch (TargetInvocationException e) { error = e.InnerException; }
+                    Field<Button>(f, "btnPeiSong").PerformClick();
+                }));
+                return true;
+            });
+            Assert.Null(error);
+            Tap(waiter, "确认落单");
+            var side = Lines(ucRoom).Single(l => l.GoodsName == "可乐");
+            Assert.Equal((1, 0m), (side.GoodsCount, side.Price));
+            PutBack(ucRoom);
+            AppFun.DeleteOne(meal);
+        }
+
+        [Fact]
         public void AWaiterPresentsGoodsWithinTheQuotaOfTheRoomsConsumption()
         {
             ServerFixture.Login("002", "123", EnumModel.落单模块);
