@@ -44,6 +44,20 @@ namespace Ykt.Client.Tests
             }
         }
 
+        /// <summary>The bill form of the menu: queries its days and prints the last bill that matches from the preview; that bill and the printed text</summary>
+        static (object Bill, string Text) PrintLast(string menu, Func<object, bool> match)
+        {
+            using (var home = new FHomeStore())
+            {
+                home.Show();
+                var form = Open(home, menu);
+                Dialogs.While(() => Field<RadButton>(form, "btnQuery").PerformClick());
+                var grid = Field<RadGridView>(form, "gr");
+                grid.CurrentRow = grid.Rows.Last(r => match(r.Tag));
+                return (grid.CurrentRow.Tag, PrintTests.PrintedText(() => Dialogs.While(() => Field<RadButton>(form, "btnPrint").PerformClick(), PrintTests.FromPreview)));
+            }
+        }
+
         static StStockIEx StockIn(string date, string remarks) => new StStockIEx
         {
             StockInType = "采购入库", StockInDate = date, StockID = 1, StockName = "总仓", ProviderID = 2, ProviderName = "洋酒批发行",
@@ -142,18 +156,9 @@ namespace Ykt.Client.Tests
                 StockOutType = "领料出库", SrcStockID = 1, SrcStockName = "总仓", DesStockID = 2, DesStockName = "吧台仓", StGoods = beer,
                 GoodsID = 2, GoodsName = "百威啤酒", Unit = "听", Qty = 1, Price = 5, SubTotal = 5, DutyUser = "管理员", Remarks = "打印出库"
             }).ToArray(), AppInfo.ClientInfo); // more lines than one page holds
-            using (var home = new FHomeStore())
-            {
-                home.Show();
-                var form = (FrmStockOut)Open(home, "出库单");
-                Dialogs.While(() => Field<RadButton>(form, "btnQuery").PerformClick());
-                var grid = Field<RadGridView>(form, "gr");
-                grid.CurrentRow = grid.Rows.Last(r => ((StStockOEx)r.Tag).Remarks == "打印出库");
-                string code = ((StStockOEx)grid.CurrentRow.Tag).StockOutCode;
-                string text = PrintTests.PrintedText(() => Dialogs.While(() => Field<RadButton>(form, "btnPrint").PerformClick(), PrintTests.FromPreview));
-                Assert.Contains("出库单号:" + code, text);
-                Assert.Matches(@"(?m)^20\s+听", text); // the last line, on the second page
-            }
+            var (bill, text) = PrintLast("出库单", b => ((StStockOEx)b).Remarks == "打印出库");
+            Assert.Contains("出库单号:" + ((StStockOEx)bill).StockOutCode, text);
+            Assert.Matches(@"(?m)^20\s+听", text); // the last line, on the second page
         }
 
         [Fact]
@@ -210,20 +215,11 @@ namespace Ykt.Client.Tests
         {
             string day = RemoterServer.Service.GetBalanceDate();
             RemoterServer.Service.StockIn_Add(Enumerable.Range(0, 20).Select(i => StockIn(day, "打印入库")).ToArray(), AppInfo.ClientInfo); // more lines than one page holds
-            using (var home = new FHomeStore())
-            {
-                home.Show();
-                var form = (FrmStockIn)Open(home, "入库单");
-                Dialogs.While(() => Field<RadButton>(form, "btnQuery").PerformClick());
-                var grid = Field<RadGridView>(form, "gr");
-                grid.CurrentRow = grid.Rows.Last(r => ((StStockIEx)r.Tag).Remarks == "打印入库");
-                string code = ((StStockIEx)grid.CurrentRow.Tag).StockInCode;
-                string text = PrintTests.PrintedText(() => Dialogs.While(() => Field<RadButton>(form, "btnPrint").PerformClick(), PrintTests.FromPreview));
-                Assert.Contains("入库单号:" + code, text);
-                Assert.Contains("入库库房:总仓", text);
-                Assert.Contains("520", text);
-                Assert.Matches(@"(?m)^20\s+瓶", text); // the last line, on the second page
-            }
+            var (bill, text) = PrintLast("入库单", b => ((StStockIEx)b).Remarks == "打印入库");
+            Assert.Contains("入库单号:" + ((StStockIEx)bill).StockInCode, text);
+            Assert.Contains("入库库房:总仓", text);
+            Assert.Contains("520", text);
+            Assert.Matches(@"(?m)^20\s+瓶", text); // the last line, on the second page
         }
     }
 }
