@@ -128,7 +128,14 @@ namespace cylerel.ykt.client
                 byte[] data = new byte[bytesRead];
                 Array.Copy(state.buffer, 0, data, 0, bytesRead);
 
-                OnGetData(data);
+                try
+                {
+                    OnGetData(data);
+                }
+                catch (Exception exp)  //处理消息时房台已关闭
+                {
+                    Log.WriteError("Message handle problem " + exp.Message);
+                }
 
                 try
                 {
