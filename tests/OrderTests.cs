@@ -47,6 +47,14 @@ namespace Ykt.Client.Tests
             Dialogs.Find<Button>(OrderForm(home), b => b.Text.StartsWith(goods + "\r\n")).PerformClickOn();
         }
 
+        /// <summary>落单: picks one goods and confirms it (确认落单).</summary>
+        static void PlaceOrder(HomeScreen home, string type, string goods)
+        {
+            Tap(home, "落单");
+            Pick(home, type, goods);
+            Tap(home, "确认落单");
+        }
+
         /// <summary>Clicks a right button; FOrderEnsure is confirmed, FPresentUser accepted when it may.</summary>
         static void Tap(HomeScreen home, string button) =>
             home.Tap(button, f =>
@@ -104,9 +112,7 @@ namespace Ykt.Client.Tests
             pos.Tap("系统赠送", Ok<FPresentSys>(f => Field<ListBox>(f, "lboxPresentWay").SelectedItem = "老板赠送"));
             Pick(pos, "酒水", "可乐");
             Tap(pos, "确认赠送");
-            Tap(pos, "落单");
-            Pick(pos, "酒水", "青岛啤酒");
-            Tap(pos, "确认落单");
+            PlaceOrder(pos, "酒水", "青岛啤酒");
 
             Assert.Equal("老板赠送", Lines(ucRoom).Single(l => l.IsPresent).OrderUser);
             var line = Lines(ucRoom).Single(l => !l.IsPresent);
@@ -124,9 +130,7 @@ namespace Ykt.Client.Tests
             ServerFixture.Login("001", "123", EnumModel.收银模块);
             var ucRoom = Open(3);
             using var pos = Cashier(ucRoom);
-            Tap(pos, "落单");
-            Pick(pos, "酒水", "芝华士12年");
-            Tap(pos, "确认落单");
+            PlaceOrder(pos, "酒水", "芝华士12年");
             string chosen = null;
             pos.Tap("赠送", f =>
             {
@@ -193,9 +197,7 @@ namespace Ykt.Client.Tests
             ServerFixture.Login("002", "123", EnumModel.落单模块);
             var ucRoom = Open(2);
             using var waiter = Waiter(ucRoom); // 赠送 comes first: nothing consumed yet, nothing to present
-            Tap(waiter, "落单");
-            Pick(waiter, "酒水", "芝华士12年");
-            Tap(waiter, "确认落单");
+            PlaceOrder(waiter, "酒水", "芝华士12年");
 
             Tap(waiter, "赠送"); // 10% of 680 in the room, 100 a day for 张三
             Pick(waiter, "酒水", "可乐");
@@ -219,9 +221,7 @@ namespace Ykt.Client.Tests
             ServerFixture.Login("001", "123", EnumModel.收银模块);
             var ucRoom = Open(3);
             using var pos = Cashier(ucRoom);
-            Tap(pos, "落单");
-            Pick(pos, "小吃", "炒饭");
-            Tap(pos, "确认落单");
+            PlaceOrder(pos, "小吃", "炒饭");
 
             var form = OrderForm(pos);
             var list = Field<ListView>(form, "lvwOrder");
@@ -252,9 +252,7 @@ namespace Ykt.Client.Tests
             ServerFixture.Login("001", "123", EnumModel.落单模块);
             var ucRoom = Open(4);
             using var waiter = Waiter(ucRoom);
-            Tap(waiter, "落单");
-            Pick(waiter, "酒水", "青岛啤酒");
-            Tap(waiter, "确认落单");
+            PlaceOrder(waiter, "酒水", "青岛啤酒");
 
             Field<ListView>(OrderForm(waiter), "lvwOrder").Items[0].Selected = true;
             Tap(waiter, "换单");
@@ -308,9 +306,7 @@ namespace Ykt.Client.Tests
             ServerFixture.Login("001", "123", EnumModel.收银模块);
             var ucRoom = Open(5);
             using var pos = Cashier(ucRoom);
-            Tap(pos, "落单");
-            Pick(pos, "果盘", "水果拼盘");
-            Tap(pos, "确认落单");
+            PlaceOrder(pos, "果盘", "水果拼盘");
             var serial = Lines(ucRoom).Single().ProduceSerialNumber;
 
             string config = Path.GetTempFileName(); // the client's settings without a ProduceSite: 出品列表 lists all sites
@@ -404,9 +400,7 @@ namespace Ykt.Client.Tests
             var ucRoom = Open(2);
             using var manager = new HomeScreen(EnumModel.经理模块);
             manager.Click(ucRoom.Room.ID);
-            Tap(manager, "落单");
-            Pick(manager, "小吃", "爆米花");
-            Tap(manager, "确认落单");
+            PlaceOrder(manager, "小吃", "爆米花");
 
             var line = Lines(ucRoom).Single();
             Assert.Equal(("爆米花", 1, 28m, false, "管理员"), (line.GoodsName, line.GoodsCount, line.SubTotal, line.IsPresent, line.OrderUser));
