@@ -883,6 +883,7 @@ namespace cylerel.ykt.client
                     frm.SelectedRow += (goods) =>
                     {
                         cell.Tag = goods; //多个相同的货品名称不能区分 如：CD/碟子
+                        _CurStockIn = cell.RowInfo.Tag as StStockIEx;
 
                         if (cell.RowInfo.RowElementType.Name == "GridFilterRowElement") //过滤行
                         {
