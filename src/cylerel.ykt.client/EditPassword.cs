@@ -23,11 +23,11 @@ namespace cylerel.ykt.client
         {
             try
             {
-                SyEmployeeEx user = AppInfo.CurrentUser ?? RemoterServer.Service.SyEmployeeEx_ByUserNo(txtUserNo.Text.Trim());
+                SyEmployeeEx user = AppInfo.CurrentUser ?? RemoterServer.Service.SyEmployeeEx_Login(txtUserNo.Text.Trim(), txtOldPassword.Text);
                 if (user == null)
                 {
                     txtUserNo.Focus();
-                    throw new Exception("工号不存在!");
+                    throw new Exception("工号或原密码错误!");
                 }
                 if (txtOldPassword.Text != (user.Password ?? ""))
                 {
