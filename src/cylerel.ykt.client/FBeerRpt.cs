@@ -40,8 +40,8 @@ namespace cylerel.ykt.client
         {
             try
             {
-                gr.Rows.Clear();
                 gr.DataSource = null;
+                gr.Rows.Clear();
                 DateTime start = StartDate.Value.Date;
                 DateTime end = StopDate.Value.Date.AddDays(1);
                 if (rbKeep.Checked)

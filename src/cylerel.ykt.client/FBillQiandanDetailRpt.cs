@@ -36,8 +36,8 @@ namespace cylerel.ykt.client
          {
              try
              {
-                 gr.Rows.Clear();
                  gr.DataSource = null;
+                 gr.Rows.Clear();
 
                  RptBillQiandanDetail[] rs = RemoterServer.Service.RptBillQiandanDetail_GetAll(StartDate.Value,StopDate.Value,_DutyUserName);
                  if (rs == null) return;

@@ -37,8 +37,8 @@ namespace cylerel.ykt.client
         {
             try
             {
-                gr.Rows.Clear();
                 gr.DataSource = null;
+                gr.Rows.Clear();
                 var r = RemoterServer.Service.RptOrder_GetAll(StartDate.Value, StopDate.Value, null, null, null);
                 if (r == null) return;
                 gr.DataSource = r.Where(item => item.菜品 == _GoodsName).ToArrayEx();

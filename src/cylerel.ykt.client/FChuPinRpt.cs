@@ -145,8 +145,8 @@ namespace cylerel.ykt.client
         {
             try
             {
-                gr.Rows.Clear();
                 gr.DataSource = null;
+                gr.Rows.Clear();
                 if (rbDetail.Checked)
                 {
                     QueryDetail();

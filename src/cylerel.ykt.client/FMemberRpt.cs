@@ -53,8 +53,8 @@ namespace cylerel.ykt.client
         {
             try
             {
-                gr.Rows.Clear();
                 gr.DataSource = null;
+                gr.Rows.Clear();
                 if (rbCard.Checked)
                 {
                     QueryCard();

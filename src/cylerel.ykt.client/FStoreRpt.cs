@@ -81,8 +81,8 @@ namespace cylerel.ykt.client
         {
             try
             {
-                gr.Rows.Clear();
                 gr.DataSource = null;
+                gr.Rows.Clear();
                 if (rbStore.Checked)
                 {
                     QueryStore();

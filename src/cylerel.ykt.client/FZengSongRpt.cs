@@ -35,8 +35,8 @@ namespace cylerel.ykt.client
         {
             try
             {
-                gr.Rows.Clear();
                 gr.DataSource = null;
+                gr.Rows.Clear();
                 if (rbMain.Checked)
                 {
                     QueryMain();
