@@ -349,6 +349,21 @@ namespace Ykt.Client.Tests
         }
 
         [Fact]
+        public void TheBillPrintedAfterAnotherCashierTookAPaymentAsksOnlyWhatIsStillOwed()
+        {
+            var room = Open(4, "先收银后出品", out var order);
+            using (var home = new HomeScreen(EnumModel.收银模块))
+            {
+                home.Menu(room.ID, "打印结账单");
+                var pos = Pay(room, order, "现金"); // at another cashier's 即付款 while the bill is shown
+                Order(room, 1);
+                PrintTests.PrintedText(() => Assert.Contains(home.Tap("打单"), t => t.Contains("打单成功!")));
+                Assert.Equal((Owed(room) - pos.TruePayAmount).ToString("0.00"), Field<Label>(home.Screen, "labShouldPay").Text);
+            }
+            PutBack(room);
+        }
+
+        [Fact]
         public void PayImmediatelyOrdersAreListedUntilPaid()
         {
             var room = Open(4, "先收银后出品", out var order);
