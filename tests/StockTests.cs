@@ -58,23 +58,29 @@ namespace Ykt.Client.Tests
             }
         }
 
-        /// <summary>Answers the browse dialog of type T as a user does: a row added without a name is refused on 保存 and on 选择, then the row of that name is chosen; the refusals go to refused</summary>
-        static Func<Form, bool> Browse<T>(string name, List<string> refused) where T : Form => f =>
+        /// <summary>Opens the row's cell editor with two clicks and presses its browse button; the browse dialog of type T is answered as a user does:
+        /// a row added without a name is refused on 保存 and on 选择, then the row of that name is chosen; the refusals go to refused</summary>
+        static void Browse<T>(RadGridView grid, GridViewRowInfo row, int column, string name, List<string> refused) where T : Form
         {
-            if (!(f is T)) return false;
-            var gv = Field<DataGridView>(f, "gv");
-            var strip = Field<ToolStrip>(f, "toolStripConsult");
-            f.BeginInvoke(new Action(() =>
+            PosTests.Click(grid, row, column);
+            PosTests.Click(grid, row, column);
+            Dialogs.While(() => Dialogs.Find<Button>(grid, b => b.Text == "...").PerformClick(), f =>
             {
-                gv.CurrentCell = gv.Rows[gv.Rows.Add()].Cells[0];
-                refused.AddRange(Dialogs.Choose(strip, "保存"));
-                refused.AddRange(Dialogs.Choose(strip, "选择"));
-                gv.CurrentCell = gv.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value?.ToString() == name).Cells[0];
-                refused.AddRange(Dialogs.Choose(strip, "选择"));
-                f.Close(); // already closed once chosen
-            }));
-            return true;
-        };
+                if (!(f is T)) return false;
+                var gv = Field<DataGridView>(f, "gv");
+                var strip = Field<ToolStrip>(f, "toolStripConsult");
+                f.BeginInvoke(new Action(() =>
+                {
+                    gv.CurrentCell = gv.Rows[gv.Rows.Add()].Cells[0];
+                    refused.AddRange(Dialogs.Choose(strip, "保存"));
+                    refused.AddRange(Dialogs.Choose(strip, "选择"));
+                    gv.CurrentCell = gv.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value?.ToString() == name).Cells[0];
+                    refused.AddRange(Dialogs.Choose(strip, "选择"));
+                    f.Close(); // already closed once chosen
+                }));
+                return true;
+            });
+        }
 
         static StStockIEx StockIn(string date, string remarks) => new StStockIEx
         {
@@ -194,10 +200,8 @@ namespace Ykt.Client.Tests
                 Dialogs.While(() => Field<RadButton>(form, "btnQuery").PerformClick());
                 var grid = Field<RadGridView>(form, "gr");
                 var row = grid.Rows.Last(r => ((StStockOEx)r.Tag).Remarks == "改货出库");
-                PosTests.Click(grid, row, 5);
-                PosTests.Click(grid, row, 5); // the goods cell's editor with its browse button
                 var refused = new List<string>();
-                Dialogs.While(() => Dialogs.Find<Button>(grid, b => b.Text == "...").PerformClick(), Browse<FStGoods>("可乐", refused));
+                Browse<FStGoods>(grid, row, 5, "可乐", refused);
                 Assert.Collection(refused, t => Assert.Contains("货品名称不能为空", t), t => Assert.Contains("请选择已保存的货品", t));
                 Assert.Equal(("可乐", "罐", "1", "吧台仓", "改货出库"), (row.Cells[5].Value?.ToString(), row.Cells[6].Value?.ToString(), row.Cells[7].Value?.ToString(), row.Cells[3].Value?.ToString(), row.Cells[11].Value?.ToString()));
                 var bill = (StStockOEx)row.Tag;
@@ -219,12 +223,8 @@ namespace Ykt.Client.Tests
                 var grid = Field<RadGridView>(form, "gr");
                 var rows = new[] { "改供应商入库", "改货入库" }.Select(remarks => grid.Rows.Last(r => ((StStockIEx)r.Tag).Remarks == remarks)).ToArray();
                 var refused = new List<string>();
-                foreach (var (row, column, name) in new[] { (rows[0], 4, "青岛啤酒经销部"), (rows[1], 6, "可乐") }) // each in its cell's editor through its browse button
-                {
-                    PosTests.Click(grid, row, column);
-                    PosTests.Click(grid, row, column);
-                    Dialogs.While(() => Dialogs.Find<Button>(grid, b => b.Text == "...").PerformClick(), column == 4 ? Browse<FSupplier>(name, refused) : Browse<FStGoods>(name, refused));
-                }
+                Browse<FSupplier>(grid, rows[0], 4, "青岛啤酒经销部", refused);
+                Browse<FStGoods>(grid, rows[1], 6, "可乐", refused);
                 Assert.Collection(refused, t => Assert.Contains("供应商名称不能为空", t), t => Assert.Contains("请选择已保存的供应商", t),
                     t => Assert.Contains("货品名称不能为空", t), t => Assert.Contains("请选择已保存的货品", t));
                 Assert.Equal(("青岛啤酒经销部", "芝华士12年", "洋酒批发行", "可乐"), (rows[0].Cells[4].Value?.ToString(), rows[0].Cells[6].Value?.ToString(), rows[1].Cells[4].Value?.ToString(), rows[1].Cells[6].Value?.ToString()));
